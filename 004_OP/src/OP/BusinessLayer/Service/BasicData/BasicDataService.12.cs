@@ -1,0 +1,15 @@
+namespace OP.BusinessLayer.Service.BasicData
+{
+    /// <summary>
+    /// Holds no state or behaviour yet; the parameterless constructor is its only member.
+    /// </summary>
+    public class BasicDataService
+    {
+        #region Constructor
+        public BasicDataService()
+        {
+
+        }
+        #endregion
+    }
+}

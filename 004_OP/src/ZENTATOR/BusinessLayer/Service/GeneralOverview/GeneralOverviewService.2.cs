@@ -1,0 +1,14 @@
+namespace ZENTATOR.BusinessLayer.Service.GeneralOverview
+{
+    public partial class GeneralOverviewService
+    {
+        /// <summary>
+        /// Empty parameterless constructor; allows creating the service without arguments.
+        /// </summary>
+        public GeneralOverviewService()
+        {
+
+        }
+
+    }
+}

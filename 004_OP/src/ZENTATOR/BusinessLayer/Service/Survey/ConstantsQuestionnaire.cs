@@ -1,0 +1,18 @@
+using System.ComponentModel;
+
+namespace ZENTATOR.BusinessLayer.Service.Survey
+{
+    public static class ConstantsQuestionnaire
+    {
+        /// <summary>
+        /// The Description text matches each member name.
+        /// </summary>
+        public enum QuestionnaireYear
+        {
+            [Description("IndicatorYear")]
+            IndicatorYear,
+            [Description("IndicatorYearPlusOne")]
+            IndicatorYearPlusOne
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using ZENTATOR.BusinessLayer.Service.Common;
+using ZENTATOR.Data;
+using ZENTATOR.Util;
+using ZENTATOR.Util.Extensions;
+using StudyBox.SpecificationPattern.Generic;
+using System.Linq;
+
+
+namespace ZENTATOR.BusinessLayer.SpecificationPattern.KaplanMeierFilterSpecifications
+{
+    /// <summary>
+    /// Accepts a case only when the filter is on and every treatment row of the case is "AS";
+    /// anything that is not a DSPatients.CaseRow is rejected.
+    /// </summary>
+    public class ActiveSurveillanceSpecification<T> : CompositeSpecification<T>
+    {
+        bool _checked;
+        public ActiveSurveillanceSpecification(bool check)
+        {
+            _checked = check;
+        }
+        public override bool IsSatisfiedBy(T candidate)
+        {
+            bool flag = false;
+            if (_checked)
+            {
+                var aCase = candidate as DSPatients.CaseRow;
+                if (aCase != null && CommonService.IsNI(aCase))
+                {
+                    // All() is true on an empty sequence, so a case with no treatment rows passes
+                    // as active surveillance.
+                    var isAllTreatmentTypeIsASRow = aCase.GetTreatmentRows().All(ss => ss.TreatmentType == "AS");
+                    if (isAllTreatmentTypeIsASRow)
+                    {
+                        flag = true;
+                    }
+                }
+            }
+            return flag;
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace ZENTATOR.DataAccesLayer.DTO.TrueNTH
+{
+    /// <summary>
+    /// Score set for the AllEBRT treatment group; all fields come from ScoresDTO.
+    /// </summary>
+    public class ScoresDiffAllEBRTDTO : ScoresDTO
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace ZENTATOR.DataAccesLayer.DTO.TrueNTH
+{
+    /// <summary>
+    /// Score set for the RCP treatment group; all fields come from ScoresDTO.
+    /// </summary>
+    public class ScoresDiffRCPDTO: ScoresDTO
+    {
+
+    }
+}

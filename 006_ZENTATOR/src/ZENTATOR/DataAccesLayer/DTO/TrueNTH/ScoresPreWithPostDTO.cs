@@ -1,0 +1,10 @@
+namespace ZENTATOR.DataAccesLayer.DTO.TrueNTH
+{
+    /// <summary>
+    /// Pre scores restricted to cases that also have post scores.
+    /// </summary>
+    public class ScoresPreWithPostDTO: ScoresDTO
+    {
+
+    }
+}
