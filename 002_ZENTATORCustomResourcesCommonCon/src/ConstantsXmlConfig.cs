@@ -1,4 +1,4 @@
-namespace ZENTATOR.CustomResources.CommonConstants
+namespace OP.CustomResources.CommonConstants
 {
     /// <summary>
     /// Names of the XML elements and settings for the questionnaire configuration. Values are

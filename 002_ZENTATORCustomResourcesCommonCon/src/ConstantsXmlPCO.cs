@@ -1,4 +1,4 @@
-namespace ZENTATOR.CustomResources.CommonConstants
+namespace OP.CustomResources.CommonConstants
 {
     /// <summary>
     /// Tag, attribute and version names for the PCO study XML. Many values repeat across sections,

@@ -10,7 +10,7 @@ using System.Reflection;
 using System.Security;
 using System.Data.SqlTypes;
 
-namespace ZENTATOR.Util
+namespace OP.Util
 {
 	/// <summary>
 	/// Clasa utilizata pentru actiunile uzuale 

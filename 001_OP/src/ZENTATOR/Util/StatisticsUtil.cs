@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-namespace ZENTATOR.Util
+namespace OP.Util
 {
 	/// <summary>
 	/// Contine toate functiile utilitare pentru procesarea si verificarea statistica

@@ -1,6 +1,5 @@
 using OfficeOpenXml;
 using OP.DataAccesLayer.ApplicationData;
-using OP.DataAccesLayer.DTO.Dashboards;
 using OP.DataAccesLayer.DTO.TrueNTH;
 using OP.Util;
 using System.Linq;

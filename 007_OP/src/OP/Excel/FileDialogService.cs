@@ -3,6 +3,8 @@ using System.IO;
 using System.Windows.Forms;
 using System.Reflection;
 using System.Diagnostics;
+using OP.DataAccesLayer.ApplicationData;
+using OP.DataAccesLayer.DTO;
 
 namespace OP.Excel
 {
@@ -136,5 +138,64 @@ namespace OP.Excel
         }
 
 
+        /// <summary>
+        /// This builds "pz{centre}-{auditYear}_{staticName} ({yyMMdd})_{time}". For the
+        /// registration number "XZ12-3", audit year 2023 and "matrix", the name starts
+        /// "pz12-3-2023_matrix (". Hour, minute and second are not zero-padded, so 09:05:07 gives
+        /// the time part "957".
+        /// </summary>
+        public string SetDefaultFileName(string staticName)
+        {
+            GeneralInformationDTO generalInformation = new DataManager().GetGeneralInformation();
+            // A registration number containing "/" is replaced by the fixed "not listed" text. A
+            // null RegNr throws inside VerifyRegNr.
+            string regNr = VerifyRegNr(generalInformation.RegNr);
+            int indicatorYear = generalInformation.AuditYear;
+            string numbers = GetNumbersFromRegNr(regNr);
+            // If nothing usable follows the "Z", the whole verified number is used instead. The
+            // fixed "not listed" text has no "Z" and no digits, so it always ends up in the name
+            // unchanged.
+            string zentrumNummer = numbers != string.Empty ? numbers : regNr;
+            string currentDate = DateTime.Now.Date.ToString("yyMMdd");
+            string currentTime = $"{DateTime.Now.Hour}{DateTime.Now.Minute}{DateTime.Now.Second}";
+
+            string dateTime = $"({currentDate})_{currentTime}";
+            var delimiterFirstPart = $"pz";
+            var defaultFileName = $"{delimiterFirstPart}{zentrumNummer}" + $"-{indicatorYear}_{staticName} {dateTime}";
+            return defaultFileName;
+        }
+
+        /// <summary>
+        /// Collects the digits and hyphens that follow the first "Z" of the registration number.
+        /// </summary>
+        /// <param name="longRegNr"></param>
+        private string GetNumbersFromRegNr(string longRegNr)
+        {
+            // Without a "Z", IndexOf returns -1 and Substring(0) scans the whole string. Only the
+            // first "Z" counts.
+            var textAfterZ = longRegNr.Substring(longRegNr.IndexOf("Z") + 1);
+            var resultToString = string.Empty;
+            foreach (var c in textAfterZ)
+            {
+                // Letters, spaces and other separators are dropped. Digits and hyphens keep their
+                // order, so "Z12/A-3" yields "12-3".
+                if (char.IsDigit(c) || c == '-')
+                {
+                    resultToString += c;
+                }
+            }
+            return resultToString;
+        }
+        private string VerifyRegNr(string regNr)
+        {
+            var result = regNr;
+            // The check is a plain substring test, so a "/" anywhere in the number triggers the
+            // replacement.
+            if (regNr.Contains("/"))
+            {
+                result = $"Nicht gelistet Not listed";
+            }
+            return result;
+        }
     }
 }

@@ -1,12 +1,12 @@
 using DevExpress.Pdf;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraPrinting;
-using ZENTATOR.Util;
+using OP.Util;
 using System;
 using System.IO;
 using System.Reflection;
 
-namespace ZENTATOR.Excel
+namespace OP.Excel
 {
     public class DXExcelService
     {

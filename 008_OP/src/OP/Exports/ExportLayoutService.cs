@@ -11,6 +11,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
+using OP.Excel;
 
 using DataManager = OP.DataAccesLayer.ApplicationData.DataManager;
 using GeneralInformationDTO = OP.DataAccesLayer.DTO.GeneralInformationDTO;

@@ -14,7 +14,7 @@ using OP.BusinessLayer.Service.PCOIndicators;
 using OP.BusinessLayer.Service.Research;
 using OP.BusinessLayer.Service.SurveyScores;
 using OP.BusinessLayer.Service.Validation;
-using OP.Data.DSPatients;
+using static OP.Data.DSPatients;
 using OP.DataAccesLayer.ApplicationData;
 using OP.Util;
 using System.Collections.Generic;

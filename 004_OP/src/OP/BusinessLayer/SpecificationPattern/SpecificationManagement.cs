@@ -3,7 +3,7 @@ using OP.BusinessLayer.Model.PatientMonitor1Year;
 using OP.BusinessLayer.SpecificationPattern.ConspicuitiesFilterSpecifications;
 using OP.BusinessLayer.SpecificationPattern.KaplanMeierFilterSpecifications;
 using OP.BusinessLayer.SpecificationPattern.PatientMonitor1YearSpecifications;
-using OP.Data.DSPatients;
+using static OP.Data.DSPatients;
 using OP.SpecificationPattern.Generic;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,4 +1,4 @@
-namespace ZENTATOR.BusinessLayer.Enums
+namespace OP.BusinessLayer.Enums
 {
 	/// <summary>
 	/// Numeric values of the year phases equal their year count, so 1, 3, 5 and 10 can be compared

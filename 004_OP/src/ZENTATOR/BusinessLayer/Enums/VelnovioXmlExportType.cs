@@ -1,4 +1,4 @@
-namespace ZENTATOR.BusinessLayer.Enums
+namespace OP.BusinessLayer.Enums
 {
     /// <summary>
     /// Explicit values start at 1, so default zero matches no kind.

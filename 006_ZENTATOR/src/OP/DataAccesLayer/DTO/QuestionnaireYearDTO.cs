@@ -1,14 +1,9 @@
 using System.Collections.Generic;
 using OP.Data;
-using OP.Data.DSPatientsTableAdapters;
-using OP.Data.DSQuestionnaireTableAdapters;
 using log4net;
 using OP.DataAccesLayer;
 using OP.DataAccesLayer.DTO;
 using OP.CustomResources;
-using OP.Data.DSCasePathologyReportTableAdapters;
-using OP.Data.DSMatcherCaseTableAdapters;
-using OP.Data.DSGUTMatchTableAdapters;
 using OP.Util;
 using CaseRow = OP.Data.DSPatients.CaseRow;
 

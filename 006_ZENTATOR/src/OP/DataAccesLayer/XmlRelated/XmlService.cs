@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Xml.Linq;
 using log4net;
 using OP.DataAccesLayer.ApplicationData;
-using OP.Interfaces.Utility;
 using OP.Data;
 using OP.Util;
 

@@ -1,6 +1,6 @@
 using System;
 
-namespace ZENTATOR.DataAccesLayer.DTO
+namespace OP.DataAccesLayer.DTO
 {
     public class ConspicuityDeficiencyFilterSelectionDTO
     {

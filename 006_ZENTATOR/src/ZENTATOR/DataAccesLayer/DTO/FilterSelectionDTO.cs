@@ -1,7 +1,7 @@
 using System;
-using static ZENTATOR.Data.DSPatients;
+using static OP.Data.DSPatients;
 
-namespace ZENTATOR.DataAccesLayer.DTO
+namespace OP.DataAccesLayer.DTO
 {
     /// <summary>
     /// The report filter choices. Each bool turns on one risk group or treatment category.

@@ -1,7 +1,7 @@
 using System;
 
 
-namespace ZENTATOR.DataAccesLayer.DTO
+namespace OP.DataAccesLayer.DTO
 {
     /// <summary>
     /// central class for loading information in the xml file

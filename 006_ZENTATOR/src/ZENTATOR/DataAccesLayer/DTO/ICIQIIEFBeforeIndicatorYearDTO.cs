@@ -1,4 +1,4 @@
-namespace ZENTATOR.DataAccesLayer.DTO
+namespace OP.DataAccesLayer.DTO
 {
     /// <summary>
     /// Groups the questionnaire results for one indicator year, pairing the survey taken before

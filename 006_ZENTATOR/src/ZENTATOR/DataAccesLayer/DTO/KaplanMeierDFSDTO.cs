@@ -1,7 +1,7 @@
 using System.Collections.Generic;
-using static ZENTATOR.Data.DSPatients;
+using static OP.Data.DSPatients;
 
-namespace ZENTATOR.DataAccesLayer.DTO
+namespace OP.DataAccesLayer.DTO
 {
     /// <summary>
     /// Holds the case groups for a disease-free survival curve, from all primary cases down to the

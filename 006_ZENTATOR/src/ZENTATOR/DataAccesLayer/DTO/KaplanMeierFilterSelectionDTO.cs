@@ -1,6 +1,6 @@
 using System;
 
-namespace ZENTATOR.DataAccesLayer.DTO
+namespace OP.DataAccesLayer.DTO
 {
     /// <summary>
     /// Carries the Kaplan-Meier filter choices; each flag adds one risk group or treatment group to

@@ -1,6 +1,6 @@
-using static ZENTATOR.Data.DSPatients;
+using static OP.Data.DSPatients;
 
-namespace ZENTATOR.DataAccesLayer.DTO
+namespace OP.DataAccesLayer.DTO
 {
     /// <summary>
     /// Two filter sets side by side, so each one gets its own DFS and OAS groups for comparing the

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
-using static ZENTATOR.Data.DSPatients;
+using static OP.Data.DSPatients;
 
-namespace ZENTATOR.DataAccesLayer.DTO
+namespace OP.DataAccesLayer.DTO
 {
     /// <summary>
     /// The overall survival groups. Unlike the DFS version, it has no follow-up or recurrence

@@ -1,6 +1,6 @@
-using ZENTATOR.DataAccesLayer.DTO.TrueNTH;
+using OP.DataAccesLayer.DTO.TrueNTH;
 
-namespace ZENTATOR.DataAccesLayer.DTO
+namespace OP.DataAccesLayer.DTO
 {
     /// <summary>
     /// Holds the official key figures and the TrueNTH figures together for a report spanning all

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
-using ZENTATOR.Data;
-namespace ZENTATOR.DataAccesLayer.DTO
+using OP.Data;
+namespace OP.DataAccesLayer.DTO
 {
     /// <summary>
     /// Holds, per quality indicator, the case rows counted in its numerator and denominator for one

@@ -1,6 +1,6 @@
 using System;
 
-namespace ZENTATOR.DataAccesLayer.DTO
+namespace OP.DataAccesLayer.DTO
 {
     /// <summary>
     /// Used for KD, to give users options to select the data KD is based on

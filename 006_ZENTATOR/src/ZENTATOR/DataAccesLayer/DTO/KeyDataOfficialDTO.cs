@@ -1,7 +1,7 @@
 using System.Collections.Generic;
-using static ZENTATOR.Data.DSPatients;
+using static OP.Data.DSPatients;
 
-namespace ZENTATOR.DataAccesLayer.DTO
+namespace OP.DataAccesLayer.DTO
 {
     /// <summary>
     /// Numerator and denominator lists for each official indicator, where the rate is the numerator

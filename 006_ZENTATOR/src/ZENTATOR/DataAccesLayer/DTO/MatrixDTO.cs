@@ -1,7 +1,7 @@
 using System.Collections.Generic;
-using static ZENTATOR.Data.DSPatients;
+using static OP.Data.DSPatients;
 
-namespace ZENTATOR.DataAccesLayer.DTO
+namespace OP.DataAccesLayer.DTO
 {
     /// <summary>
     /// Case counts for the matrix view. DFS and OAS hold absolute case lists, not rates.

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
-using static ZENTATOR.Data.DSPatients;
+using static OP.Data.DSPatients;
 
-namespace ZENTATOR.DataAccesLayer.DTO
+namespace OP.DataAccesLayer.DTO
 {
     /// <summary>
     /// Each indicator is a numerator list and a denominator list. The rate is the numerator count

@@ -1,6 +1,6 @@
 using System;
 
-namespace ZENTATOR.DataAccesLayer.DTO
+namespace OP.DataAccesLayer.DTO
 {
     /// <summary>
     /// Each date range counts only when its flag is set. An unset DateTime is DateTime.MinValue.

@@ -1,7 +1,7 @@
-using ZENTATOR.Data.DSPatients;
+using static OP.Data.DSPatients;
 using System.Collections.Generic;
 
-namespace ZENTATOR.DataAccesLayer.DTO
+namespace OP.DataAccesLayer.DTO
 {
     public class SurveyOverviewQuestionnaireDTO
     {

@@ -1,4 +1,4 @@
-namespace ZENTATOR.DataAccesLayer.DTO
+namespace OP.DataAccesLayer.DTO
 {
     /// <summary>
     /// Result of checking an import file; IsXMLOK carries the overall verdict, and the two messages

@@ -5,10 +5,10 @@ using System.Linq;
 using System.Reflection;
 using System.Xml.Linq;
 using log4net;
-using ZENTATOR.DataAccesLayer.DTO;
-using ZENTATOR.Util;
+using OP.DataAccesLayer.DTO;
+using OP.Util;
 
-namespace ZENTATOR.DataAccesLayer.XmlRelated
+namespace OP.DataAccesLayer.XmlRelated
 {
     /// <summary>
     /// Reads the list of certified centres that is embedded as a resource in this assembly, one DTO

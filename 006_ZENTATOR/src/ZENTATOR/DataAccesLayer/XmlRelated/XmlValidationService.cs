@@ -1,6 +1,6 @@
 using log4net;
-using ZENTATOR.CustomResources.ResourceFiles.Choice;
-using ZENTATOR.DataAccesLayer.DTO;
+using OP.CustomResources.ResourceFiles.Choice;
+using OP.DataAccesLayer.DTO;
 using System;
 using System.IO;
 using System.Reflection;
@@ -8,7 +8,7 @@ using System.Text;
 using System.Xml;
 using System.Xml.Schema;
 
-namespace ZENTATOR.DataAccesLayer.XmlRelated
+namespace OP.DataAccesLayer.XmlRelated
 {
     public class XmlValidationService
     {

@@ -1,7 +1,7 @@
-using ZENTATOR.Data;
+using OP.Data;
 using System.ComponentModel;
 
-namespace ZENTATOR.Excel.Constants
+namespace OP.Excel.Constants
 {
     public class ConstantsExcel
     {

@@ -1,4 +1,4 @@
-namespace ZENTATOR.Exports.ConstantsForExcel
+namespace OP.Exports.ConstantsForExcel
 {
     public class ConstantsExcel
     {

@@ -30,7 +30,6 @@ using OP.Util;
 using System;
 using System.Windows.Forms;
 using OP.BusinessLayer.Service.Exports.XML;
-using OP.BusinessLayer.Service.Exports.KaplanMeier;
 using DevExpress.XtraDialogs;
 using OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.DocumentationDeficiencies;
 using OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.PatientMonitor1Year;

@@ -6,13 +6,9 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using OP.BusinessLayer.Misc;
 using OP.BusinessLayer.Model.Survey;
-using OP.BusinessLayer.Service.Misc;
 using OP.BusinessLayer.Service.Survey;
-using OP.CustomResources.ResourceFiles.Report;
 using OP.CustomResources.ResourceFiles.Survey.Questionaire;
-using OP.UI.Forms.SecondForm.Popup;
 using OP.UI.Support;
 using OP.Util;
 

@@ -1,4 +1,4 @@
-using OP.Data.DSPatients;
+using static OP.Data.DSPatients;
 using System;
 
 namespace OP.BusinessLayer.Model.KaplanMeier

@@ -1,4 +1,4 @@
-using OP.Data.DSPatients;
+using static OP.Data.DSPatients;
 using System.Collections.Generic;
 
 namespace OP.BusinessLayer.Model.OptionalIndicator

@@ -3,7 +3,7 @@ namespace OP.BusinessLayer.Service.BasicData
     /// <summary>
     /// Holds no state or behaviour yet; the parameterless constructor is its only member.
     /// </summary>
-    public class BasicDataService
+    public partial class BasicDataService
     {
         #region Constructor
         public BasicDataService()

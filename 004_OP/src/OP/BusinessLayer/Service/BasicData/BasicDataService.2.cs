@@ -6,9 +6,7 @@ using System.ComponentModel;
 using System.Linq;
 
 using OP.CustomResources.ResourceFiles.BasicData;
-using OP.BusinessLayer.DataView;
 using OP.Data;
-using OP.DataAccesLayer.Model.Patients;
 
 namespace OP.BusinessLayer.Service.BasicData
 {

@@ -5,7 +5,6 @@ using OP.Interfaces.BasicData;
 
 using OP.BusinessLayer.Model.BasicData;
 using OP.CustomResources.ResourceFiles.BasicData;
-using OP.Util.CsvRelated;
 
 
 namespace OP.BusinessLayer.Service.BasicData

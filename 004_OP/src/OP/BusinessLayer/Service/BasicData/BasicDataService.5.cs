@@ -1,17 +1,11 @@
 using OP.BusinessLayer.Service.Common;
 using OP.Data;
-using OP.Data.DSPatients;
-using OP.Data.Helper;
-using OP.Data.Utils;
-using OP.DataAccesLayer.Service.BasicData;
-using OP.DataAccesLayer.Service.Patient;
+using static OP.Data.DSPatients;
 using OP.Util;
-using OP.Util.Enums;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using static OP.Util.Commons;
 using BasicDataDTO = OP.DataAccesLayer.DTO.BasicDataDTO;
 
 namespace OP.BusinessLayer.Service.BasicData

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using OP.BusinessLayer.Service.Common;
-using OP.Data.DSPatients;
+using static OP.Data.DSPatients;
 using OP.Util;
 
 namespace OP.BusinessLayer.Service.BasicData

@@ -1,5 +1,5 @@
 using OP.Data;
-using OP.Data.DSPatients;
+using static OP.Data.DSPatients;
 using OP.DataAccesLayer.DTO;
 using System;
 using System.Linq;

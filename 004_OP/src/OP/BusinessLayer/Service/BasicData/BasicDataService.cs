@@ -9,7 +9,7 @@ namespace OP.BusinessLayer.Service.BasicData
     /// <summary>
     /// Each method creates its own DataManager, so no state is kept between calls on this service.
     /// </summary>
-    public class BasicDataService
+    public partial class BasicDataService
     {
 
         /// <summary>

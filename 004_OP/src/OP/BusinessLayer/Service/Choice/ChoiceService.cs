@@ -8,7 +8,6 @@ using OP.DataAccesLayer.ApplicationData;
 using OP.BusinessLayer.Model;
 using OP.Util;
 using OP.CustomResources.ResourceFiles.Common;
-using OP.CustomResources.ResourceFiles.Validations;
 
 namespace OP.BusinessLayer.Service.Choice
 {

@@ -1,9 +1,7 @@
 using OP.BusinessLayer.ConstantsBL;
-using OP.BusinessLayer.Service.Computations.Annex7;
-using OP.BusinessLayer.Service.Computations.Matrix;
 using OP.BusinessLayer.Service.Validation;
 using OP.CustomResources.ResourceFiles.Validations;
-using OP.Data.DSPatients;
+using static OP.Data.DSPatients;
 using OP.Util;
 using System.Collections.Generic;
 using System.Linq;

@@ -4,7 +4,7 @@ using System.Linq;
 using OP.BusinessLayer.Model.Filter;
 using OP.DataAccesLayer.ApplicationData;
 using OP.Util;
-using OP.Data.DSPatients;
+using static OP.Data.DSPatients;
 using OP.DataAccesLayer.DTO;
 using OP.BusinessLayer.Service.GeneralOverview;
 using OP.BusinessLayer.Service.Common;

@@ -1,13 +1,10 @@
-using OP.BusinessLayer.Config;
 using OP.SpecificationPattern.Generic;
 using System;
 using OP.Data;
 using log4net;
-using reportservice = OP.BusinessLayer.Service.ReportService;
 using System.Windows.Forms;
 using OP.DataAccesLayer.DTO;
 using OP.BusinessLayer.Model.Filter;
-using OP.Data.DSPatientsTableAdapters;
 using OP.BusinessLayer.SpecificationPattern;
 using OP.DataAccesLayer.ApplicationData;
 

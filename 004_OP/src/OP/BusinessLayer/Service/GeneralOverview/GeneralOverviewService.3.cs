@@ -10,8 +10,6 @@ using OP.Util;
 using OP.DataAccesLayer;
 using OP.BusinessLayer.Service.Common;
 using OP.DataAccesLayer.DTO;
-using OP.CustomResources.Res;
-using OP.DataAccesLayer.CommonData;
 using OP.DataAccesLayer.ApplicationData;
 using OP.CustomResources;
 

@@ -1,13 +1,10 @@
 using OP.BusinessLayer.Model.GeneralOverview;
 using OP.BusinessLayer.Service.Common;
-using OP.Data.DSGeneralOverview;
 using System.Collections.Generic;
 using System.Linq;
 using OP.Data;
 using OP.BusinessLayer.ConstantsBL;
-using OP.DataAccesLayer.Appdata;
 using System.Windows.Forms;
-using OP.CustomResources.CustomMessageBox;
 using log4net;
 using System;
 using OP.BusinessLayer.Model.PatientNames;

@@ -1,7 +1,6 @@
 using OP.BusinessLayer.SpecificationPattern;
 using OP.DataAccesLayer.ApplicationData;
 using OP.DataAccesLayer.DTO;
-using OP.Interfaces.DAO;
 using OP.SpecificationPattern.Generic;
 
 namespace OP.BusinessLayer.Service.ICIQIIEFBeforeIndicatorYear

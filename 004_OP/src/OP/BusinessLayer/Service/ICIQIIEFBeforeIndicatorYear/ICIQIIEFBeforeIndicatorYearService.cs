@@ -9,7 +9,7 @@ using System.Collections.Generic;
 using System;
 using System.ComponentModel;
 using OP.BusinessLayer.Model.Filter;
-using OP.Data.DSPatients;
+using static OP.Data.DSPatients;
 using OP.CustomResources.ResourceFiles.ICIQ;
 using System.Linq;
 using OP.BusinessLayer.ConstantsBL;

@@ -4,7 +4,7 @@ using OP.BusinessLayer.Service.Common;
 using OP.BusinessLayer.Service.Filter;
 using OP.BusinessLayer.Service.PatientNames;
 using OP.CustomResources.ResourceFiles.KaplanMeier;
-using OP.Data.DSPatients;
+using static OP.Data.DSPatients;
 using OP.DataAccesLayer.ApplicationData;
 using OP.DataAccesLayer.DTO;
 using OP.Util;

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using OP.BusinessLayer.Model.OptionalIndicator;
 using OP.DataAccesLayer.ApplicationData;
-using OP.Data.DSPatients;
+using static OP.Data.DSPatients;
 using OP.Util;
 using OP.DataAccesLayer.DTO;
 using OP.CustomResources.ResourceFiles.OptionalIndicators;

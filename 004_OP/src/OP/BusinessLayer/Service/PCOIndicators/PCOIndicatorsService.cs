@@ -1,4 +1,3 @@
-using OP.BusinessLayer.Model.Common;
 using OP.BusinessLayer.Model.KeyData;
 using OP.BusinessLayer.Model.PatientMonitor1Year;
 using OP.BusinessLayer.Model.PatientNames;
@@ -11,23 +10,13 @@ using OP.CustomResources.ResourceFiles.KeyData;
 using OP.CustomResources.ResourceFiles.PCOIndicators;
 using OP.DataAccesLayer.ApplicationData;
 using OP.DataAccesLayer.DTO;
-using OP.Interfaces.Model;
 using OP.Util;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using OP.Data;
-using OP.Data.DSPatients;
-using OP.DataAccesLayer.Data;
-using OP.Interfaces.Model.Common;
-using OP.Interfaces.Model.KeyData;
-using OP.Interfaces.Model.PatientMonitor1Year;
-using OP.Interfaces.Model.PatientNames;
-using OP.Interfaces.Service.Common;
-using OP.Interfaces.Service.KeyData;
-using OP.Interfaces.Service.PatientInfo;
-using OP.Interfaces.Service.PatientMonitor1Year;
+using static OP.Data.DSPatients;
 
 namespace OP.BusinessLayer.Service.PCOIndicators
 {

@@ -3,7 +3,7 @@ using OP.BusinessLayer.Service.Common;
 using OP.BusinessLayer.Service.Conspicuities;
 using OP.BusinessLayer.Service.Matrix;
 using OP.CustomResources.ResourceFiles.KeyData;
-using OP.Data.DSPatients;
+using static OP.Data.DSPatients;
 using OP.DataAccesLayer.ApplicationData;
 using System;
 using System.Collections.Generic;

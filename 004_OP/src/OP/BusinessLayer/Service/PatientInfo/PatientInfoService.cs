@@ -10,7 +10,6 @@ using System.ComponentModel;
 using OP.BusinessLayer.Model.PatientInfo;
 using OP.BusinessLayer.Service.Common;
 using OP.Util;
-using OP.Interfaces.Model.Common;
 using OP.CustomResources.ResourceFiles.PatientInfo;
 using System.Data;
 

@@ -1,5 +1,5 @@
 using OP.BusinessLayer.Model.PatientNames;
-using OP.Data.DSPatients;
+using static OP.Data.DSPatients;
 using System.Collections.Generic;
 using System.ComponentModel;
 

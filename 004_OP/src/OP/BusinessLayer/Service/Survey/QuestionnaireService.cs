@@ -7,7 +7,7 @@ using OP.BusinessLayer.Model.PatientNames;
 using OP.BusinessLayer.Model.Survey;
 using OP.BusinessLayer.Service.Common;
 using OP.BusinessLayer.Service.PatientNames;
-using OP.Data.DSPatients;
+using static OP.Data.DSPatients;
 using OP.DataAccesLayer.ApplicationData;
 using OP.DataAccesLayer.DTO;
 using OP.CustomResources.ResourceFiles.Survey.Questionaire;

@@ -5,7 +5,6 @@ using OP.DataAccesLayer;
 using OP.CustomResources.ResourceFiles.Validations;
 using OP.CustomResources.ResourceFiles.XMLDatafields;
 using OP.DataAccesLayer.ApplicationData;
-using OP.DataAccesLayer.Common;
 using log4net;
 using OP.BusinessLayer.Service.Common;
 

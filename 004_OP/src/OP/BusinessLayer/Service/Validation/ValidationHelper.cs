@@ -1,6 +1,4 @@
 using OP.BusinessLayer.ConstantsBL;
-using OP.CustomResources.ResourceFiles.Validations;
-using OP.CustomResources.ResourceFiles.XMLDatafields;
 using OP.Data;
 using OP.DataAccesLayer.ApplicationData;
 using OP.Util;

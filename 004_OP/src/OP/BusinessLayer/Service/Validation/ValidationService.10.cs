@@ -2,7 +2,6 @@ using OP.BusinessLayer.ConstantsBL;
 using OP.BusinessLayer.Service.Common;
 using OP.Data;
 using OP.CustomResources;
-using OP.CustomResources.ResourceFiles;
 using OP.CustomResources.ResourceFiles.Validations;
 using OP.Util;
 using System;

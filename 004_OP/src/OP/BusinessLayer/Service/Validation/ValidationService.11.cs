@@ -10,7 +10,6 @@ using OP.Util;
 using OP.CustomResources.ResourceFiles.Validations;
 using static OP.CustomResources.ResourceFiles.XMLDatafields.DataFields;
 using static OP.BusinessLayer.ConstantsBL.Constants;
-using OP.Data.DSPatientsTableAdapters;
 
 #endregion
 

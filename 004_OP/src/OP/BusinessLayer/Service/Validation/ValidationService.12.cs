@@ -9,7 +9,6 @@ using OP.Util;
 using OP.BusinessLayer.Service.Common;
 using static OP.Data.DSPatients;
 using static OP.BusinessLayer.ConstantsBL.Constants;
-using OP.SpecificationPattern;
 using System.Data;
 
 namespace OP.BusinessLayer.Service.Validation

@@ -1,10 +1,7 @@
-using OP.CustomResources.ResourceFiles.Validations;
-using OP.CustomResources.ResourceFiles.XMLDatafields;
 using OP.BusinessLayer.ConstantsBL;
 using OP.Data;
 using OP.DataAccesLayer;
 using OP.DataAccesLayer.ApplicationData;
-using OP.DataAccesLayer.Common;
 using OP.Util;
 using System;
 using System.Linq;

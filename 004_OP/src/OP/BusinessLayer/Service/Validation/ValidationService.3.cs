@@ -1,6 +1,6 @@
 using OP.BusinessLayer.ConstantsBL;
 using OP.BusinessLayer.Service.Common;
-using OP.Data.DSPatients;
+using static OP.Data.DSPatients;
 using OP.Util;
 using System;
 using System.Collections.Generic;

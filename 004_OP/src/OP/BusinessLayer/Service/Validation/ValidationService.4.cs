@@ -1,6 +1,5 @@
 using log4net;
 using OP.BusinessLayer.ConstantsBL;
-using OP.BusinessLayer.Interface.Validation;
 using OP.BusinessLayer.Service.Common;
 using OP.CustomResources.ResourceFiles.Validations;
 using OP.CustomResources.ResourceFiles.XMLDatafields;

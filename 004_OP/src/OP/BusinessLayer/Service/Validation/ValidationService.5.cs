@@ -4,9 +4,8 @@ using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using OP.BusinessLayer.Service.Common;
 using OP.CustomResources.ResourceFiles.Validations;
-using OP.CustomResources.ResourceFiles.XMLCantons;
 using OP.CustomResources.ResourceFiles.XMLDatafields;
-using OP.Data.DSPatients;
+using static OP.Data.DSPatients;
 using OP.Util;
 using static OP.BusinessLayer.ConstantsBL.Constants;
 

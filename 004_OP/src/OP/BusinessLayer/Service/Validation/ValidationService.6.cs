@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using OP.Data.DSPatients;
+using static OP.Data.DSPatients;
 using OP.BusinessLayer.Service.Common;
 using OP.BusinessLayer.ConstantsBL;
 using OP.CustomResources.ResourceFiles.XMLDatafields;

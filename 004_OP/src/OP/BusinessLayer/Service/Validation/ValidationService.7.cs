@@ -5,9 +5,6 @@ using OP.Data;
 using OP.CustomResources.ResourceFiles.Validations;
 using CustomResXML = OP.CustomResources.ResourceFiles.XMLDatafields;
 using OP.Util;
-using USEF = OP.BusinessLayer.ConstantsBL.Constants.UseEditFlag;
-using SourceType = OP.BusinessLayer.ConstantsBL.Constants.SourceType;
-using DisplayMessageType = OP.BusinessLayer.ConstantsBL.Constants.DisplayMessageType;
 using OP.BusinessLayer.Service.Common;
 
 namespace OP.BusinessLayer.Service.Validation

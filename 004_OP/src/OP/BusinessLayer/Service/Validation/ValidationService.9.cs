@@ -1,10 +1,8 @@
 using OP.BusinessLayer.ConstantsBL;
 using OP.BusinessLayer.Enums;
 using OP.BusinessLayer.Service.Common;
-using OP.BusinessLayer.Service.Export;
 using OP.BusinessLayer.Service.PatientInfo;
 using OP.BusinessLayer.Service.Survey;
-using OP.BusinessLayer.Util;
 using OP.CustomResources.ResourceFiles.Validations;
 using OP.CustomResources.ResourceFiles.XMLDatafields;
 using OP.DataAccesLayer.ApplicationData;

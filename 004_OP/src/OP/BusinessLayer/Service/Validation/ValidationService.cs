@@ -2,11 +2,9 @@ using OP.DataAccesLayer.ApplicationData;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using OP.Data;
-using OP.DataAccesLayer.UserData;
 using OP.BusinessLayer.Service.Common;
-using OP.Data.DSPatients;
+using static OP.Data.DSPatients;
 using OP.Util;
-using OP.Util.Validation;
 
 namespace OP.BusinessLayer.Service.Validation
 {

@@ -1,5 +1,5 @@
 using OP.BusinessLayer.Service.Common;
-using OP.Data.DSPatients;
+using static OP.Data.DSPatients;
 using OP.SpecificationPattern.Generic;
 
 namespace OP.BusinessLayer.SpecificationPattern.KaplanMeierFilterSpecifications

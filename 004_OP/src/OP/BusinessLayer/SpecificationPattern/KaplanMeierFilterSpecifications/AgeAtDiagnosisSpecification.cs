@@ -1,7 +1,7 @@
 using OP.BusinessLayer.Service.Common;
 using OP.DataAccesLayer.ApplicationData;
 using OP.DataAccesLayer.DTO;
-using OP.Data.DSPatients;
+using static OP.Data.DSPatients;
 using OP.SpecificationPattern.Generic;
 
 namespace OP.BusinessLayer.SpecificationPattern.KaplanMeierFilterSpecifications

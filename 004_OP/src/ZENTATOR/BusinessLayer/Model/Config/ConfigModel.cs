@@ -1,4 +1,4 @@
-namespace ZENTATOR.BusinessLayer.Model.Config
+namespace OP.BusinessLayer.Model.Config
 {
     public class ConfigModel
     {

@@ -1,19 +1,12 @@
 using log4net;
-using ZENTATOR.BusinessLayer.Model.Config;
-using ZENTATOR.BusinessLayer.Model.Statistics;
-using ZENTATOR.BusinessLayer.Model.Table;
-using ZENTATOR.BusinessLayer.Service.DataTransfer;
-using ZENTATOR.BusinessLayer.Service.Statistics;
-using ZENTATOR.DataAccesLayer.ApplicationData;
-using ZENTATOR.DataAccesLayer.DTO;
-using ZENTATOR.Interfaces;
-using ZENTATOR.Interfaces.ExportDataProvider;
-using ZENTATOR.SpecificationPattern;
+using OP.BusinessLayer.Model.Config;
+using OP.DataAccesLayer.ApplicationData;
+using OP.DataAccesLayer.DTO;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 
-namespace ZENTATOR.BusinessLayer.Service.Common
+namespace OP.BusinessLayer.Service.Common
 {
     public class CommonEpicService
     {

@@ -1,12 +1,12 @@
-using ZENTATOR.BusinessLayer.Model.Filter;
-using ZENTATOR.DataAccesLayer.ApplicationData;
-using ZENTATOR.DataAccesLayer.DTO;
-using ZENTATOR.Util;
+using OP.BusinessLayer.Model.Filter;
+using OP.DataAccesLayer.ApplicationData;
+using OP.DataAccesLayer.DTO;
+using OP.Util;
 using System;
 
-using static ZENTATOR.BusinessLayer.ConstantsBL.Constants;
+using static OP.BusinessLayer.ConstantsBL.Constants;
 
-namespace ZENTATOR.BusinessLayer.Service.Filter
+namespace OP.BusinessLayer.Service.Filter
 {
     /// <summary>
     /// Builds, stores and reloads the case filter of each form that shares FilterModel. The form is

@@ -1,12 +1,12 @@
-using ZENTATOR.BusinessLayer.Model.Filter;
-using ZENTATOR.DataAccesLayer.ApplicationData;
-using ZENTATOR.DataAccesLayer.DTO;
-using ZENTATOR.Util;
+using OP.BusinessLayer.Model.Filter;
+using OP.DataAccesLayer.ApplicationData;
+using OP.DataAccesLayer.DTO;
+using OP.Util;
 using System;
 using System.Collections.Generic;
 
 
-namespace ZENTATOR.BusinessLayer.Service.Filter
+namespace OP.BusinessLayer.Service.Filter
 {
     /// <summary>
     /// Filters the cases with notable findings. It uses the same filter model and specification as

@@ -1,13 +1,13 @@
-using ZENTATOR.BusinessLayer.Model.Filter;
-using ZENTATOR.DataAccesLayer.ApplicationData;
-using ZENTATOR.DataAccesLayer.DTO;
-using ZENTATOR.Util;
+using OP.BusinessLayer.Model.Filter;
+using OP.DataAccesLayer.ApplicationData;
+using OP.DataAccesLayer.DTO;
+using OP.Util;
 using System;
 using System.Collections.Generic;
 
-using static ZENTATOR.BusinessLayer.ConstantsBL.Constants;
+using static OP.BusinessLayer.ConstantsBL.Constants;
 
-namespace ZENTATOR.BusinessLayer.Service.Filter
+namespace OP.BusinessLayer.Service.Filter
 {
     /// <summary>
     /// Filters the cases with documentation gaps. It also builds the default filter for the form

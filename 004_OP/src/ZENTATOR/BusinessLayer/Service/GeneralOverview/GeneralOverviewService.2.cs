@@ -1,4 +1,4 @@
-namespace ZENTATOR.BusinessLayer.Service.GeneralOverview
+namespace OP.BusinessLayer.Service.GeneralOverview
 {
     public partial class GeneralOverviewService
     {

@@ -1,12 +1,12 @@
-namespace ZENTATOR.BusinessLayer.Service.GeneralOverview
+namespace OP.BusinessLayer.Service.GeneralOverview
 {
-    using ZENTATOR.BusinessLayer.ConstantsBL;
-    using ZENTATOR.BusinessLayer.Model.GeneralOverview;
-    using ZENTATOR.DataAccesLayer.ApplicationData;
-    using ZENTATOR.DataAccesLayer.DTO;
+    using OP.BusinessLayer.ConstantsBL;
+    using OP.BusinessLayer.Model.GeneralOverview;
+    using OP.DataAccesLayer.ApplicationData;
+    using OP.DataAccesLayer.DTO;
     using System.ComponentModel;
     using System.Linq;
-using ZENTATOR.CustomResources.ResourceFiles.GeneralOverview;
+using OP.CustomResources.ResourceFiles.GeneralOverview;
 
     public partial class GeneralOverviewService
     {
@@ -193,7 +193,7 @@ using ZENTATOR.CustomResources.ResourceFiles.GeneralOverview;
 
             // The questionnaire-related rows are only added when the PCO XML is loaded. Without it
             // the table ends after the conspicuities row, and no blank separator rows are added.
-            if (ZENTATOR.BusinessLayer.Service.Common.CommonService.IsPCOXMLLoaded())
+            if (OP.BusinessLayer.Service.Common.CommonService.IsPCOXMLLoaded())
             {
                 // An all-empty row used as a visual gap between the case block and the
                 // questionnaire block. It carries no data.

@@ -1,8 +1,8 @@
-using ZENTATOR.Util;
+using OP.Util;
 using System.Collections.Generic;
 using System.ComponentModel;
 
-namespace ZENTATOR.BusinessLayer.Service.ICIQIIEFIndicatorYear
+namespace OP.BusinessLayer.Service.ICIQIIEFIndicatorYear
 {
     public static class ConstantsICIQIIEF
     {

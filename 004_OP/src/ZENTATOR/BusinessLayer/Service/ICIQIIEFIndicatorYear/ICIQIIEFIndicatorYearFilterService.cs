@@ -1,7 +1,7 @@
-using ZENTATOR.BusinessLayer.SpecificationPattern;
-using ZENTATOR.DataAccesLayer.ApplicationData;
+using OP.BusinessLayer.SpecificationPattern;
+using OP.DataAccesLayer.ApplicationData;
 
-namespace ZENTATOR.BusinessLayer.Service.ICIQIIEFIndicatorYear
+namespace OP.BusinessLayer.Service.ICIQIIEFIndicatorYear
 {
     public class ICIQIIEFIndicatorYearFilterService
     {

@@ -1,19 +1,19 @@
 using log4net;
-using ZENTATOR.BusinessLayer.ConstantsBL;
-using ZENTATOR.BusinessLayer.Enums;
-using ZENTATOR.BusinessLayer.Service.Common;
-using ZENTATOR.BusinessLayer.Service.Survey;
-using ZENTATOR.DataAccesLayer.ApplicationData;
-using ZENTATOR.DataAccesLayer.DTO;
-using ZENTATOR.DataAccesLayer.DTO.TrueNTH;
-using ZENTATOR.Util;
+using OP.BusinessLayer.ConstantsBL;
+using OP.BusinessLayer.Enums;
+using OP.BusinessLayer.Service.Common;
+using OP.BusinessLayer.Service.Survey;
+using OP.DataAccesLayer.ApplicationData;
+using OP.DataAccesLayer.DTO;
+using OP.DataAccesLayer.DTO.TrueNTH;
+using OP.Util;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using static ZENTATOR.Data.DSPatients;
+using static OP.Data.DSPatients;
 
-namespace ZENTATOR.BusinessLayer.Service.KeyData
+namespace OP.BusinessLayer.Service.KeyData
 {
     public class KeyDataTrueNTHService
     {

@@ -1,6 +1,6 @@
 using System.ComponentModel;
 
-namespace ZENTATOR.BusinessLayer.Service.Survey
+namespace OP.BusinessLayer.Service.Survey
 {
     public static class ConstantsQuestionnaire
     {

@@ -1,11 +1,11 @@
 using log4net;
 
-using ZENTATOR.BusinessLayer.Model.RiskClasification;
-using ZENTATOR.Data.DSPatients;
-using ZENTATOR.DataAccesLayer.ApplicationData;
-using ZENTATOR.DataAccesLayer.DTO;
-using ZENTATOR.DataAccesLayer.DTO.TrueNTH;
-using ZENTATOR.Util;
+using OP.BusinessLayer.Model.RiskClasification;
+using static OP.Data.DSPatients;
+using OP.DataAccesLayer.ApplicationData;
+using OP.DataAccesLayer.DTO;
+using OP.DataAccesLayer.DTO.TrueNTH;
+using OP.Util;
 
 using System;
 using System.Linq;
@@ -13,7 +13,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Reflection;
 
-namespace ZENTATOR.BusinessLayer.Service.SurveyScores
+namespace OP.BusinessLayer.Service.SurveyScores
 {
 	public class RiskClasificationScoresService
 	{
@@ -22,9 +22,9 @@ namespace ZENTATOR.BusinessLayer.Service.SurveyScores
 		/// read that snapshot. Data changed after construction is seen only by a new service
 		/// instance. Each field creates its own DataManager to load its list.
 		/// </summary>
-		private List<SectionScoresRow> _SectionScoreList = new ZENTATOR.DataAccesLayer.ApplicationData.DataManager().GetSectionScoresList();
-		private List<SectionScoresDifferenceRow> _SectionScoresDifferenceList = new ZENTATOR.DataAccesLayer.ApplicationData.DataManager().GetSectionScoresDifferenceList();
-		private BasicDataDTO _BasicDataDTO = new ZENTATOR.DataAccesLayer.ApplicationData.DataManager().GetBasicDataCaseStandardDTO();
+		private List<SectionScoresRow> _SectionScoreList = new OP.DataAccesLayer.ApplicationData.DataManager().GetSectionScoresList();
+		private List<SectionScoresDifferenceRow> _SectionScoresDifferenceList = new OP.DataAccesLayer.ApplicationData.DataManager().GetSectionScoresDifferenceList();
+		private BasicDataDTO _BasicDataDTO = new OP.DataAccesLayer.ApplicationData.DataManager().GetBasicDataCaseStandardDTO();
 		/// <summary>
 		/// This instance is used to save the computed results. The Get methods below each create a
 		/// fresh DataManager to read them back.
@@ -38,7 +38,7 @@ namespace ZENTATOR.BusinessLayer.Service.SurveyScores
 		/// </summary>
 		public ScoresPreDTO GetScoresPreDTO()
 		{
-			ZENTATOR.DataAccesLayer.ApplicationData.DataManager _DataManager = new DataManager();
+			OP.DataAccesLayer.ApplicationData.DataManager _DataManager = new DataManager();
 			ScoresPreDTO scorePreDTO = _DataManager.GetScoresPreDTO();
 
 			return scorePreDTO;
@@ -46,7 +46,7 @@ namespace ZENTATOR.BusinessLayer.Service.SurveyScores
 
 		public ScoresPostDTO GetScoresPostDTO()
 		{
-			ZENTATOR.DataAccesLayer.ApplicationData.DataManager _DataManager = new DataManager();
+			OP.DataAccesLayer.ApplicationData.DataManager _DataManager = new DataManager();
 			ScoresPostDTO scorePreDTO = _DataManager.GetScoresPostDTO();
 
 			return scorePreDTO;
@@ -54,7 +54,7 @@ namespace ZENTATOR.BusinessLayer.Service.SurveyScores
 
 		public ScoresDiffAllDTO GetScoresDiffAllDTO()
 		{
-			ZENTATOR.DataAccesLayer.ApplicationData.DataManager _DataManager = new DataManager();
+			OP.DataAccesLayer.ApplicationData.DataManager _DataManager = new DataManager();
 			ScoresDiffAllDTO ret = _DataManager.GetScoresDiffAllDTO();
 			return ret;
 		}
@@ -62,7 +62,7 @@ namespace ZENTATOR.BusinessLayer.Service.SurveyScores
 
 		public ScoresDiffASDTO GetScoresDiffASDTO()
 		{
-			ZENTATOR.DataAccesLayer.ApplicationData.DataManager _DataManager = new DataManager();
+			OP.DataAccesLayer.ApplicationData.DataManager _DataManager = new DataManager();
 			ScoresDiffASDTO ret = _DataManager.GetScoresDiffASDTO();
 			return ret;
 		}
@@ -70,14 +70,14 @@ namespace ZENTATOR.BusinessLayer.Service.SurveyScores
 
 		public ScoresDiffWWDTO GetScoresDiffWWDTO()
 		{
-			ZENTATOR.DataAccesLayer.ApplicationData.DataManager _DataManager = new DataManager();
+			OP.DataAccesLayer.ApplicationData.DataManager _DataManager = new DataManager();
 			ScoresDiffWWDTO ret = _DataManager.GetScoresDiffWWDTO();
 			return ret;
 		}
 
 		public ScoresDiffRPDTO GetScoresDiffRPDTO()
 		{
-			ZENTATOR.DataAccesLayer.ApplicationData.DataManager _DataManager = new DataManager();
+			OP.DataAccesLayer.ApplicationData.DataManager _DataManager = new DataManager();
 			ScoresDiffRPDTO ret = _DataManager.GetScoresDiffRPDTO();
 			return ret;
 		}
@@ -85,7 +85,7 @@ namespace ZENTATOR.BusinessLayer.Service.SurveyScores
 
 		public ScoresDiffRCPDTO GetScoresDiffRCPDTO()
 		{
-			ZENTATOR.DataAccesLayer.ApplicationData.DataManager _DataManager = new DataManager();
+			OP.DataAccesLayer.ApplicationData.DataManager _DataManager = new DataManager();
 			ScoresDiffRCPDTO ret = _DataManager.GetScoresDiffRCPDTO();
 			return ret;
 		}
@@ -93,7 +93,7 @@ namespace ZENTATOR.BusinessLayer.Service.SurveyScores
 
 		public ScoresDiffRCPIncidDTO GetScoresDiffRCPIncidDTO()
 		{
-			ZENTATOR.DataAccesLayer.ApplicationData.DataManager _DataManager = new DataManager();
+			OP.DataAccesLayer.ApplicationData.DataManager _DataManager = new DataManager();
 			ScoresDiffRCPIncidDTO ret = _DataManager.GetScoresDiffRCPIncidDTO();
 			return ret;
 		}
@@ -101,7 +101,7 @@ namespace ZENTATOR.BusinessLayer.Service.SurveyScores
 
 		public ScoresDiffAllEBRTDTO GetScoresDiffAllEBRTDTO()
 		{
-			ZENTATOR.DataAccesLayer.ApplicationData.DataManager _DataManager = new DataManager();
+			OP.DataAccesLayer.ApplicationData.DataManager _DataManager = new DataManager();
 			ScoresDiffAllEBRTDTO ret = _DataManager.GetScoresDiffAllEBRTDTO();
 			return ret;
 		}
@@ -109,21 +109,21 @@ namespace ZENTATOR.BusinessLayer.Service.SurveyScores
 
 		public ScoresDiffHDRDTO GetScoresDiffHDRDTO()
 		{
-			ZENTATOR.DataAccesLayer.ApplicationData.DataManager _DataManager = new DataManager();
+			OP.DataAccesLayer.ApplicationData.DataManager _DataManager = new DataManager();
 			ScoresDiffHDRDTO ret = _DataManager.GetScoresDiffHDRDTO();
 			return ret;
 		}
 
 		public ScoresDiffOtherLocalDTO GetScoresDiffOtherLocalDTO()
 		{
-			ZENTATOR.DataAccesLayer.ApplicationData.DataManager _DataManager = new DataManager();
+			OP.DataAccesLayer.ApplicationData.DataManager _DataManager = new DataManager();
 			ScoresDiffOtherLocalDTO ret = _DataManager.GetScoresDiffOtherLocalDTO();
 			return ret;
 		}
 
 		public ScoresDiffOnlySysthemicDTO GetScoresDiffOtherSysthemicDTO()
 		{
-			ZENTATOR.DataAccesLayer.ApplicationData.DataManager _DataManager = new DataManager();
+			OP.DataAccesLayer.ApplicationData.DataManager _DataManager = new DataManager();
 			ScoresDiffOnlySysthemicDTO ret = _DataManager.GetScoresDiffOtherSysthemicDTO();
 			return ret;
 		}
@@ -131,7 +131,7 @@ namespace ZENTATOR.BusinessLayer.Service.SurveyScores
 
 		public ScoresDiffOtherIntervDTO GetScoresDiffOtherIntervDTO()
 		{
-			ZENTATOR.DataAccesLayer.ApplicationData.DataManager _DataManager = new DataManager();
+			OP.DataAccesLayer.ApplicationData.DataManager _DataManager = new DataManager();
 			ScoresDiffOtherIntervDTO ret = _DataManager.GetScoresDiffOtherIntervDTO();
 			return ret;
 		}

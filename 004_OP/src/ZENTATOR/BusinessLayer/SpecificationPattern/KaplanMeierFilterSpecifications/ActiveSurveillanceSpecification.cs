@@ -1,12 +1,11 @@
-using ZENTATOR.BusinessLayer.Service.Common;
-using ZENTATOR.Data;
-using ZENTATOR.Util;
-using ZENTATOR.Util.Extensions;
-using StudyBox.SpecificationPattern.Generic;
+using OP.BusinessLayer.Service.Common;
+using OP.Data;
+using OP.Util;
+using OP.SpecificationPattern.Generic;
 using System.Linq;
 
 
-namespace ZENTATOR.BusinessLayer.SpecificationPattern.KaplanMeierFilterSpecifications
+namespace OP.BusinessLayer.SpecificationPattern.KaplanMeierFilterSpecifications
 {
     /// <summary>
     /// Accepts a case only when the filter is on and every treatment row of the case is "AS";

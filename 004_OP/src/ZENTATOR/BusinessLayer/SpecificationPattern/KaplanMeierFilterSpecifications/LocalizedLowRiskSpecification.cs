@@ -1,11 +1,10 @@
-using ZENTATOR.BusinessLayer.Service.Common;
-using ZENTATOR.Data;
-using ZENTATOR.Util;
-using ZENTATOR.Util.Extensions;
-using StudyBox.SpecificationPattern.Generic;
+using OP.BusinessLayer.Service.Common;
+using OP.Data;
+using OP.Util;
+using OP.SpecificationPattern.Generic;
 
 
-namespace ZENTATOR.BusinessLayer.SpecificationPattern.KaplanMeierFilterSpecifications
+namespace OP.BusinessLayer.SpecificationPattern.KaplanMeierFilterSpecifications
 {
     /// <summary>
     /// Accepts a case when the filter is on, either the NI or the IV check holds, and the localized

@@ -1,4 +1,4 @@
-namespace ZENTATOR.DataAccesLayer.DTO.TrueNTH {
+namespace OP.DataAccesLayer.DTO.TrueNTH {
     /// <summary>
     /// Contract for one score set, with one risk classification per treatment-outcome domain.
     /// </summary>

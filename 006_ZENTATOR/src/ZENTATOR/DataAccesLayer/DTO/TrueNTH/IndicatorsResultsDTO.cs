@@ -1,7 +1,7 @@
-using ZENTATOR.Data.DSPatients;
+using static OP.Data.DSPatients;
 using System.Collections.Generic;
 
-namespace ZENTATOR.DataAccesLayer.DTO.TrueNTH
+namespace OP.DataAccesLayer.DTO.TrueNTH
 {
     /// <summary>
     /// Case rows counted for each quality indicator, one numerator list and one denominator list

@@ -1,4 +1,4 @@
-namespace ZENTATOR.DataAccesLayer.DTO.TrueNTH
+namespace OP.DataAccesLayer.DTO.TrueNTH
 {
     /// <summary>
     /// Summary of a patient group. PatientsNr counts the patients behind the figures, which run

@@ -1,6 +1,6 @@
-using ZENTATOR.DataAccesLayer.DTO.TrueNTH;
+using OP.DataAccesLayer.DTO.TrueNTH;
 
-namespace ZENTATOR.DataAccesLayer.DTO.TrueNTH
+namespace OP.DataAccesLayer.DTO.TrueNTH
 {
     /// <summary>
     /// Groups one risk rating per outcome area: incontinence, irritative/obstructive, bowel, sexual

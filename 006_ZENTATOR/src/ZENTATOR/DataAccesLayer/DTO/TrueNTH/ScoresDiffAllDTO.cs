@@ -1,4 +1,4 @@
-namespace ZENTATOR.DataAccesLayer.DTO.TrueNTH
+namespace OP.DataAccesLayer.DTO.TrueNTH
 {
     public class ScoresDiffAllDTO : ScoresDTO
     {

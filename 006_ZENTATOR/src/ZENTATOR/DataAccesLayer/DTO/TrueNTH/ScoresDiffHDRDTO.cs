@@ -1,4 +1,4 @@
-namespace ZENTATOR.DataAccesLayer.DTO.TrueNTH
+namespace OP.DataAccesLayer.DTO.TrueNTH
 {
     /// <summary>
     /// Score set for the HDR treatment group; all fields come from ScoresDTO.

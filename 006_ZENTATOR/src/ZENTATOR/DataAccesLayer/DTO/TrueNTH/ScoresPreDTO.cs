@@ -1,4 +1,4 @@
-namespace ZENTATOR.DataAccesLayer.DTO.TrueNTH
+namespace OP.DataAccesLayer.DTO.TrueNTH
 {
     /// <summary>
     /// Pre score set; it exists as its own type so it cannot be mixed up with the post set.

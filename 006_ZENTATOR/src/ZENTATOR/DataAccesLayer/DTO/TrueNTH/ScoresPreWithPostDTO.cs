@@ -1,4 +1,4 @@
-namespace ZENTATOR.DataAccesLayer.DTO.TrueNTH
+namespace OP.DataAccesLayer.DTO.TrueNTH
 {
     /// <summary>
     /// Pre scores restricted to cases that also have post scores.

@@ -1,8 +1,8 @@
-using ZENTATOR.BusinessLayer.Enums;
-using ZENTATOR.BusinessLayer.Service.Exports.XML.Model;
-using ZENTATOR.BusinessLayer.Service.Research;
-using ZENTATOR.DataAccesLayer.ApplicationData;
-using ZENTATOR.Util;
+using OP.BusinessLayer.Enums;
+using OP.BusinessLayer.Service.Exports.XML.Model;
+using OP.BusinessLayer.Service.Research;
+using OP.DataAccesLayer.ApplicationData;
+using OP.Util;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -10,11 +10,11 @@ using System.Linq;
 using System.Reflection;
 using System.Xml;
 
-namespace ZENTATOR.BusinessLayer.Service.Exports.XML
+namespace OP.BusinessLayer.Service.Exports.XML
 {
     using log4net;
-    using ZENTATOR.BusinessLayer.Service.Common;
-    using ZENTATOR.Data;
+    using OP.BusinessLayer.Service.Common;
+    using OP.Data;
 
     public class XmlBuilder
     {

@@ -1,7 +1,7 @@
 using log4net;
 using OP.BusinessLayer.Model.PatientNames;
 using OP.BusinessLayer.Service.Choice;
-using OP.Data.DSPatients;
+using static OP.Data.DSPatients;
 using OP.DataAccesLayer.ApplicationData;
 using OP.Util;     // Utils, Extensions
 using System;

@@ -12,6 +12,7 @@ using System.Collections.Generic;
 using System.Linq;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
+using OP.Excel;
 
 namespace OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.PatientMonitor1Year
 {

@@ -7,7 +7,6 @@ using OP.UI.Support;
 using OP.Util;
 using System;
 using System.Windows.Forms;
-using static OP.BusinessLayer.Service.ProKontinenz.ConstantsProKontinenz;
 
 
 namespace OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.ProKontinenz

@@ -14,16 +14,11 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 
 using OP.BusinessLayer.Model.KaplanMeier;
-using OP.BusinessLayer.Service.Dko.Counter.Lokalisiert;
 using OP.BusinessLayer.Service.KaplanMeier;
 using OP.CustomResources.ResourceFiles.KaplanMeier;
 using OP.UI.Support;
-using OP.UI.Support.Dialogs;
-using OP.UI.Support.Excel;
-using OP.UI.Support.LayoutStyles;
 using OP.Util;
 
-using static OP.BusinessLayer.Service.Dko.Counter.Lokalisiert.DkoLokalisiertCounterService;
 
 #endregion
 

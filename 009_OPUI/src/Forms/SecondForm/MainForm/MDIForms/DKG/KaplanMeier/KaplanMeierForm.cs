@@ -3,16 +3,11 @@ using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using OP.BusinessLayer.Exceptions;
 using OP.BusinessLayer.Model.KaplanMeier;
 using OP.BusinessLayer.Service.KaplanMeier;
-using OP.IBusinessLayer;
-using OP.UI.Core.Show;
-using OP.Util.Resources;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using static OP.UI.Core.Show.FilterAndSort;
 
 namespace OP.UI.Forms.SecondForm.MainForm.MDIForms.DKG.KaplanMeier
 {

@@ -12,7 +12,6 @@ using OP.BusinessLayer.Service.Matrix;
 using OP.CustomResources.ResourceFiles.Matrix;
 using OP.DataAccesLayer.ApplicationData;
 using OP.Exports;
-using OP.UI.Forms.DialogForm;
 using OP.UI.Forms.SecondForm.UserControls;
 using OP.UI.Support;
 using OP.Util;

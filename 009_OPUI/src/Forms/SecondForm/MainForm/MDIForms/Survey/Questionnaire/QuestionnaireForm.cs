@@ -8,7 +8,6 @@ using OP.UI.Forms.SecondForm.UserControls;
 using OP.BusinessLayer.Model.Config;
 using OP.BusinessLayer.Model.Survey;
 using OP.BusinessLayer.Service.Choice;
-using OP.UI.Properties;
 
 namespace OP.UI.Forms.SecondForm.MainForm.MDIForms.Survey.Questionnaire
 {
