@@ -136,11 +136,11 @@ namespace OP.UI.Services
                 result.RegNr = args[i].CStrErr();
                 result.IndicatorYear = args[i + 1].CInt32Err();
                 result.XMLFilePath = args[i + 2].CStrErr();
-                result.ParameterSource = CommandLineParameterSource.CommandLine.ToDescription();
+                result.ParameterSource = CommandLineParameterSource.FromCommandLine.ToDescription();
             }
             else if (args.Length >= 6)
             {
-                result.ParameterSource = CommandLineParameterSource.CommandLine.ToDescription();
+                result.ParameterSource = CommandLineParameterSource.FromCommandLine.ToDescription();
 
                 // Stops at index 4 so args[i + 1] stays within the first six entries; arguments
                 // after the sixth are ignored.

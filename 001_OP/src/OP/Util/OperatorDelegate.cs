@@ -15,7 +15,12 @@ namespace OP.Util
             [Description("<")]
             Lower,
             [Description(">")]
-            Greater
+            Greater,
+            // The names the key-data plausibility checks use.
+            LessThan = Lower,
+            LessThanOrEqual = LowerOrEqual,
+            GreaterThan = Greater,
+            GreaterThanOrEqual = GreaterOrEqual
         };
 
         public delegate bool OperatorDlg<T>(T x, T y);  // Comparison operator delegate type

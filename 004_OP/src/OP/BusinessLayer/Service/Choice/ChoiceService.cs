@@ -247,7 +247,7 @@ namespace OP.BusinessLayer.Service.Choice
             var centerInfo = XmlServiceCenters.GetCentersInfoList().Where(center => center.RegNr == pcoRegNr).FirstOrDefault();
             if (centerInfo != null)
             {
-                isMIDCenter = centerInfo.MIDZentrum == ConstantsApplication.MIDZentrum.Yes.ToDescription();                
+                isMIDCenter = centerInfo.MIDZentrum == ConstantsApplication.MIDZentrum.JA.ToDescription();                
             }
             return isMIDCenter;
         }

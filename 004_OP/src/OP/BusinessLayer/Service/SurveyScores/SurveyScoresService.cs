@@ -26,7 +26,7 @@ namespace OP.BusinessLayer.Service.SurveyScores
 
                 // Uses pre surveys and only those post surveys whose date falls in the
                 // one-year-after phase of an active cycle.
-                var surveyList = ds.Surveys.Where(s => s.CyclesRow.IsActive && (s.SurveyID == (int)SurveyID.PreSurvey || (s.SurveyID == (int)SurveyID.PostSurvey && _SurveyService.GetCyclePhase(s.SurveyID, s.CyclesRow.Stichtag, s.DateQuestioning) == CyclePhases.After1Year))).ToList();
+                var surveyList = ds.Surveys.Where(s => s.CyclesRow.IsActive && (s.SurveyID == (int)SurveyType.PreTherapeutic || (s.SurveyID == (int)SurveyType.PostTherapeutic && _SurveyService.GetCyclePhase(s.SurveyID, s.CyclesRow.Stichtag, s.DateQuestioning) == CyclePhases.After1Year))).ToList();
                 var sectionScoreDtoList = new StandardizedValuesDto().GetStandardizedValuesList();
 
                 surveyList.ForEach(srv =>
@@ -64,7 +64,7 @@ namespace OP.BusinessLayer.Service.SurveyScores
             var dmng = new DataManager();
             var ds = dmng.GetDSPatients();
 
-            var surveyList = ds.Surveys.Where(s => s.CyclesRow.IsActive && s.CyclesRow.PatientRow.PatientID == patientId && (s.SurveyID == (int)SurveyID.PreSurvey || (s.SurveyID == (int)SurveyID.PostSurvey && _SurveyService.GetCyclePhase(s.SurveyID, s.CyclesRow.Stichtag, s.DateQuestioning) == CyclePhases.After1Year))).ToList();
+            var surveyList = ds.Surveys.Where(s => s.CyclesRow.IsActive && s.CyclesRow.PatientRow.PatientID == patientId && (s.SurveyID == (int)SurveyType.PreTherapeutic || (s.SurveyID == (int)SurveyType.PostTherapeutic && _SurveyService.GetCyclePhase(s.SurveyID, s.CyclesRow.Stichtag, s.DateQuestioning) == CyclePhases.After1Year))).ToList();
             var sectionScoreDtoList = new StandardizedValuesDto().GetStandardizedValuesList();
 
             if (surveyList == null || surveyList.Count() == 0)
@@ -72,8 +72,8 @@ namespace OP.BusinessLayer.Service.SurveyScores
                 return false;
             }
 
-            var hasPreSurveyQuestionAnswer = surveyList.Any(s => s.SurveyID == (int)SurveyID.PreSurvey && s.GetQuestionsRows().Any(q => q.QuestionID == questionId));
-            var hasPostSurveyQuestionAnswer = surveyList.Any(s => s.SurveyID == (int)SurveyID.PostSurvey && s.GetQuestionsRows().Any(q => q.QuestionID == questionId));
+            var hasPreSurveyQuestionAnswer = surveyList.Any(s => s.SurveyID == (int)SurveyType.PreTherapeutic && s.GetQuestionsRows().Any(q => q.QuestionID == questionId));
+            var hasPostSurveyQuestionAnswer = surveyList.Any(s => s.SurveyID == (int)SurveyType.PostTherapeutic && s.GetQuestionsRows().Any(q => q.QuestionID == questionId));
 
             return false;
         }

@@ -1923,22 +1923,22 @@ namespace OP.BusinessLayer.Service.KeyData
 
         private bool IsChangeInSexualFunctionBetweenPreAndPost(CaseRow c)
         {
-            return IsChangeInFunctionBetweenPreAndPost(c, (int)ConstantsSection.Sexual);
+            return IsChangeInFunctionBetweenPreAndPost(c, (int)Sections.Sexual);
         }
 
         private bool IsChangeInUrinaryIncontinenceFunctionBetweenPreAndPost(CaseRow c)
         {
-            return IsChangeInFunctionBetweenPreAndPost(c, (int)ConstantsSection.Incontinence);
+            return IsChangeInFunctionBetweenPreAndPost(c, (int)Sections.UrinaryIncontinence);
         }
 
         private bool IsChangeInUrinaryIrritativeObstructiveFunctionBetweenPreAndPost(CaseRow c)
         {
-            return IsChangeInFunctionBetweenPreAndPost(c, (int)ConstantsSection.Irritative_Obstructive);
+            return IsChangeInFunctionBetweenPreAndPost(c, (int)Sections.UrinaryIrritativeObstructive);
         }
 
         private bool IsChangeInBowelFunctionBetweenPreAndPost(CaseRow c)
         {
-            return IsChangeInFunctionBetweenPreAndPost(c, (int)ConstantsSection.Bowel);
+            return IsChangeInFunctionBetweenPreAndPost(c, (int)Sections.Bowel);
         }
 
         private bool IsChangeInFunctionBetweenPreAndPost(CaseRow c, int sectionId)
@@ -1950,17 +1950,17 @@ namespace OP.BusinessLayer.Service.KeyData
             // throws, so every patient reaching this method needs an active cycle.
             IEnumerable<SectionScoresRow> scores = _SectionScoreList.Where(ss => ss.PatientID == c.PatientRow.PatientID && ss.SectionID == sectionId
                                                && ss.IsScoreValid &&
-                                               c.PatientRow.GetCyclesRows().FirstOrDefault(cy => cy.IsActive).GetSurveysRows().Any(s => s.SurveyID == (int)ConstantsPCOSurvey.SurveyType.SurveyPre) &&
-                                               c.PatientRow.GetCyclesRows().FirstOrDefault(cy => cy.IsActive).GetSurveysRows().Any(s => s.SurveyID == (int)ConstantsPCOSurvey.SurveyType.SurveyPost));
+                                               c.PatientRow.GetCyclesRows().FirstOrDefault(cy => cy.IsActive).GetSurveysRows().Any(s => s.SurveyID == (int)SurveyType.PreTherapeutic) &&
+                                               c.PatientRow.GetCyclesRows().FirstOrDefault(cy => cy.IsActive).GetSurveysRows().Any(s => s.SurveyID == (int)SurveyType.PostTherapeutic));
             // The Where above is deferred, so Count() runs the filter here and each FirstOrDefault
             // below runs it again.
             if (scores != null && scores.Count() > 0)
             {
-                decimal? preScore = scores?.FirstOrDefault(s => s.SurveyID == (int)ConstantsPCOSurvey.SurveyType.SurveyPre)?.Score;
+                decimal? preScore = scores?.FirstOrDefault(s => s.SurveyID == (int)SurveyType.PreTherapeutic)?.Score;
                 // The post score counts only when the survey falls in the After1Year phase of its
                 // cycle's Stichtag. A post survey taken in any other phase leaves postScore null,
                 // and the case then counts as unchanged.
-                decimal? postScore = scores?.FirstOrDefault(s => s.SurveyID == (int)ConstantsPCOSurvey.SurveyType.SurveyPost && _SurveyService.GetCyclePhase(s.SurveyID, s.SurveysRow.CyclesRow.Stichtag, s.SurveysRow.DateQuestioning) == CyclePhases.After1Year)?.Score;
+                decimal? postScore = scores?.FirstOrDefault(s => s.SurveyID == (int)SurveyType.PostTherapeutic && _SurveyService.GetCyclePhase(s.SurveyID, s.SurveysRow.CyclesRow.Stichtag, s.SurveysRow.DateQuestioning) == CyclePhases.After1Year)?.Score;
 
                 // Any nonzero difference counts as a change in either direction. For example, a
                 // pre score of 75 and a post score of 62.5 give 12.5, which sets change to true. A

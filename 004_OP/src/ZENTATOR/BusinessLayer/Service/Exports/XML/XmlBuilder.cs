@@ -199,7 +199,7 @@ namespace OP.BusinessLayer.Service.Exports.XML
                 // Filter patients by date diagnosis of their Cases
                 patientList = data.PatientList.Where(p => p.GetCaseRows().Any(c => c.DateDiagnosis >= (DateTime)data.DateStart && c.DateDiagnosis <= (DateTime)data.DateEnd));
             }
-            else if (data.ExportType == XMLCompareExportTypes.CustomFilterForCenterFAPZ051)
+            else if (data.ExportType == XMLCompareExportTypes.CustomFilterForCenterCYLALIA)
             {
                 // custom centre filter, only import Cases with introduce date of in this year that have tumour board entries for surgical procedure to be done
                 patientList = data.PatientList.Where(p => p.GetCaseRows().Any(c => c.DateIntroduce.Year == data.YearIntroduceForCompareXML && c.PrimaryTumour == "P" && c.GetTumourBoardsRows().Any(t => t.BoardTime == "PRE")));
@@ -232,7 +232,7 @@ namespace OP.BusinessLayer.Service.Exports.XML
                 // Filter Cases by date diagnosis
                 cases = pat.GetCaseRows().Where(c => c.DateDiagnosis >= (DateTime)data.DateStart && c.DateDiagnosis <= (DateTime)data.DateEnd);
             }
-            else if (data.ExportType == XMLCompareExportTypes.CustomFilterForCenterFAPZ051)
+            else if (data.ExportType == XMLCompareExportTypes.CustomFilterForCenterCYLALIA)
             {
                 // custom centre filter, only import Cases with introduce date of in this year that have tumour board entries for surgical procedure to be done
                 cases = pat.GetCaseRows().Where(c => c.DateIntroduce.Year == data.YearIntroduceForCompareXML && c.PrimaryTumour == "P" && c.GetTumourBoardsRows().Any(t => t.BoardTime == "PRE"));
@@ -1000,7 +1000,7 @@ namespace OP.BusinessLayer.Service.Exports.XML
             // Phases are compared as integer values against CyclePhase. A follow-up survey in any
             // other phase is dropped.
             List<int> cyclePhasesToExport = new List<int>() { 1, 2, 3, 5, 10 };
-            return surveys.Where(s => s.SurveyID == (int)ConstantsBL.Surveys.Screening || (s.SurveyID == (int)ConstantsBL.Surveys.Nachsorge && cyclePhasesToExport.Contains(s.CyclePhase))).ToList();
+            return surveys.Where(s => s.SurveyID == (int)SurveyType.PreTherapeutic || (s.SurveyID == (int)SurveyType.PostTherapeutic && cyclePhasesToExport.Contains(s.CyclePhase))).ToList();
         }
 
         /// <summary>
@@ -1009,7 +1009,7 @@ namespace OP.BusinessLayer.Service.Exports.XML
         /// </summary>
         private bool IsSurveyInCorridor(DSPatients.SurveysRow s)
         {
-            if (s.SurveyID == (int)ConstantsBL.Surveys.Screening)
+            if (s.SurveyID == (int)SurveyType.PreTherapeutic)
                 return true;
 
             bool result = false;
