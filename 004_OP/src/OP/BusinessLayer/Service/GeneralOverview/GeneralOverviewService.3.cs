@@ -62,7 +62,7 @@ namespace OP.BusinessLayer.Service.GeneralOverview
         generalOverviewDTO.CaseDataTotal_PreIndicatorYear_PCO = caseList.Where(c => CommonService.IsCaseInPreIndicatorYear(c) && CommonService.IsCaseWithConsent(c) && PossibleValuesList.PatientStatusListWithEmpty.Contains(c.PatientRow.StatusPatient)).ToList();
 
         //All PCO cases that are not determinable (diagnose date does not lie in any of the financial years)
-        generalOverviewDTO.CaseDataTotal_NonDeterminable_PCO = caseList.Where(c => this.IsCaseBeforePreIndicatorYear(c) && CommonService.IsCaseWithConsent(c) && PossibleValuesList.PatientStatusListWithEmpty.Contains(c.PatientRow.StatusPatient)).ToList();
+        generalOverviewDTO.CaseDataTotal_NonDeterminable_PCO = caseList.Where(c => IsCaseBeforePreIndicatorYear(c) && CommonService.IsCaseWithConsent(c) && PossibleValuesList.PatientStatusListWithEmpty.Contains(c.PatientRow.StatusPatient)).ToList();
 
         //Total
         generalOverviewDTO.CaseDataTotal_Total_PCO = CommonService.GetSumOfCases(generalOverviewDTO.CaseDataTotal_CurrentYear_PCO, generalOverviewDTO.CaseDataTotal_IndicatorYear_PCO, generalOverviewDTO.CaseDataTotal_PreIndicatorYear_PCO, generalOverviewDTO.CaseDataTotal_NonDeterminable_PCO);
@@ -185,7 +185,7 @@ namespace OP.BusinessLayer.Service.GeneralOverview
         generalOverviewDTO.PotentialPCOPatients_IndicatorYear = generalOverviewDTO.CaseDataIncludedInBasicData_IndicatorYear.FindAll(c => basicData_cases.Contains(c) && c.DateIntroduce >= studyStartDate && CommonService.IsCaseInIndicatorYear(c));
         generalOverviewDTO.PotentialPCOPatients_PreIndicatorYear = generalOverviewDTO.CaseDataIncludedInBasicData_PreIndicatorYear.FindAll(c => basicData_cases.Contains(c) && c.DateIntroduce >= studyStartDate && CommonService.IsCaseInPreIndicatorYear(c));
         generalOverviewDTO.PotentialPCOPatients_OtherYears = generalOverviewDTO.CaseDataIncludedInBasicData_OtherYears.FindAll(c => basicData_cases.Contains(c) && c.DateIntroduce >= studyStartDate && CommonService.IsCaseInOtherYears(c));
-        generalOverviewDTO.PotentialPCOPatients_NonDeterminable = generalOverviewDTO.CaseDataIncludedInBasicData_NonDeterminable.FindAll(c => basicData_cases.Contains(c) && c.DateIntroduce >= studyStartDate && this.IsCaseInNonDeterminableYears(c));
+        generalOverviewDTO.PotentialPCOPatients_NonDeterminable = generalOverviewDTO.CaseDataIncludedInBasicData_NonDeterminable.FindAll(c => basicData_cases.Contains(c) && c.DateIntroduce >= studyStartDate && IsCaseInNonDeterminableYears(c));
         // This total has five parts because an other-years bucket exists from here on.
         generalOverviewDTO.PotentialPCOPatients_Total = CommonService.GetSumOfCases(generalOverviewDTO.PotentialPCOPatients_CurrentYear, generalOverviewDTO.PotentialPCOPatients_IndicatorYear, generalOverviewDTO.PotentialPCOPatients_PreIndicatorYear, generalOverviewDTO.PotentialPCOPatients_OtherYears, generalOverviewDTO.PotentialPCOPatients_NonDeterminable);
 

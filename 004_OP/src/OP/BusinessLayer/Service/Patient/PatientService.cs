@@ -132,7 +132,7 @@ namespace OP.BusinessLayer.Service.Patient
         public static List<Model.Conspicuities.ConspicuitiesModel> GetConspicuitiesForCase(string selectedCaseID)
         {
             ConspicuitiesService conspicuitiesService = new ConspicuitiesService();
-            List<Model.Conspicuities.ConspicuitiesModel> conspicuitiesDataSource = conspicuitiesService.GetAllConspicuitiesDataSource();
+            List<Model.Conspicuities.ConspicuitiesModel> conspicuitiesDataSource = conspicuitiesService.GetAllConspicuitiesDataSource().ToList();
             List<Model.Conspicuities.ConspicuitiesModel> conspicuitiesForCase = conspicuitiesDataSource.Where(c => c.CaseID == selectedCaseID).ToList();
             return conspicuitiesForCase;
         }
@@ -143,7 +143,7 @@ namespace OP.BusinessLayer.Service.Patient
         public static List<Model.Conspicuities.ConspicuitiesModel> GetDefiziteForCase(string selectedCaseID)
         {
             DocumentationDeficiencyService docuDefiziteService = new DocumentationDeficiencyService();
-            List<Model.Conspicuities.ConspicuitiesModel> docuDefizitesDataSource = docuDefiziteService.GetAllDocumentationDeficiencyDataSource();
+            List<Model.Conspicuities.ConspicuitiesModel> docuDefizitesDataSource = docuDefiziteService.GetAllDocumentationDeficiencyDataSource().ToList();
             List<Model.Conspicuities.ConspicuitiesModel> docuDefizitesForCase = docuDefizitesDataSource.Where(c => c.CaseID == selectedCaseID).ToList();
             return docuDefizitesForCase;
         }

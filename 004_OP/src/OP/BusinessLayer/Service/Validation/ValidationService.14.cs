@@ -17,7 +17,7 @@ namespace OP.BusinessLayer.Service.Validation
         /// pathology findings is filled; false only if all of them are empty and margin status
         /// focal is empty too.
         /// </summary>
-        internal static bool ta(DSPatients.CaseRow @case)
+        internal static bool isHistologyExisting(DSPatients.CaseRow @case)
         {
             return (!(
                 OP.Util.Utils.isValueEmpty(@case.IncidentalFinding) && OP.Util.Utils.isValueEmpty(@case.pT) && OP.Util.Utils.isValueEmpty(@case.pN) && OP.Util.Utils.isValueEmpty(@case.pM) && OP.Util.Utils.isValueEmpty(@case.postGleason1) && OP.Util.Utils.isValueEmpty(@case.postGleason2) && OP.Util.Utils.isValueEmpty(@case.NodesTaken) && OP.Util.Utils.isValueEmpty(@case.NodesInvolved) 
@@ -25,17 +25,17 @@ namespace OP.BusinessLayer.Service.Validation
                 ||!OP.Util.Utils.isValueEmpty(@case.MarginStatusFocal));
         }
         /// <summary>
-        /// Matches only the radiotherapy types "P", "HDR" and "LDR" given at time "D"; any other
-        /// type or time, including empty, yields false.
+        /// Matches only the radiotherapy types "P", "HDR" and "LDR" given adjuvant ("A") or
+        /// neoadjuvant ("N"); any other type or time, including empty, yields false.
         /// </summary>
-        internal static bool tc(DSPatients.RadiotherapiesRow r)
+        internal static bool isRadiotherapyAdjOrNeo(DSPatients.RadiotherapiesRow r)
         {
-            return (r.RadiotherapyType=="P" || r.RadiotherapyType=="HDR" || r.RadiotherapyType=="LDR")   && r.RadiotherapyTime == "D";
+            return (r.RadiotherapyType=="P" || r.RadiotherapyType=="HDR" || r.RadiotherapyType=="LDR")   && (r.RadiotherapyTime == "A" || r.RadiotherapyTime == "N");
         }
         /// <summary>
-        /// Same test as ta, field for field.
+        /// Same test as isHistologyExisting, field for field.
         /// </summary>
-        internal static bool td(DSPatients.CaseRow @case)
+        internal static bool isSurgeryExisting(DSPatients.CaseRow @case)
         {
 
             return (!(
@@ -45,11 +45,11 @@ namespace OP.BusinessLayer.Service.Validation
         }
         /// <summary>
         /// The treatment type must be in the list shared with the filters and the treatment time
-        /// must be "D".
+        /// must be adjuvant ("A") or neoadjuvant ("N").
         /// </summary>
-        internal static bool te(DSPatients.TreatmentRow row)
+        internal static bool isTreatmentAdjOrNeo(DSPatients.TreatmentRow row)
         {                        
-           return PossibleValuesList.TreatmentTypeList2_used_also_at_Filters.Contains(row.TreatmentType) && row.TreatmentTime == "D";
+           return PossibleValuesList.TreatmentTypeList2_used_also_at_Filters.Contains(row.TreatmentType) && (row.TreatmentTime == "A" || row.TreatmentTime == "N");
 
         }
     }

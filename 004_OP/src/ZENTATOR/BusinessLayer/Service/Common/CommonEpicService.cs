@@ -22,8 +22,7 @@ namespace OP.BusinessLayer.Service.Common
             var allCasesAs = CommonService.GetSumOfCases(dbDTO.lowRisk_activeSurveillance,
                        dbDTO.mediumRisk_activeSurveillance,
                        dbDTO.highRisk_activeSurveillance,
-                       dbDTO.locallyAdvanced_activeSurveillance,
-                       dbDTO.advancedN1M0_activeSurveillance
+                       dbDTO.locallyAdvanced_activeSurveillance
                        );
             //watchful waiting
             var allCasesWw = CommonService.GetSumOfCases(dbDTO.lowRisk_watchfulWaiting,
