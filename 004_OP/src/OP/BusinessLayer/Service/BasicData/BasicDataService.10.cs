@@ -43,7 +43,7 @@ namespace OP.BusinessLayer.Service.BasicData
 
             // The centre-wide total is the sum of the thirteen centre columns just set, including
             // active surveillance. It must stay after all assignments above.
-            dto.centerPatientTotal_total = GetSumOfCases(dto.centerPatientTotal_activeSurveillance,
+            dto.centerPatientTotal_total = CommonService.GetSumOfCases(dto.centerPatientTotal_activeSurveillance,
                                                          dto.centerPatientTotal_watchfulWaiting,
                                                          dto.centerPatientTotal_RPEDueToPca,
                                                          dto.centerPatientTotal_RPEWithSystematicTreatment,
@@ -69,7 +69,7 @@ namespace OP.BusinessLayer.Service.BasicData
             // these patients are never subtracted from any other group. This group seeds the chain
             // and is deduplicated by PatientID, so a patient with both a relapse and a
             // distant-metastasis case appears once.
-            dto.patientTotal_RPEDueToPca = GetSumOfCases(dto.patientNewlyDiagnosedRelapsRecurence_RPEDueToPca, dto.patientNewlyDiagnosedDistantMetastasis_RPEDueToPca).DistinctBy(x => x.PatientRow.PatientID).ToList();
+            dto.patientTotal_RPEDueToPca = CommonService.GetSumOfCases(dto.patientNewlyDiagnosedRelapsRecurence_RPEDueToPca, dto.patientNewlyDiagnosedDistantMetastasis_RPEDueToPca).DistinctBy(x => x.PatientRow.PatientID).ToList();
 
             // From here on, the third argument is the union of every group computed before it, so
             // the order of these statements sets which group claims a patient. Moving a statement
@@ -128,7 +128,7 @@ namespace OP.BusinessLayer.Service.BasicData
 
             // There is no active-surveillance term because this row has no patient total for that
             // column. Its value comes only from primary cases in the centre row.
-            dto.patientTotal_total = GetSumOfCases(dto.patientTotal_watchfulWaiting,
+            dto.patientTotal_total = CommonService.GetSumOfCases(dto.patientTotal_watchfulWaiting,
                                                          dto.patientTotal_RPEDueToPca,
                                                          dto.patientTotal_RPEWithSystematicTreatment,
                                                          dto.patientTotal_RCEDueToPca,
