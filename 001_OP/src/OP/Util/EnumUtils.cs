@@ -7,7 +7,7 @@ namespace OP.Util
 {
     public static class EnumUtils
     {
-        public static string descriptionValueOf(Enum value)
+        public static string descriptionValueOf(this Enum value)
         {
             // A value that is not a single named member, such as an undefined number or a flags
             // combination, finds no field and throws NullReferenceException.

@@ -10,7 +10,7 @@ using System.Xml.Linq;
 
 namespace OP.Util
 {
-    public class Utils
+    public static class Utils
     {
         private static readonly log4net.ILog log = log4net.LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
 
@@ -20,7 +20,7 @@ namespace OP.Util
         /// </summary>
         /// <param name="p"></param>
         /// <returns></returns>
-        public static DateTime  FormatDateFromXML(XElement p)
+        public static DateTime  FormatDateFromXML(this XElement p)
         {
             DateTime date = DateTime.MinValue;
             // p must not be null, because p.Value is read outside the try block and would throw to
@@ -160,7 +160,7 @@ namespace OP.Util
                 return false;
             }
         }
-        public static bool IsDateMinValue( DateTime datum)
+        public static bool IsDateMinValue(this DateTime datum)
         {
             if (datum == DateTime.MinValue) return true;
             else return false;
@@ -202,11 +202,11 @@ namespace OP.Util
             return date == DateTime.MinValue ? DefaultOutput : date.ToShortDateString();
         }
 
-        public static string FormatDateForXMLExport( DateTime date)
+        public static string FormatDateForXMLExport(this DateTime date)
         {
             return (date == DateTime.MinValue) ? string.Empty :  date.ToString("yyyy-MM-dd");
         }
-        public static string FormatIntForXMLExport( int value)
+        public static string FormatIntForXMLExport(this int value)
         {
             return (value == EmptyInt) ? string.Empty : value.ToString();
         }
@@ -485,7 +485,7 @@ namespace OP.Util
         /// </summary>
         /// <param name="Expression"></param>
         /// <returns></returns>
-        public static bool IsNumeric(string Expression)
+        public static bool IsNumeric(this string Expression)
         {
             if (isValueEmpty(Expression)) return false;
 
@@ -644,7 +644,7 @@ namespace OP.Util
         /// </summary>
         /// <param name="value"></param>
         /// <returns></returns>
-        public static decimal GetDecimal(string value)
+        public static decimal GetDecimal(this string value)
         {
             decimal defaultValue;
             defaultValue = 0;
@@ -715,7 +715,7 @@ namespace OP.Util
         {
             return obj == null ? true : false;
         }
-        public static bool isValueEmpty(string val)
+        public static bool isValueEmpty(this string val)
         {
             return string.IsNullOrWhiteSpace(val) ? true : false;
         }
@@ -723,7 +723,7 @@ namespace OP.Util
         {
             return val == null ? true : false;
         }
-        public static bool isValueEmpty(DateTime val)
+        public static bool isValueEmpty(this DateTime val)
         {
             return IsDateMinValue(val);
         }
@@ -732,11 +732,11 @@ namespace OP.Util
         /// affects isValueEmpty, FormatIntForXMLExport and FormatObjectToString.
         /// </summary>
         public static int EmptyInt = -999;
-        public static bool isValueEmpty(int val)
+        public static bool isValueEmpty(this int val)
         {
             return val == EmptyInt ? true : false;
         }
-        public static bool isValueEmpty(decimal val)
+        public static bool isValueEmpty(this decimal val)
         {
             // The decimal is compared with the int sentinel -999.
             return val == EmptyInt ? true : false;
@@ -894,7 +894,7 @@ namespace OP.Util
             }
             return result;
         }
-        public static string FormatBoolToBitString(bool value)
+        public static string FormatBoolToBitString(this bool value)
         {
             string result = "999";//default, unknown error
             if (value == true)
@@ -964,7 +964,7 @@ namespace OP.Util
         /// <param name="value"></param>
         /// <param name="nrOfDecimals"></param>
         /// <returns></returns>
-        public static string GetRoundedDecimalFromString(string value, int nrOfDecimals)
+        public static string GetRoundedDecimalFromString(this string value, int nrOfDecimals)
         {
             if (isValueEmpty(value)) return string.Empty;
             // The input goes through GetDecimal, so an unparsable value logs an error and rounds
@@ -979,7 +979,7 @@ namespace OP.Util
         /// <param name="score"></param>
         /// <param name="nrOfDecimals"></param>
         /// <returns></returns>
-        public static string GetRoundedDecimal(decimal score, int nrOfDecimals)
+        public static string GetRoundedDecimal(this decimal score, int nrOfDecimals)
         {
             // decimal.ToString uses the current culture, and GetDecimal accepts either a comma or
             // a dot, so the round trip works in German and invariant cultures.

@@ -15,14 +15,14 @@ namespace OP.Util
 	/// <summary>
 	/// Clasa utilizata pentru actiunile uzuale 
 	/// </summary>
-    public class RTUtils
+    public static class RTUtils
     {
         /// <summary>
         /// Rotungjirea unui valori de tip  decimal cu un nr de zecimale
         /// </summary>
         /// <param name="dValue">valoarea de tip decimal</param>
         /// <param name="zecimale">nr zecimale</param>
-        public decimal Round(decimal dValue, int zecimale)
+        public static decimal Round(decimal dValue, int zecimale)
         {
             SqlDecimal value = (SqlDecimal)dValue;
             SqlDecimal result = SqlDecimal.Round(value, zecimale);
@@ -36,7 +36,7 @@ namespace OP.Util
 		/// <returns>Valoarea convertita. Daca are loc o eroare sau obiectul
 		/// este null sau DBNULL returneaza 0</returns>
 		[System.Diagnostics.DebuggerNonUserCode()]
-		public static int CInt32Err(object pobjValue)
+		public static int CInt32Err(this object pobjValue)
 		{
 			try
 			{
@@ -166,7 +166,7 @@ namespace OP.Util
 		/// <param name="pobjValue">Obiectul de convertit</param>
 		/// <returns>Valoarea convertita. Daca are loc o eroare sau obiectul
 		/// este null sau DBNULL returneaza Decimal 0</returns>
-		public static decimal CDecErr(object pobjValue)
+		public static decimal CDecErr(this object pobjValue)
 		{
 			try
 			{
@@ -296,7 +296,7 @@ namespace OP.Util
 		/// <returns>Valoarea convertita. Daca are loc o eroare sau obiectul
 		/// este null sau DBNULL returneaza "" ca String</returns>
 		[System.Diagnostics.DebuggerNonUserCode()]
-		public static string CStrErr(object pobjValue)
+		public static string CStrErr(this object pobjValue)
 		{
 			try
 			{
