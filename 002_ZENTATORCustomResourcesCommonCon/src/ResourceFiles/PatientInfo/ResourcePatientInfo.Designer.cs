@@ -1163,7 +1163,7 @@ namespace OP.CustomResources.ResourceFiles.PatientInfo {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Supportivtherapie adjuvant (Beginn:.
+        ///   Looks up a localized string similar to Palliative oder supportive Therapie adjuvant (Beginn:.
         /// </summary>
         public static string row_Supportive_adjuvant {
             get {
@@ -1172,7 +1172,7 @@ namespace OP.CustomResources.ResourceFiles.PatientInfo {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Supportivtherapie begleitend (Beginn:.
+        ///   Looks up a localized string similar to Palliative oder supportive Therapie begleitend (Beginn:.
         /// </summary>
         public static string row_Supportive_concomitent {
             get {
@@ -1181,7 +1181,7 @@ namespace OP.CustomResources.ResourceFiles.PatientInfo {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Supportivtherapie definitiv (Beginn:.
+        ///   Looks up a localized string similar to Palliative oder supportive Therapie definitiv (Beginn:.
         /// </summary>
         public static string row_Supportive_definitive {
             get {
@@ -1190,7 +1190,7 @@ namespace OP.CustomResources.ResourceFiles.PatientInfo {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Supportivtherapie neoadjuvant (Beginn:.
+        ///   Looks up a localized string similar to Palliative oder supportive Therapie neoadjuvant (Beginn:.
         /// </summary>
         public static string row_Supportive_neoadjuvant {
             get {
@@ -1199,7 +1199,7 @@ namespace OP.CustomResources.ResourceFiles.PatientInfo {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Supportivtherapie sonstiger Zeitpunkt (Beginn:.
+        ///   Looks up a localized string similar to Palliative oder supportive Therapie sonstiger Zeitpunkt (Beginn:.
         /// </summary>
         public static string row_Supportive_other {
             get {
