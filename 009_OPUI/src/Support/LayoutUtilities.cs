@@ -23,7 +23,6 @@ using OP.CustomResources.ResourceFiles.BasicData;
 using DevExpress.XtraGrid.Views.Base;
 using OP.CustomResources.ResourceFiles.Matrix;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Controls;
 using OP.BusinessLayer.Model.Survey;
 using OP.BusinessLayer.Model.KeyData;
 using OP.BusinessLayer.Service.KeyData;

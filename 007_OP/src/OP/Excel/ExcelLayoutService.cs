@@ -1,8 +1,5 @@
-using DevExpress.Export.Xl;
-using DevExpress.Office.Utils;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Native.ExportOptionsControllers;
 using log4net;
 using log4net.Util;
 using OP.BusinessLayer.Service;

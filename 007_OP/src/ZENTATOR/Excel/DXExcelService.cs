@@ -1,4 +1,3 @@
-using DevExpress.Pdf;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraPrinting;
 using OP.Util;

@@ -1,6 +1,5 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraBars.Ribbon.ViewInfo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 using DevExpress.XtraTabbedMdi;
@@ -30,7 +29,6 @@ using OP.Util;
 using System;
 using System.Windows.Forms;
 using OP.BusinessLayer.Service.Exports.XML;
-using DevExpress.XtraDialogs;
 using OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.DocumentationDeficiencies;
 using OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.PatientMonitor1Year;
 using OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.OptionalIndicators;

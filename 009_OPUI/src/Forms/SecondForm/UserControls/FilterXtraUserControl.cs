@@ -7,7 +7,6 @@ using OP.BusinessLayer.Service.Filter;
 using OP.CustomResources.ResourceFiles.KaplanMeier;
 using OP.Util;
 using Layout = DevExpress.XtraLayout;
-using DevExpress.XtraEditors.DXErrorProvider;
 using OP.UI.Support;
 
 namespace OP.UI.Forms.SecondForm.UserControls
