@@ -327,7 +327,7 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonControl()
         {
             Dock = DockStyle.Top;
-            Height = 125;
+            Height = 140;
             Items = new BarItems(this);
             Pages = new RibbonPageCollection(this);
             Controls.Add(groupPanel);
@@ -402,7 +402,7 @@ namespace DevExpress.XtraBars.Ribbon
 
         private Control CreateGroup(RibbonPageGroup group)
         {
-            FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false, AutoSize = true };
+            FlowLayoutPanel buttons = new FlowLayoutPanel { Location = new Point(3, 16), WrapContents = false, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink };
             foreach (BarItemLink link in group.ItemLinks.Where(l => l.Item.Shown))
             {
                 Image image = link.Item.ImageOptions.LargeImage ?? link.Item.ImageOptions.Image;
@@ -420,7 +420,7 @@ namespace DevExpress.XtraBars.Ribbon
                 button.Click += (s, e) => link.Item.PerformClick(link);
                 buttons.Controls.Add(button);
             }
-            GroupBox box = new GroupBox { Text = group.Text, AutoSize = true, Height = 90, Padding = new System.Windows.Forms.Padding(3, 3, 3, 0) };
+            GroupBox box = new GroupBox { Text = group.Text, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink };
             box.Controls.Add(buttons);
             return box;
         }

@@ -95,7 +95,6 @@ namespace DevExpress.XtraEditors
         public CheckEdit()
         {
             Properties = new RepositoryItemCheckEdit { Changed = ApplyProperties };
-            AutoSize = false;
         }
 
         public RepositoryItemCheckEdit Properties { get; }
@@ -161,7 +160,7 @@ namespace DevExpress.XtraEditors
         public DateEdit()
         {
             Properties = new RepositoryItemDateEdit { Changed = ShowValue };
-            ShowValue();
+            EditValue = null;
         }
 
         public RepositoryItemDateEdit Properties { get; }
@@ -190,6 +189,10 @@ namespace DevExpress.XtraEditors
 
         private void ShowValue()
         {
+            if (Properties == null)
+            {
+                return;
+            }
             setting = true;
             if (editValue is DateTime d)
             {
@@ -251,7 +254,6 @@ namespace DevExpress.XtraEditors
                 Maximum = Properties.MaxValue;
                 Value = current;
             }
-            DecimalPlaces = Properties.IsFloatValue ? 2 : 0;
         }
     }
 

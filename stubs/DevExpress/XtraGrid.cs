@@ -207,7 +207,7 @@ namespace DevExpress.XtraGrid
             if (bandDepth > 0)
             {
                 Grid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
-                Grid.ColumnHeadersHeight = (bandDepth + 2) * BandHeight;
+                Grid.ColumnHeadersHeight = (bandDepth + 1) * BandHeight + 6;
             }
             else
             {
