@@ -57,10 +57,7 @@ namespace DevExpress.Spreadsheet
             this.sheet = sheet;
         }
 
-        public Cell this[string reference]
-        {
-            get { return new Cell(sheet.Cells[reference]); }
-        }
+        public Cell this[string reference] => new Cell(sheet.Cells[reference]);
     }
 
     public class Worksheet
@@ -73,11 +70,6 @@ namespace DevExpress.Spreadsheet
 
         internal ExcelWorksheet Sheet { get; }
         public CellCollection Cells { get; }
-
-        public string Name
-        {
-            get { return Sheet.Name; }
-        }
     }
 
     /// <summary>Sheets of the workbook; the index is 0-based (EPPlus counts from 1).</summary>
@@ -90,10 +82,7 @@ namespace DevExpress.Spreadsheet
             this.package = package;
         }
 
-        public Worksheet this[int index]
-        {
-            get { return new Worksheet(package.Workbook.Worksheets[index + 1]); }
-        }
+        public Worksheet this[int index] => new Worksheet(package.Workbook.Worksheets[index + 1]);
 
         public Worksheet this[string name]
         {
@@ -113,10 +102,7 @@ namespace DevExpress.Spreadsheet
     {
         private ExcelPackage package = new ExcelPackage();
 
-        public WorksheetCollection Worksheets
-        {
-            get { return new WorksheetCollection(package); }
-        }
+        public WorksheetCollection Worksheets => new WorksheetCollection(package);
 
         public void LoadDocument(Stream stream, DocumentFormat format)
         {

@@ -31,10 +31,7 @@ namespace DevExpress.Utils
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
 
-        internal bool HasFont
-        {
-            get { return font != null; }
-        }
+        internal bool HasFont => font != null;
 
         public Font GetFont()
         {

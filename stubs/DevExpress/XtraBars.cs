@@ -79,10 +79,7 @@ namespace DevExpress.XtraBars
             set { visibility = value; Ribbon?.ScheduleRebuild(); }
         }
 
-        internal bool Shown
-        {
-            get { return visibility == BarItemVisibility.Always || visibility == BarItemVisibility.OnlyInRuntime; }
-        }
+        internal bool Shown => visibility == BarItemVisibility.Always || visibility == BarItemVisibility.OnlyInRuntime;
 
         public event ItemClickEventHandler ItemClick;
 

@@ -181,10 +181,7 @@ namespace DevExpress.XtraCharts
         public ChartTitleCollection Titles { get; } = new ChartTitleCollection();
         public Legend Legend { get; } = new Legend();
 
-        public Diagram Diagram
-        {
-            get { return diagram; }
-        }
+        public Diagram Diagram => diagram;
 
         public event CustomDrawCrosshairEventHandler CustomDrawCrosshair;
 

@@ -101,12 +101,6 @@ namespace DevExpress.XtraEditors
         public object StyleController { get; set; }
         public bool AutoSizeInLayoutControl { get; set; }
 
-        public object EditValue
-        {
-            get { return Checked; }
-            set { Checked = value is bool b && b; }
-        }
-
         private void ApplyProperties()
         {
             if (Properties.Caption != null)
@@ -133,12 +127,6 @@ namespace DevExpress.XtraEditors
         {
             get { return Checked; }
             set { Checked = value; }
-        }
-
-        public object EditValue
-        {
-            get { return Checked; }
-            set { Checked = value is bool b && b; }
         }
 
         private void ShowState()
@@ -642,10 +630,7 @@ namespace DevExpress.XtraEditors.Registrator
 
     public class EditorInfoCollection : System.Collections.Generic.Dictionary<string, EditorClassInfo>
     {
-        public new EditorClassInfo this[string name]
-        {
-            get { return TryGetValue(name, out EditorClassInfo info) ? info : null; }
-        }
+        public new EditorClassInfo this[string name] => TryGetValue(name, out EditorClassInfo info) ? info : null;
     }
 
     public class EditorRegistrationInfo

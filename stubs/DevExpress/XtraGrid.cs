@@ -114,10 +114,7 @@ namespace DevExpress.XtraGrid
             }
         }
 
-        internal ColumnView View
-        {
-            get { return mainView as ColumnView; }
-        }
+        internal ColumnView View => mainView as ColumnView;
 
         public void BeginInit()
         {
@@ -481,10 +478,7 @@ namespace DevExpress.XtraGrid.Columns
             this.view = view;
         }
 
-        public GridColumn this[string fieldName]
-        {
-            get { return this.FirstOrDefault(c => c.FieldName == fieldName); }
-        }
+        public GridColumn this[string fieldName] => this.FirstOrDefault(c => c.FieldName == fieldName);
 
         public void AddRange(GridColumn[] columns)
         {
@@ -587,30 +581,18 @@ namespace DevExpress.XtraGrid.Views.Base
             Cache = new GraphicsCache(paint.Graphics);
         }
 
-        public int RowHandle
-        {
-            get { return paint.RowIndex; }
-        }
+        public int RowHandle => paint.RowIndex;
 
         public GridColumn Column { get; }
         public bool Handled { get; set; }
-        public Graphics Graphics
-        {
-            get { return paint.Graphics; }
-        }
+        public Graphics Graphics => paint.Graphics;
 
-        public Rectangle Bounds
-        {
-            get { return paint.CellBounds; }
-        }
+        public Rectangle Bounds => paint.CellBounds;
 
         public GraphicsCache Cache { get; }
         public AppearanceObject Appearance { get; }
         public string DisplayText { get; set; }
-        public object CellValue
-        {
-            get { return paint.Value; }
-        }
+        public object CellValue => paint.Value;
 
         public void DefaultDraw()
         {
@@ -641,10 +623,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public string Name { get; set; }
         public BorderStyles BorderStyle { get; set; }
 
-        public bool IsEditing
-        {
-            get { return gridControl != null && gridControl.Grid.IsCurrentCellInEditMode; }
-        }
+        public bool IsEditing => gridControl != null && gridControl.Grid.IsCurrentCellInEditMode;
 
         public event EventHandler Click;
         public event EventHandler DoubleClick;
@@ -743,30 +722,15 @@ namespace DevExpress.XtraGrid.Views.Base
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event RowCellCustomDrawEventHandler CustomDrawCell;
 
-        private IList List
-        {
-            get { return GridControl?.DisplayList; }
-        }
+        private IList List => GridControl?.DisplayList;
 
-        private DataGridView Grid
-        {
-            get { return GridControl?.Grid; }
-        }
+        private DataGridView Grid => GridControl?.Grid;
 
-        public List<GridColumn> VisibleColumns
-        {
-            get { return DisplayedColumns(); }
-        }
+        public List<GridColumn> VisibleColumns => DisplayedColumns();
 
-        public int RowCount
-        {
-            get { return List?.Count ?? 0; }
-        }
+        public int RowCount => List?.Count ?? 0;
 
-        public int DataRowCount
-        {
-            get { return RowCount; }
-        }
+        public int DataRowCount => RowCount;
 
         public int FocusedRowHandle
         {
@@ -781,10 +745,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
-        public int SelectedRowsCount
-        {
-            get { return GetSelectedRows().Length; }
-        }
+        public int SelectedRowsCount => GetSelectedRows().Length;
 
         internal virtual List<GridColumn> DisplayedColumns()
         {
@@ -973,10 +934,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private int rowHeight;
 
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
-        public GridViewAppearances PaintAppearance
-        {
-            get { return Appearance; }
-        }
+        public GridViewAppearances PaintAppearance => Appearance;
 
         public GridOptions OptionsView { get; } = new GridOptions();
         public GridOptions OptionsCustomization { get; } = new GridOptions();
@@ -1131,10 +1089,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
             set { visibleIndex = value; Changed(); }
         }
 
-        internal BandedGridView OwnerView
-        {
-            get { return View ?? ParentBand?.OwnerView; }
-        }
+        internal BandedGridView OwnerView => View ?? ParentBand?.OwnerView;
 
         internal void Changed()
         {

@@ -192,15 +192,9 @@ namespace DevExpress.XtraLayout
         public bool AllowHtmlStringInCaption { get; set; }
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
 
-        public virtual LayoutControl Owner
-        {
-            get { return Parent?.Owner; }
-        }
+        public virtual LayoutControl Owner => Parent?.Owner;
 
-        internal bool Shown
-        {
-            get { return visibility != LayoutVisibility.Never && visibility != LayoutVisibility.OnlyInCustomization && (Parent == null || Parent.Shown); }
-        }
+        internal bool Shown => visibility != LayoutVisibility.Never && visibility != LayoutVisibility.OnlyInCustomization && (Parent == null || Parent.Shown);
 
         internal virtual void ApplyVisibility()
         {
@@ -361,10 +355,7 @@ namespace DevExpress.XtraLayout
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public bool GroupBordersVisible { get; set; }
 
-        public override LayoutControl Owner
-        {
-            get { return OwnerControl ?? base.Owner; }
-        }
+        public override LayoutControl Owner => OwnerControl ?? base.Owner;
 
         public LayoutControlItem AddItem()
         {

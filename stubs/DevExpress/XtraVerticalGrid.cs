@@ -56,15 +56,9 @@ namespace DevExpress.XtraVerticalGrid
             set { dataSource = value; Fill(); }
         }
 
-        public int FocusedRecord
-        {
-            get { return 0; }
-        }
+        public int FocusedRecord => 0;
 
-        public BaseRow FocusedRow
-        {
-            get { return grid.CurrentRow?.Tag as BaseRow; }
-        }
+        public BaseRow FocusedRow => grid.CurrentRow?.Tag as BaseRow;
 
         /// <summary>The value of a row's field in the given record as shown (dates as short dates).</summary>
         public string GetCellDisplayText(BaseRow row, int recordIndex)
