@@ -94,6 +94,10 @@ namespace OP.Data {
             base.Tables.Add(this.tableInfoXmlProKontinenz);
             this.tablePatientProKontinenzNotInTudok = new PatientProKontinenzNotInTudokDataTable();
             base.Tables.Add(this.tablePatientProKontinenzNotInTudok);
+            this.tablePreQuestionnaire = new PreQuestionnaireDataTable();
+            base.Tables.Add(this.tablePreQuestionnaire);
+            this.tablePostQuestionnaire = new PostQuestionnaireDataTable();
+            base.Tables.Add(this.tablePostQuestionnaire);
             global::System.Data.ForeignKeyConstraint fkc;
             fkc = new global::System.Data.ForeignKeyConstraint("FK_Case_Properties", new global::System.Data.DataColumn[] {
                         this.tableCase.ID_CaseColumn}, new global::System.Data.DataColumn[] {
@@ -235,6 +239,14 @@ namespace OP.Data {
                         this.tableCase.ID_CaseColumn}, new global::System.Data.DataColumn[] {
                         this.tablePatientMonitor1Year.Case_IDColumn}, false);
             this.Relations.Add(this.relationCase_PatientMonitor1Year);
+            this.relationPatient_PreQuestionnaire = new global::System.Data.DataRelation("Patient_PreQuestionnaire", new global::System.Data.DataColumn[] {
+                        this.tablePatient.ID_PatientColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePreQuestionnaire.Patient_IDColumn}, false);
+            this.Relations.Add(this.relationPatient_PreQuestionnaire);
+            this.relationPatient_PostQuestionnaire = new global::System.Data.DataRelation("Patient_PostQuestionnaire", new global::System.Data.DataColumn[] {
+                        this.tablePatient.ID_PatientColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePostQuestionnaire.Patient_IDColumn}, false);
+            this.Relations.Add(this.relationPatient_PostQuestionnaire);
         }
         
         private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
@@ -243,6 +255,30 @@ namespace OP.Data {
             }
         }
 
+        private PreQuestionnaireDataTable tablePreQuestionnaire;
+        
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public PreQuestionnaireDataTable PreQuestionnaire {
+            get {
+                return this.tablePreQuestionnaire;
+            }
+        }
+        
+        private PostQuestionnaireDataTable tablePostQuestionnaire;
+        
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public PostQuestionnaireDataTable PostQuestionnaire {
+            get {
+                return this.tablePostQuestionnaire;
+            }
+        }
+        
+        private global::System.Data.DataRelation relationPatient_PreQuestionnaire;
+        
+        private global::System.Data.DataRelation relationPatient_PostQuestionnaire;
+        
         public delegate void PatientRowChangeEventHandler(object sender, PatientRowChangeEvent e);
         
         public delegate void CaseRowChangeEventHandler(object sender, CaseRowChangeEvent e);
@@ -300,6 +336,10 @@ namespace OP.Data {
         public delegate void InfoXmlProKontinenzRowChangeEventHandler(object sender, InfoXmlProKontinenzRowChangeEvent e);
         
         public delegate void PatientProKontinenzNotInTudokRowChangeEventHandler(object sender, PatientProKontinenzNotInTudokRowChangeEvent e);
+        
+        public delegate void PreQuestionnaireRowChangeEventHandler(object sender, PreQuestionnaireRowChangeEvent e);
+        
+        public delegate void PostQuestionnaireRowChangeEventHandler(object sender, PostQuestionnaireRowChangeEvent e);
         
     }
 }

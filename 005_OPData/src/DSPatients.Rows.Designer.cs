@@ -626,6 +626,24 @@ namespace OP.Data {
                 }
             }
             
+            public PreQuestionnaireRow[] GetPreQuestionnaireRows() {
+                if ((this.Table.ChildRelations["Patient_PreQuestionnaire"] == null)) {
+                    return new PreQuestionnaireRow[0];
+                }
+                else {
+                    return ((PreQuestionnaireRow[])(base.GetChildRows(this.Table.ChildRelations["Patient_PreQuestionnaire"])));
+                }
+            }
+            
+            public PostQuestionnaireRow[] GetPostQuestionnaireRows() {
+                if ((this.Table.ChildRelations["Patient_PostQuestionnaire"] == null)) {
+                    return new PostQuestionnaireRow[0];
+                }
+                else {
+                    return ((PostQuestionnaireRow[])(base.GetChildRows(this.Table.ChildRelations["Patient_PostQuestionnaire"])));
+                }
+            }
+            
         }
         
         /// <summary>
@@ -8241,6 +8259,1720 @@ namespace OP.Data {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public PatientProKontinenzNotInTudokRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public partial class PreQuestionnaireRow : global::System.Data.DataRow {
+            
+            private PreQuestionnaireDataTable tablePreQuestionnaire;
+            
+            internal PreQuestionnaireRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablePreQuestionnaire = ((PreQuestionnaireDataTable)(this.Table));
+            }
+            
+            public int ID_PreQuestionnaire {
+                get {
+                    return ((int)(this[this.tablePreQuestionnaire.ID_PreQuestionnaireColumn]));
+                }
+                set {
+                    this[this.tablePreQuestionnaire.ID_PreQuestionnaireColumn] = value;
+                }
+            }
+            
+            public int Patient_ID {
+                get {
+                    try {
+                        return ((int)(this[this.tablePreQuestionnaire.Patient_IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Patient_ID\' in table \'PreQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreQuestionnaire.Patient_IDColumn] = value;
+                }
+            }
+            
+            public global::System.DateTime DateQuestionnaire {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablePreQuestionnaire.DateQuestionnaireColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DateQuestionnaire\' in table \'PreQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreQuestionnaire.DateQuestionnaireColumn] = value;
+                }
+            }
+            
+            public string Question1 {
+                get {
+                    try {
+                        return ((string)(this[this.tablePreQuestionnaire.Question1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question1\' in table \'PreQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreQuestionnaire.Question1Column] = value;
+                }
+            }
+            
+            public string Question2 {
+                get {
+                    try {
+                        return ((string)(this[this.tablePreQuestionnaire.Question2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question2\' in table \'PreQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreQuestionnaire.Question2Column] = value;
+                }
+            }
+            
+            public string Question3 {
+                get {
+                    try {
+                        return ((string)(this[this.tablePreQuestionnaire.Question3Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question3\' in table \'PreQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreQuestionnaire.Question3Column] = value;
+                }
+            }
+            
+            public string Question4a {
+                get {
+                    try {
+                        return ((string)(this[this.tablePreQuestionnaire.Question4aColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question4a\' in table \'PreQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreQuestionnaire.Question4aColumn] = value;
+                }
+            }
+            
+            public string Question4b {
+                get {
+                    try {
+                        return ((string)(this[this.tablePreQuestionnaire.Question4bColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question4b\' in table \'PreQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreQuestionnaire.Question4bColumn] = value;
+                }
+            }
+            
+            public string Question4c {
+                get {
+                    try {
+                        return ((string)(this[this.tablePreQuestionnaire.Question4cColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question4c\' in table \'PreQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreQuestionnaire.Question4cColumn] = value;
+                }
+            }
+            
+            public string Question4d {
+                get {
+                    try {
+                        return ((string)(this[this.tablePreQuestionnaire.Question4dColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question4d\' in table \'PreQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreQuestionnaire.Question4dColumn] = value;
+                }
+            }
+            
+            public string Question4e {
+                get {
+                    try {
+                        return ((string)(this[this.tablePreQuestionnaire.Question4eColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question4e\' in table \'PreQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreQuestionnaire.Question4eColumn] = value;
+                }
+            }
+            
+            public string Question5 {
+                get {
+                    try {
+                        return ((string)(this[this.tablePreQuestionnaire.Question5Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question5\' in table \'PreQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreQuestionnaire.Question5Column] = value;
+                }
+            }
+            
+            public string Question6a {
+                get {
+                    try {
+                        return ((string)(this[this.tablePreQuestionnaire.Question6aColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question6a\' in table \'PreQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreQuestionnaire.Question6aColumn] = value;
+                }
+            }
+            
+            public string Question6b {
+                get {
+                    try {
+                        return ((string)(this[this.tablePreQuestionnaire.Question6bColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question6b\' in table \'PreQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreQuestionnaire.Question6bColumn] = value;
+                }
+            }
+            
+            public string Question6c {
+                get {
+                    try {
+                        return ((string)(this[this.tablePreQuestionnaire.Question6cColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question6c\' in table \'PreQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreQuestionnaire.Question6cColumn] = value;
+                }
+            }
+            
+            public string Question6d {
+                get {
+                    try {
+                        return ((string)(this[this.tablePreQuestionnaire.Question6dColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question6d\' in table \'PreQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreQuestionnaire.Question6dColumn] = value;
+                }
+            }
+            
+            public string Question6e {
+                get {
+                    try {
+                        return ((string)(this[this.tablePreQuestionnaire.Question6eColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question6e\' in table \'PreQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreQuestionnaire.Question6eColumn] = value;
+                }
+            }
+            
+            public string Question7 {
+                get {
+                    try {
+                        return ((string)(this[this.tablePreQuestionnaire.Question7Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question7\' in table \'PreQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreQuestionnaire.Question7Column] = value;
+                }
+            }
+            
+            public string Question8a {
+                get {
+                    try {
+                        return ((string)(this[this.tablePreQuestionnaire.Question8aColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question8a\' in table \'PreQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreQuestionnaire.Question8aColumn] = value;
+                }
+            }
+            
+            public string Question8b {
+                get {
+                    try {
+                        return ((string)(this[this.tablePreQuestionnaire.Question8bColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question8b\' in table \'PreQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreQuestionnaire.Question8bColumn] = value;
+                }
+            }
+            
+            public string Question9 {
+                get {
+                    try {
+                        return ((string)(this[this.tablePreQuestionnaire.Question9Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question9\' in table \'PreQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreQuestionnaire.Question9Column] = value;
+                }
+            }
+            
+            public string Question10 {
+                get {
+                    try {
+                        return ((string)(this[this.tablePreQuestionnaire.Question10Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question10\' in table \'PreQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreQuestionnaire.Question10Column] = value;
+                }
+            }
+            
+            public string Question11 {
+                get {
+                    try {
+                        return ((string)(this[this.tablePreQuestionnaire.Question11Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question11\' in table \'PreQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreQuestionnaire.Question11Column] = value;
+                }
+            }
+            
+            public string Question12 {
+                get {
+                    try {
+                        return ((string)(this[this.tablePreQuestionnaire.Question12Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question12\' in table \'PreQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreQuestionnaire.Question12Column] = value;
+                }
+            }
+            
+            public string Question13a {
+                get {
+                    try {
+                        return ((string)(this[this.tablePreQuestionnaire.Question13aColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question13a\' in table \'PreQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreQuestionnaire.Question13aColumn] = value;
+                }
+            }
+            
+            public string Question13b {
+                get {
+                    try {
+                        return ((string)(this[this.tablePreQuestionnaire.Question13bColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question13b\' in table \'PreQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreQuestionnaire.Question13bColumn] = value;
+                }
+            }
+            
+            public string Question13c {
+                get {
+                    try {
+                        return ((string)(this[this.tablePreQuestionnaire.Question13cColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question13c\' in table \'PreQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreQuestionnaire.Question13cColumn] = value;
+                }
+            }
+            
+            public string Question13d {
+                get {
+                    try {
+                        return ((string)(this[this.tablePreQuestionnaire.Question13dColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question13d\' in table \'PreQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreQuestionnaire.Question13dColumn] = value;
+                }
+            }
+            
+            public string Question13e {
+                get {
+                    try {
+                        return ((string)(this[this.tablePreQuestionnaire.Question13eColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question13e\' in table \'PreQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreQuestionnaire.Question13eColumn] = value;
+                }
+            }
+            
+            public string Question14 {
+                get {
+                    try {
+                        return ((string)(this[this.tablePreQuestionnaire.Question14Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question14\' in table \'PreQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreQuestionnaire.Question14Column] = value;
+                }
+            }
+            
+            public string Question15 {
+                get {
+                    try {
+                        return ((string)(this[this.tablePreQuestionnaire.Question15Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question15\' in table \'PreQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreQuestionnaire.Question15Column] = value;
+                }
+            }
+            
+            public string Question16a {
+                get {
+                    try {
+                        return ((string)(this[this.tablePreQuestionnaire.Question16aColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question16a\' in table \'PreQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreQuestionnaire.Question16aColumn] = value;
+                }
+            }
+            
+            public string Question16b {
+                get {
+                    try {
+                        return ((string)(this[this.tablePreQuestionnaire.Question16bColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question16b\' in table \'PreQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreQuestionnaire.Question16bColumn] = value;
+                }
+            }
+            
+            public string Question16c {
+                get {
+                    try {
+                        return ((string)(this[this.tablePreQuestionnaire.Question16cColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question16c\' in table \'PreQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreQuestionnaire.Question16cColumn] = value;
+                }
+            }
+            
+            public string Question16d {
+                get {
+                    try {
+                        return ((string)(this[this.tablePreQuestionnaire.Question16dColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question16d\' in table \'PreQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreQuestionnaire.Question16dColumn] = value;
+                }
+            }
+            
+            public string Question16e {
+                get {
+                    try {
+                        return ((string)(this[this.tablePreQuestionnaire.Question16eColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question16e\' in table \'PreQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreQuestionnaire.Question16eColumn] = value;
+                }
+            }
+            
+            public string Question16eAdditional {
+                get {
+                    try {
+                        return ((string)(this[this.tablePreQuestionnaire.Question16eAdditionalColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question16eAdditional\' in table \'PreQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePreQuestionnaire.Question16eAdditionalColumn] = value;
+                }
+            }
+            
+            public PatientRow PatientRow {
+                get {
+                    return ((PatientRow)(this.GetParentRow(this.Table.ParentRelations["Patient_PreQuestionnaire"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["Patient_PreQuestionnaire"]);
+                }
+            }
+            
+            public bool IsPatient_IDNull() {
+                return this.IsNull(this.tablePreQuestionnaire.Patient_IDColumn);
+            }
+            
+            public void SetPatient_IDNull() {
+                this[this.tablePreQuestionnaire.Patient_IDColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsDateQuestionnaireNull() {
+                return this.IsNull(this.tablePreQuestionnaire.DateQuestionnaireColumn);
+            }
+            
+            public void SetDateQuestionnaireNull() {
+                this[this.tablePreQuestionnaire.DateQuestionnaireColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion1Null() {
+                return this.IsNull(this.tablePreQuestionnaire.Question1Column);
+            }
+            
+            public void SetQuestion1Null() {
+                this[this.tablePreQuestionnaire.Question1Column] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion2Null() {
+                return this.IsNull(this.tablePreQuestionnaire.Question2Column);
+            }
+            
+            public void SetQuestion2Null() {
+                this[this.tablePreQuestionnaire.Question2Column] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion3Null() {
+                return this.IsNull(this.tablePreQuestionnaire.Question3Column);
+            }
+            
+            public void SetQuestion3Null() {
+                this[this.tablePreQuestionnaire.Question3Column] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion4aNull() {
+                return this.IsNull(this.tablePreQuestionnaire.Question4aColumn);
+            }
+            
+            public void SetQuestion4aNull() {
+                this[this.tablePreQuestionnaire.Question4aColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion4bNull() {
+                return this.IsNull(this.tablePreQuestionnaire.Question4bColumn);
+            }
+            
+            public void SetQuestion4bNull() {
+                this[this.tablePreQuestionnaire.Question4bColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion4cNull() {
+                return this.IsNull(this.tablePreQuestionnaire.Question4cColumn);
+            }
+            
+            public void SetQuestion4cNull() {
+                this[this.tablePreQuestionnaire.Question4cColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion4dNull() {
+                return this.IsNull(this.tablePreQuestionnaire.Question4dColumn);
+            }
+            
+            public void SetQuestion4dNull() {
+                this[this.tablePreQuestionnaire.Question4dColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion4eNull() {
+                return this.IsNull(this.tablePreQuestionnaire.Question4eColumn);
+            }
+            
+            public void SetQuestion4eNull() {
+                this[this.tablePreQuestionnaire.Question4eColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion5Null() {
+                return this.IsNull(this.tablePreQuestionnaire.Question5Column);
+            }
+            
+            public void SetQuestion5Null() {
+                this[this.tablePreQuestionnaire.Question5Column] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion6aNull() {
+                return this.IsNull(this.tablePreQuestionnaire.Question6aColumn);
+            }
+            
+            public void SetQuestion6aNull() {
+                this[this.tablePreQuestionnaire.Question6aColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion6bNull() {
+                return this.IsNull(this.tablePreQuestionnaire.Question6bColumn);
+            }
+            
+            public void SetQuestion6bNull() {
+                this[this.tablePreQuestionnaire.Question6bColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion6cNull() {
+                return this.IsNull(this.tablePreQuestionnaire.Question6cColumn);
+            }
+            
+            public void SetQuestion6cNull() {
+                this[this.tablePreQuestionnaire.Question6cColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion6dNull() {
+                return this.IsNull(this.tablePreQuestionnaire.Question6dColumn);
+            }
+            
+            public void SetQuestion6dNull() {
+                this[this.tablePreQuestionnaire.Question6dColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion6eNull() {
+                return this.IsNull(this.tablePreQuestionnaire.Question6eColumn);
+            }
+            
+            public void SetQuestion6eNull() {
+                this[this.tablePreQuestionnaire.Question6eColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion7Null() {
+                return this.IsNull(this.tablePreQuestionnaire.Question7Column);
+            }
+            
+            public void SetQuestion7Null() {
+                this[this.tablePreQuestionnaire.Question7Column] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion8aNull() {
+                return this.IsNull(this.tablePreQuestionnaire.Question8aColumn);
+            }
+            
+            public void SetQuestion8aNull() {
+                this[this.tablePreQuestionnaire.Question8aColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion8bNull() {
+                return this.IsNull(this.tablePreQuestionnaire.Question8bColumn);
+            }
+            
+            public void SetQuestion8bNull() {
+                this[this.tablePreQuestionnaire.Question8bColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion9Null() {
+                return this.IsNull(this.tablePreQuestionnaire.Question9Column);
+            }
+            
+            public void SetQuestion9Null() {
+                this[this.tablePreQuestionnaire.Question9Column] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion10Null() {
+                return this.IsNull(this.tablePreQuestionnaire.Question10Column);
+            }
+            
+            public void SetQuestion10Null() {
+                this[this.tablePreQuestionnaire.Question10Column] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion11Null() {
+                return this.IsNull(this.tablePreQuestionnaire.Question11Column);
+            }
+            
+            public void SetQuestion11Null() {
+                this[this.tablePreQuestionnaire.Question11Column] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion12Null() {
+                return this.IsNull(this.tablePreQuestionnaire.Question12Column);
+            }
+            
+            public void SetQuestion12Null() {
+                this[this.tablePreQuestionnaire.Question12Column] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion13aNull() {
+                return this.IsNull(this.tablePreQuestionnaire.Question13aColumn);
+            }
+            
+            public void SetQuestion13aNull() {
+                this[this.tablePreQuestionnaire.Question13aColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion13bNull() {
+                return this.IsNull(this.tablePreQuestionnaire.Question13bColumn);
+            }
+            
+            public void SetQuestion13bNull() {
+                this[this.tablePreQuestionnaire.Question13bColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion13cNull() {
+                return this.IsNull(this.tablePreQuestionnaire.Question13cColumn);
+            }
+            
+            public void SetQuestion13cNull() {
+                this[this.tablePreQuestionnaire.Question13cColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion13dNull() {
+                return this.IsNull(this.tablePreQuestionnaire.Question13dColumn);
+            }
+            
+            public void SetQuestion13dNull() {
+                this[this.tablePreQuestionnaire.Question13dColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion13eNull() {
+                return this.IsNull(this.tablePreQuestionnaire.Question13eColumn);
+            }
+            
+            public void SetQuestion13eNull() {
+                this[this.tablePreQuestionnaire.Question13eColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion14Null() {
+                return this.IsNull(this.tablePreQuestionnaire.Question14Column);
+            }
+            
+            public void SetQuestion14Null() {
+                this[this.tablePreQuestionnaire.Question14Column] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion15Null() {
+                return this.IsNull(this.tablePreQuestionnaire.Question15Column);
+            }
+            
+            public void SetQuestion15Null() {
+                this[this.tablePreQuestionnaire.Question15Column] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion16aNull() {
+                return this.IsNull(this.tablePreQuestionnaire.Question16aColumn);
+            }
+            
+            public void SetQuestion16aNull() {
+                this[this.tablePreQuestionnaire.Question16aColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion16bNull() {
+                return this.IsNull(this.tablePreQuestionnaire.Question16bColumn);
+            }
+            
+            public void SetQuestion16bNull() {
+                this[this.tablePreQuestionnaire.Question16bColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion16cNull() {
+                return this.IsNull(this.tablePreQuestionnaire.Question16cColumn);
+            }
+            
+            public void SetQuestion16cNull() {
+                this[this.tablePreQuestionnaire.Question16cColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion16dNull() {
+                return this.IsNull(this.tablePreQuestionnaire.Question16dColumn);
+            }
+            
+            public void SetQuestion16dNull() {
+                this[this.tablePreQuestionnaire.Question16dColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion16eNull() {
+                return this.IsNull(this.tablePreQuestionnaire.Question16eColumn);
+            }
+            
+            public void SetQuestion16eNull() {
+                this[this.tablePreQuestionnaire.Question16eColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion16eAdditionalNull() {
+                return this.IsNull(this.tablePreQuestionnaire.Question16eAdditionalColumn);
+            }
+            
+            public void SetQuestion16eAdditionalNull() {
+                this[this.tablePreQuestionnaire.Question16eAdditionalColumn] = global::System.Convert.DBNull;
+            }
+            
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public class PreQuestionnaireRowChangeEvent : global::System.EventArgs {
+            
+            private PreQuestionnaireRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PreQuestionnaireRowChangeEvent(PreQuestionnaireRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PreQuestionnaireRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public partial class PostQuestionnaireRow : global::System.Data.DataRow {
+            
+            private PostQuestionnaireDataTable tablePostQuestionnaire;
+            
+            internal PostQuestionnaireRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablePostQuestionnaire = ((PostQuestionnaireDataTable)(this.Table));
+            }
+            
+            public int ID_PostQuestionnaire {
+                get {
+                    return ((int)(this[this.tablePostQuestionnaire.ID_PostQuestionnaireColumn]));
+                }
+                set {
+                    this[this.tablePostQuestionnaire.ID_PostQuestionnaireColumn] = value;
+                }
+            }
+            
+            public int Patient_ID {
+                get {
+                    try {
+                        return ((int)(this[this.tablePostQuestionnaire.Patient_IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Patient_ID\' in table \'PostQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePostQuestionnaire.Patient_IDColumn] = value;
+                }
+            }
+            
+            public global::System.DateTime DateQuestionnaire {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablePostQuestionnaire.DateQuestionnaireColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DateQuestionnaire\' in table \'PostQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePostQuestionnaire.DateQuestionnaireColumn] = value;
+                }
+            }
+            
+            public string Question1 {
+                get {
+                    try {
+                        return ((string)(this[this.tablePostQuestionnaire.Question1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question1\' in table \'PostQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePostQuestionnaire.Question1Column] = value;
+                }
+            }
+            
+            public string Question2 {
+                get {
+                    try {
+                        return ((string)(this[this.tablePostQuestionnaire.Question2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question2\' in table \'PostQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePostQuestionnaire.Question2Column] = value;
+                }
+            }
+            
+            public string Question3 {
+                get {
+                    try {
+                        return ((string)(this[this.tablePostQuestionnaire.Question3Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question3\' in table \'PostQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePostQuestionnaire.Question3Column] = value;
+                }
+            }
+            
+            public string Question4a {
+                get {
+                    try {
+                        return ((string)(this[this.tablePostQuestionnaire.Question4aColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question4a\' in table \'PostQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePostQuestionnaire.Question4aColumn] = value;
+                }
+            }
+            
+            public string Question4b {
+                get {
+                    try {
+                        return ((string)(this[this.tablePostQuestionnaire.Question4bColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question4b\' in table \'PostQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePostQuestionnaire.Question4bColumn] = value;
+                }
+            }
+            
+            public string Question4c {
+                get {
+                    try {
+                        return ((string)(this[this.tablePostQuestionnaire.Question4cColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question4c\' in table \'PostQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePostQuestionnaire.Question4cColumn] = value;
+                }
+            }
+            
+            public string Question4d {
+                get {
+                    try {
+                        return ((string)(this[this.tablePostQuestionnaire.Question4dColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question4d\' in table \'PostQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePostQuestionnaire.Question4dColumn] = value;
+                }
+            }
+            
+            public string Question4e {
+                get {
+                    try {
+                        return ((string)(this[this.tablePostQuestionnaire.Question4eColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question4e\' in table \'PostQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePostQuestionnaire.Question4eColumn] = value;
+                }
+            }
+            
+            public string Question5 {
+                get {
+                    try {
+                        return ((string)(this[this.tablePostQuestionnaire.Question5Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question5\' in table \'PostQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePostQuestionnaire.Question5Column] = value;
+                }
+            }
+            
+            public string Question6a {
+                get {
+                    try {
+                        return ((string)(this[this.tablePostQuestionnaire.Question6aColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question6a\' in table \'PostQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePostQuestionnaire.Question6aColumn] = value;
+                }
+            }
+            
+            public string Question6b {
+                get {
+                    try {
+                        return ((string)(this[this.tablePostQuestionnaire.Question6bColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question6b\' in table \'PostQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePostQuestionnaire.Question6bColumn] = value;
+                }
+            }
+            
+            public string Question6c {
+                get {
+                    try {
+                        return ((string)(this[this.tablePostQuestionnaire.Question6cColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question6c\' in table \'PostQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePostQuestionnaire.Question6cColumn] = value;
+                }
+            }
+            
+            public string Question6d {
+                get {
+                    try {
+                        return ((string)(this[this.tablePostQuestionnaire.Question6dColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question6d\' in table \'PostQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePostQuestionnaire.Question6dColumn] = value;
+                }
+            }
+            
+            public string Question6e {
+                get {
+                    try {
+                        return ((string)(this[this.tablePostQuestionnaire.Question6eColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question6e\' in table \'PostQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePostQuestionnaire.Question6eColumn] = value;
+                }
+            }
+            
+            public string Question7 {
+                get {
+                    try {
+                        return ((string)(this[this.tablePostQuestionnaire.Question7Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question7\' in table \'PostQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePostQuestionnaire.Question7Column] = value;
+                }
+            }
+            
+            public string Question8a {
+                get {
+                    try {
+                        return ((string)(this[this.tablePostQuestionnaire.Question8aColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question8a\' in table \'PostQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePostQuestionnaire.Question8aColumn] = value;
+                }
+            }
+            
+            public string Question8b {
+                get {
+                    try {
+                        return ((string)(this[this.tablePostQuestionnaire.Question8bColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question8b\' in table \'PostQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePostQuestionnaire.Question8bColumn] = value;
+                }
+            }
+            
+            public string Question9 {
+                get {
+                    try {
+                        return ((string)(this[this.tablePostQuestionnaire.Question9Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question9\' in table \'PostQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePostQuestionnaire.Question9Column] = value;
+                }
+            }
+            
+            public string Question10 {
+                get {
+                    try {
+                        return ((string)(this[this.tablePostQuestionnaire.Question10Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question10\' in table \'PostQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePostQuestionnaire.Question10Column] = value;
+                }
+            }
+            
+            public string Question11 {
+                get {
+                    try {
+                        return ((string)(this[this.tablePostQuestionnaire.Question11Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question11\' in table \'PostQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePostQuestionnaire.Question11Column] = value;
+                }
+            }
+            
+            public string Question12 {
+                get {
+                    try {
+                        return ((string)(this[this.tablePostQuestionnaire.Question12Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question12\' in table \'PostQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePostQuestionnaire.Question12Column] = value;
+                }
+            }
+            
+            public string Question13a {
+                get {
+                    try {
+                        return ((string)(this[this.tablePostQuestionnaire.Question13aColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question13a\' in table \'PostQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePostQuestionnaire.Question13aColumn] = value;
+                }
+            }
+            
+            public string Question13b {
+                get {
+                    try {
+                        return ((string)(this[this.tablePostQuestionnaire.Question13bColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question13b\' in table \'PostQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePostQuestionnaire.Question13bColumn] = value;
+                }
+            }
+            
+            public string Question13c {
+                get {
+                    try {
+                        return ((string)(this[this.tablePostQuestionnaire.Question13cColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question13c\' in table \'PostQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePostQuestionnaire.Question13cColumn] = value;
+                }
+            }
+            
+            public string Question13d {
+                get {
+                    try {
+                        return ((string)(this[this.tablePostQuestionnaire.Question13dColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question13d\' in table \'PostQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePostQuestionnaire.Question13dColumn] = value;
+                }
+            }
+            
+            public string Question13e {
+                get {
+                    try {
+                        return ((string)(this[this.tablePostQuestionnaire.Question13eColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question13e\' in table \'PostQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePostQuestionnaire.Question13eColumn] = value;
+                }
+            }
+            
+            public string Question14 {
+                get {
+                    try {
+                        return ((string)(this[this.tablePostQuestionnaire.Question14Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question14\' in table \'PostQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePostQuestionnaire.Question14Column] = value;
+                }
+            }
+            
+            public string Question15 {
+                get {
+                    try {
+                        return ((string)(this[this.tablePostQuestionnaire.Question15Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question15\' in table \'PostQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePostQuestionnaire.Question15Column] = value;
+                }
+            }
+            
+            public string Question16a {
+                get {
+                    try {
+                        return ((string)(this[this.tablePostQuestionnaire.Question16aColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question16a\' in table \'PostQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePostQuestionnaire.Question16aColumn] = value;
+                }
+            }
+            
+            public string Question16b {
+                get {
+                    try {
+                        return ((string)(this[this.tablePostQuestionnaire.Question16bColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question16b\' in table \'PostQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePostQuestionnaire.Question16bColumn] = value;
+                }
+            }
+            
+            public string Question16c {
+                get {
+                    try {
+                        return ((string)(this[this.tablePostQuestionnaire.Question16cColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question16c\' in table \'PostQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePostQuestionnaire.Question16cColumn] = value;
+                }
+            }
+            
+            public string Question16d {
+                get {
+                    try {
+                        return ((string)(this[this.tablePostQuestionnaire.Question16dColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question16d\' in table \'PostQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePostQuestionnaire.Question16dColumn] = value;
+                }
+            }
+            
+            public string Question16e {
+                get {
+                    try {
+                        return ((string)(this[this.tablePostQuestionnaire.Question16eColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question16e\' in table \'PostQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePostQuestionnaire.Question16eColumn] = value;
+                }
+            }
+            
+            public string Question16eAdditional {
+                get {
+                    try {
+                        return ((string)(this[this.tablePostQuestionnaire.Question16eAdditionalColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Question16eAdditional\' in table \'PostQuestionnaire\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablePostQuestionnaire.Question16eAdditionalColumn] = value;
+                }
+            }
+            
+            public PatientRow PatientRow {
+                get {
+                    return ((PatientRow)(this.GetParentRow(this.Table.ParentRelations["Patient_PostQuestionnaire"])));
+                }
+                set {
+                    this.SetParentRow(value, this.Table.ParentRelations["Patient_PostQuestionnaire"]);
+                }
+            }
+            
+            public bool IsPatient_IDNull() {
+                return this.IsNull(this.tablePostQuestionnaire.Patient_IDColumn);
+            }
+            
+            public void SetPatient_IDNull() {
+                this[this.tablePostQuestionnaire.Patient_IDColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsDateQuestionnaireNull() {
+                return this.IsNull(this.tablePostQuestionnaire.DateQuestionnaireColumn);
+            }
+            
+            public void SetDateQuestionnaireNull() {
+                this[this.tablePostQuestionnaire.DateQuestionnaireColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion1Null() {
+                return this.IsNull(this.tablePostQuestionnaire.Question1Column);
+            }
+            
+            public void SetQuestion1Null() {
+                this[this.tablePostQuestionnaire.Question1Column] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion2Null() {
+                return this.IsNull(this.tablePostQuestionnaire.Question2Column);
+            }
+            
+            public void SetQuestion2Null() {
+                this[this.tablePostQuestionnaire.Question2Column] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion3Null() {
+                return this.IsNull(this.tablePostQuestionnaire.Question3Column);
+            }
+            
+            public void SetQuestion3Null() {
+                this[this.tablePostQuestionnaire.Question3Column] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion4aNull() {
+                return this.IsNull(this.tablePostQuestionnaire.Question4aColumn);
+            }
+            
+            public void SetQuestion4aNull() {
+                this[this.tablePostQuestionnaire.Question4aColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion4bNull() {
+                return this.IsNull(this.tablePostQuestionnaire.Question4bColumn);
+            }
+            
+            public void SetQuestion4bNull() {
+                this[this.tablePostQuestionnaire.Question4bColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion4cNull() {
+                return this.IsNull(this.tablePostQuestionnaire.Question4cColumn);
+            }
+            
+            public void SetQuestion4cNull() {
+                this[this.tablePostQuestionnaire.Question4cColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion4dNull() {
+                return this.IsNull(this.tablePostQuestionnaire.Question4dColumn);
+            }
+            
+            public void SetQuestion4dNull() {
+                this[this.tablePostQuestionnaire.Question4dColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion4eNull() {
+                return this.IsNull(this.tablePostQuestionnaire.Question4eColumn);
+            }
+            
+            public void SetQuestion4eNull() {
+                this[this.tablePostQuestionnaire.Question4eColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion5Null() {
+                return this.IsNull(this.tablePostQuestionnaire.Question5Column);
+            }
+            
+            public void SetQuestion5Null() {
+                this[this.tablePostQuestionnaire.Question5Column] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion6aNull() {
+                return this.IsNull(this.tablePostQuestionnaire.Question6aColumn);
+            }
+            
+            public void SetQuestion6aNull() {
+                this[this.tablePostQuestionnaire.Question6aColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion6bNull() {
+                return this.IsNull(this.tablePostQuestionnaire.Question6bColumn);
+            }
+            
+            public void SetQuestion6bNull() {
+                this[this.tablePostQuestionnaire.Question6bColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion6cNull() {
+                return this.IsNull(this.tablePostQuestionnaire.Question6cColumn);
+            }
+            
+            public void SetQuestion6cNull() {
+                this[this.tablePostQuestionnaire.Question6cColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion6dNull() {
+                return this.IsNull(this.tablePostQuestionnaire.Question6dColumn);
+            }
+            
+            public void SetQuestion6dNull() {
+                this[this.tablePostQuestionnaire.Question6dColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion6eNull() {
+                return this.IsNull(this.tablePostQuestionnaire.Question6eColumn);
+            }
+            
+            public void SetQuestion6eNull() {
+                this[this.tablePostQuestionnaire.Question6eColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion7Null() {
+                return this.IsNull(this.tablePostQuestionnaire.Question7Column);
+            }
+            
+            public void SetQuestion7Null() {
+                this[this.tablePostQuestionnaire.Question7Column] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion8aNull() {
+                return this.IsNull(this.tablePostQuestionnaire.Question8aColumn);
+            }
+            
+            public void SetQuestion8aNull() {
+                this[this.tablePostQuestionnaire.Question8aColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion8bNull() {
+                return this.IsNull(this.tablePostQuestionnaire.Question8bColumn);
+            }
+            
+            public void SetQuestion8bNull() {
+                this[this.tablePostQuestionnaire.Question8bColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion9Null() {
+                return this.IsNull(this.tablePostQuestionnaire.Question9Column);
+            }
+            
+            public void SetQuestion9Null() {
+                this[this.tablePostQuestionnaire.Question9Column] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion10Null() {
+                return this.IsNull(this.tablePostQuestionnaire.Question10Column);
+            }
+            
+            public void SetQuestion10Null() {
+                this[this.tablePostQuestionnaire.Question10Column] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion11Null() {
+                return this.IsNull(this.tablePostQuestionnaire.Question11Column);
+            }
+            
+            public void SetQuestion11Null() {
+                this[this.tablePostQuestionnaire.Question11Column] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion12Null() {
+                return this.IsNull(this.tablePostQuestionnaire.Question12Column);
+            }
+            
+            public void SetQuestion12Null() {
+                this[this.tablePostQuestionnaire.Question12Column] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion13aNull() {
+                return this.IsNull(this.tablePostQuestionnaire.Question13aColumn);
+            }
+            
+            public void SetQuestion13aNull() {
+                this[this.tablePostQuestionnaire.Question13aColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion13bNull() {
+                return this.IsNull(this.tablePostQuestionnaire.Question13bColumn);
+            }
+            
+            public void SetQuestion13bNull() {
+                this[this.tablePostQuestionnaire.Question13bColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion13cNull() {
+                return this.IsNull(this.tablePostQuestionnaire.Question13cColumn);
+            }
+            
+            public void SetQuestion13cNull() {
+                this[this.tablePostQuestionnaire.Question13cColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion13dNull() {
+                return this.IsNull(this.tablePostQuestionnaire.Question13dColumn);
+            }
+            
+            public void SetQuestion13dNull() {
+                this[this.tablePostQuestionnaire.Question13dColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion13eNull() {
+                return this.IsNull(this.tablePostQuestionnaire.Question13eColumn);
+            }
+            
+            public void SetQuestion13eNull() {
+                this[this.tablePostQuestionnaire.Question13eColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion14Null() {
+                return this.IsNull(this.tablePostQuestionnaire.Question14Column);
+            }
+            
+            public void SetQuestion14Null() {
+                this[this.tablePostQuestionnaire.Question14Column] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion15Null() {
+                return this.IsNull(this.tablePostQuestionnaire.Question15Column);
+            }
+            
+            public void SetQuestion15Null() {
+                this[this.tablePostQuestionnaire.Question15Column] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion16aNull() {
+                return this.IsNull(this.tablePostQuestionnaire.Question16aColumn);
+            }
+            
+            public void SetQuestion16aNull() {
+                this[this.tablePostQuestionnaire.Question16aColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion16bNull() {
+                return this.IsNull(this.tablePostQuestionnaire.Question16bColumn);
+            }
+            
+            public void SetQuestion16bNull() {
+                this[this.tablePostQuestionnaire.Question16bColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion16cNull() {
+                return this.IsNull(this.tablePostQuestionnaire.Question16cColumn);
+            }
+            
+            public void SetQuestion16cNull() {
+                this[this.tablePostQuestionnaire.Question16cColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion16dNull() {
+                return this.IsNull(this.tablePostQuestionnaire.Question16dColumn);
+            }
+            
+            public void SetQuestion16dNull() {
+                this[this.tablePostQuestionnaire.Question16dColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion16eNull() {
+                return this.IsNull(this.tablePostQuestionnaire.Question16eColumn);
+            }
+            
+            public void SetQuestion16eNull() {
+                this[this.tablePostQuestionnaire.Question16eColumn] = global::System.Convert.DBNull;
+            }
+            
+            public bool IsQuestion16eAdditionalNull() {
+                return this.IsNull(this.tablePostQuestionnaire.Question16eAdditionalColumn);
+            }
+            
+            public void SetQuestion16eAdditionalNull() {
+                this[this.tablePostQuestionnaire.Question16eAdditionalColumn] = global::System.Convert.DBNull;
+            }
+            
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public class PostQuestionnaireRowChangeEvent : global::System.EventArgs {
+            
+            private PostQuestionnaireRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PostQuestionnaireRowChangeEvent(PostQuestionnaireRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PostQuestionnaireRow Row {
                 get {
                     return this.eventRow;
                 }

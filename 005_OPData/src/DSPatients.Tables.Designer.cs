@@ -7582,6 +7582,1182 @@ namespace OP.Data {
                 this.Rows.Remove(row);
             }
         }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public partial class PreQuestionnaireDataTable : global::System.Data.TypedTableBase<PreQuestionnaireRow> {
+            
+            private global::System.Data.DataColumn columnID_PreQuestionnaire;
+            
+            private global::System.Data.DataColumn columnPatient_ID;
+            
+            private global::System.Data.DataColumn columnDateQuestionnaire;
+            
+            private global::System.Data.DataColumn columnQuestion1;
+            
+            private global::System.Data.DataColumn columnQuestion2;
+            
+            private global::System.Data.DataColumn columnQuestion3;
+            
+            private global::System.Data.DataColumn columnQuestion4a;
+            
+            private global::System.Data.DataColumn columnQuestion4b;
+            
+            private global::System.Data.DataColumn columnQuestion4c;
+            
+            private global::System.Data.DataColumn columnQuestion4d;
+            
+            private global::System.Data.DataColumn columnQuestion4e;
+            
+            private global::System.Data.DataColumn columnQuestion5;
+            
+            private global::System.Data.DataColumn columnQuestion6a;
+            
+            private global::System.Data.DataColumn columnQuestion6b;
+            
+            private global::System.Data.DataColumn columnQuestion6c;
+            
+            private global::System.Data.DataColumn columnQuestion6d;
+            
+            private global::System.Data.DataColumn columnQuestion6e;
+            
+            private global::System.Data.DataColumn columnQuestion7;
+            
+            private global::System.Data.DataColumn columnQuestion8a;
+            
+            private global::System.Data.DataColumn columnQuestion8b;
+            
+            private global::System.Data.DataColumn columnQuestion9;
+            
+            private global::System.Data.DataColumn columnQuestion10;
+            
+            private global::System.Data.DataColumn columnQuestion11;
+            
+            private global::System.Data.DataColumn columnQuestion12;
+            
+            private global::System.Data.DataColumn columnQuestion13a;
+            
+            private global::System.Data.DataColumn columnQuestion13b;
+            
+            private global::System.Data.DataColumn columnQuestion13c;
+            
+            private global::System.Data.DataColumn columnQuestion13d;
+            
+            private global::System.Data.DataColumn columnQuestion13e;
+            
+            private global::System.Data.DataColumn columnQuestion14;
+            
+            private global::System.Data.DataColumn columnQuestion15;
+            
+            private global::System.Data.DataColumn columnQuestion16a;
+            
+            private global::System.Data.DataColumn columnQuestion16b;
+            
+            private global::System.Data.DataColumn columnQuestion16c;
+            
+            private global::System.Data.DataColumn columnQuestion16d;
+            
+            private global::System.Data.DataColumn columnQuestion16e;
+            
+            private global::System.Data.DataColumn columnQuestion16eAdditional;
+            
+            public PreQuestionnaireDataTable() {
+                this.TableName = "PreQuestionnaire";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            internal PreQuestionnaireDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            protected PreQuestionnaireDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            public global::System.Data.DataColumn ID_PreQuestionnaireColumn {
+                get {
+                    return this.columnID_PreQuestionnaire;
+                }
+            }
+            
+            public global::System.Data.DataColumn Patient_IDColumn {
+                get {
+                    return this.columnPatient_ID;
+                }
+            }
+            
+            public global::System.Data.DataColumn DateQuestionnaireColumn {
+                get {
+                    return this.columnDateQuestionnaire;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question1Column {
+                get {
+                    return this.columnQuestion1;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question2Column {
+                get {
+                    return this.columnQuestion2;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question3Column {
+                get {
+                    return this.columnQuestion3;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question4aColumn {
+                get {
+                    return this.columnQuestion4a;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question4bColumn {
+                get {
+                    return this.columnQuestion4b;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question4cColumn {
+                get {
+                    return this.columnQuestion4c;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question4dColumn {
+                get {
+                    return this.columnQuestion4d;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question4eColumn {
+                get {
+                    return this.columnQuestion4e;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question5Column {
+                get {
+                    return this.columnQuestion5;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question6aColumn {
+                get {
+                    return this.columnQuestion6a;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question6bColumn {
+                get {
+                    return this.columnQuestion6b;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question6cColumn {
+                get {
+                    return this.columnQuestion6c;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question6dColumn {
+                get {
+                    return this.columnQuestion6d;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question6eColumn {
+                get {
+                    return this.columnQuestion6e;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question7Column {
+                get {
+                    return this.columnQuestion7;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question8aColumn {
+                get {
+                    return this.columnQuestion8a;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question8bColumn {
+                get {
+                    return this.columnQuestion8b;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question9Column {
+                get {
+                    return this.columnQuestion9;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question10Column {
+                get {
+                    return this.columnQuestion10;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question11Column {
+                get {
+                    return this.columnQuestion11;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question12Column {
+                get {
+                    return this.columnQuestion12;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question13aColumn {
+                get {
+                    return this.columnQuestion13a;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question13bColumn {
+                get {
+                    return this.columnQuestion13b;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question13cColumn {
+                get {
+                    return this.columnQuestion13c;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question13dColumn {
+                get {
+                    return this.columnQuestion13d;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question13eColumn {
+                get {
+                    return this.columnQuestion13e;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question14Column {
+                get {
+                    return this.columnQuestion14;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question15Column {
+                get {
+                    return this.columnQuestion15;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question16aColumn {
+                get {
+                    return this.columnQuestion16a;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question16bColumn {
+                get {
+                    return this.columnQuestion16b;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question16cColumn {
+                get {
+                    return this.columnQuestion16c;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question16dColumn {
+                get {
+                    return this.columnQuestion16d;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question16eColumn {
+                get {
+                    return this.columnQuestion16e;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question16eAdditionalColumn {
+                get {
+                    return this.columnQuestion16eAdditional;
+                }
+            }
+            
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            public PreQuestionnaireRow this[int index] {
+                get {
+                    return ((PreQuestionnaireRow)(this.Rows[index]));
+                }
+            }
+            
+            public event PreQuestionnaireRowChangeEventHandler PreQuestionnaireRowChanging;
+            
+            public event PreQuestionnaireRowChangeEventHandler PreQuestionnaireRowChanged;
+            
+            public event PreQuestionnaireRowChangeEventHandler PreQuestionnaireRowDeleting;
+            
+            public event PreQuestionnaireRowChangeEventHandler PreQuestionnaireRowDeleted;
+            
+            public void AddPreQuestionnaireRow(PreQuestionnaireRow row) {
+                this.Rows.Add(row);
+            }
+            
+            public PreQuestionnaireRow AddPreQuestionnaireRow(PatientRow parentPatientRowByPatient_PreQuestionnaire, global::System.DateTime DateQuestionnaire, string Question1, string Question2, string Question3, string Question4a, string Question4b, string Question4c, string Question4d, string Question4e, string Question5, string Question6a, string Question6b, string Question6c, string Question6d, string Question6e, string Question7, string Question8a, string Question8b, string Question9, string Question10, string Question11, string Question12, string Question13a, string Question13b, string Question13c, string Question13d, string Question13e, string Question14, string Question15, string Question16a, string Question16b, string Question16c, string Question16d, string Question16e, string Question16eAdditional) {
+                PreQuestionnaireRow rowPreQuestionnaireRow = ((PreQuestionnaireRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        null, 
+                        null, 
+                        DateQuestionnaire, 
+                        Question1, 
+                        Question2, 
+                        Question3, 
+                        Question4a, 
+                        Question4b, 
+                        Question4c, 
+                        Question4d, 
+                        Question4e, 
+                        Question5, 
+                        Question6a, 
+                        Question6b, 
+                        Question6c, 
+                        Question6d, 
+                        Question6e, 
+                        Question7, 
+                        Question8a, 
+                        Question8b, 
+                        Question9, 
+                        Question10, 
+                        Question11, 
+                        Question12, 
+                        Question13a, 
+                        Question13b, 
+                        Question13c, 
+                        Question13d, 
+                        Question13e, 
+                        Question14, 
+                        Question15, 
+                        Question16a, 
+                        Question16b, 
+                        Question16c, 
+                        Question16d, 
+                        Question16e, 
+                        Question16eAdditional};
+                if ((parentPatientRowByPatient_PreQuestionnaire != null)) {
+                    columnValuesArray[1] = parentPatientRowByPatient_PreQuestionnaire[0];
+                }
+                rowPreQuestionnaireRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowPreQuestionnaireRow);
+                return rowPreQuestionnaireRow;
+            }
+            
+            public PreQuestionnaireRow FindByID_PreQuestionnaire(int ID_PreQuestionnaire) {
+                return ((PreQuestionnaireRow)(this.Rows.Find(new object[] {
+                            ID_PreQuestionnaire})));
+            }
+            
+            public override global::System.Data.DataTable Clone() {
+                PreQuestionnaireDataTable cln = ((PreQuestionnaireDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new PreQuestionnaireDataTable();
+            }
+            
+            internal void InitVars() {
+                this.columnID_PreQuestionnaire = base.Columns["ID_PreQuestionnaire"];
+                this.columnPatient_ID = base.Columns["Patient_ID"];
+                this.columnDateQuestionnaire = base.Columns["DateQuestionnaire"];
+                this.columnQuestion1 = base.Columns["Question1"];
+                this.columnQuestion2 = base.Columns["Question2"];
+                this.columnQuestion3 = base.Columns["Question3"];
+                this.columnQuestion4a = base.Columns["Question4a"];
+                this.columnQuestion4b = base.Columns["Question4b"];
+                this.columnQuestion4c = base.Columns["Question4c"];
+                this.columnQuestion4d = base.Columns["Question4d"];
+                this.columnQuestion4e = base.Columns["Question4e"];
+                this.columnQuestion5 = base.Columns["Question5"];
+                this.columnQuestion6a = base.Columns["Question6a"];
+                this.columnQuestion6b = base.Columns["Question6b"];
+                this.columnQuestion6c = base.Columns["Question6c"];
+                this.columnQuestion6d = base.Columns["Question6d"];
+                this.columnQuestion6e = base.Columns["Question6e"];
+                this.columnQuestion7 = base.Columns["Question7"];
+                this.columnQuestion8a = base.Columns["Question8a"];
+                this.columnQuestion8b = base.Columns["Question8b"];
+                this.columnQuestion9 = base.Columns["Question9"];
+                this.columnQuestion10 = base.Columns["Question10"];
+                this.columnQuestion11 = base.Columns["Question11"];
+                this.columnQuestion12 = base.Columns["Question12"];
+                this.columnQuestion13a = base.Columns["Question13a"];
+                this.columnQuestion13b = base.Columns["Question13b"];
+                this.columnQuestion13c = base.Columns["Question13c"];
+                this.columnQuestion13d = base.Columns["Question13d"];
+                this.columnQuestion13e = base.Columns["Question13e"];
+                this.columnQuestion14 = base.Columns["Question14"];
+                this.columnQuestion15 = base.Columns["Question15"];
+                this.columnQuestion16a = base.Columns["Question16a"];
+                this.columnQuestion16b = base.Columns["Question16b"];
+                this.columnQuestion16c = base.Columns["Question16c"];
+                this.columnQuestion16d = base.Columns["Question16d"];
+                this.columnQuestion16e = base.Columns["Question16e"];
+                this.columnQuestion16eAdditional = base.Columns["Question16eAdditional"];
+            }
+            
+            private void InitClass() {
+                this.columnID_PreQuestionnaire = new global::System.Data.DataColumn("ID_PreQuestionnaire", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID_PreQuestionnaire);
+                this.columnPatient_ID = new global::System.Data.DataColumn("Patient_ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPatient_ID);
+                this.columnDateQuestionnaire = new global::System.Data.DataColumn("DateQuestionnaire", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDateQuestionnaire);
+                this.columnQuestion1 = new global::System.Data.DataColumn("Question1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion1);
+                this.columnQuestion2 = new global::System.Data.DataColumn("Question2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion2);
+                this.columnQuestion3 = new global::System.Data.DataColumn("Question3", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion3);
+                this.columnQuestion4a = new global::System.Data.DataColumn("Question4a", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion4a);
+                this.columnQuestion4b = new global::System.Data.DataColumn("Question4b", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion4b);
+                this.columnQuestion4c = new global::System.Data.DataColumn("Question4c", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion4c);
+                this.columnQuestion4d = new global::System.Data.DataColumn("Question4d", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion4d);
+                this.columnQuestion4e = new global::System.Data.DataColumn("Question4e", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion4e);
+                this.columnQuestion5 = new global::System.Data.DataColumn("Question5", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion5);
+                this.columnQuestion6a = new global::System.Data.DataColumn("Question6a", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion6a);
+                this.columnQuestion6b = new global::System.Data.DataColumn("Question6b", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion6b);
+                this.columnQuestion6c = new global::System.Data.DataColumn("Question6c", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion6c);
+                this.columnQuestion6d = new global::System.Data.DataColumn("Question6d", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion6d);
+                this.columnQuestion6e = new global::System.Data.DataColumn("Question6e", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion6e);
+                this.columnQuestion7 = new global::System.Data.DataColumn("Question7", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion7);
+                this.columnQuestion8a = new global::System.Data.DataColumn("Question8a", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion8a);
+                this.columnQuestion8b = new global::System.Data.DataColumn("Question8b", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion8b);
+                this.columnQuestion9 = new global::System.Data.DataColumn("Question9", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion9);
+                this.columnQuestion10 = new global::System.Data.DataColumn("Question10", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion10);
+                this.columnQuestion11 = new global::System.Data.DataColumn("Question11", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion11);
+                this.columnQuestion12 = new global::System.Data.DataColumn("Question12", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion12);
+                this.columnQuestion13a = new global::System.Data.DataColumn("Question13a", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion13a);
+                this.columnQuestion13b = new global::System.Data.DataColumn("Question13b", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion13b);
+                this.columnQuestion13c = new global::System.Data.DataColumn("Question13c", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion13c);
+                this.columnQuestion13d = new global::System.Data.DataColumn("Question13d", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion13d);
+                this.columnQuestion13e = new global::System.Data.DataColumn("Question13e", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion13e);
+                this.columnQuestion14 = new global::System.Data.DataColumn("Question14", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion14);
+                this.columnQuestion15 = new global::System.Data.DataColumn("Question15", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion15);
+                this.columnQuestion16a = new global::System.Data.DataColumn("Question16a", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion16a);
+                this.columnQuestion16b = new global::System.Data.DataColumn("Question16b", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion16b);
+                this.columnQuestion16c = new global::System.Data.DataColumn("Question16c", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion16c);
+                this.columnQuestion16d = new global::System.Data.DataColumn("Question16d", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion16d);
+                this.columnQuestion16e = new global::System.Data.DataColumn("Question16e", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion16e);
+                this.columnQuestion16eAdditional = new global::System.Data.DataColumn("Question16eAdditional", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion16eAdditional);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnID_PreQuestionnaire}, true));
+                this.columnID_PreQuestionnaire.AutoIncrement = true;
+                this.columnID_PreQuestionnaire.AutoIncrementSeed = -1;
+                this.columnID_PreQuestionnaire.AutoIncrementStep = -1;
+                this.columnID_PreQuestionnaire.AllowDBNull = false;
+                this.columnID_PreQuestionnaire.Unique = true;
+            }
+            
+            public PreQuestionnaireRow NewPreQuestionnaireRow() {
+                return ((PreQuestionnaireRow)(this.NewRow()));
+            }
+            
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new PreQuestionnaireRow(builder);
+            }
+            
+            protected override global::System.Type GetRowType() {
+                return typeof(PreQuestionnaireRow);
+            }
+            
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.PreQuestionnaireRowChanged != null)) {
+                    this.PreQuestionnaireRowChanged(this, new PreQuestionnaireRowChangeEvent(((PreQuestionnaireRow)(e.Row)), e.Action));
+                }
+            }
+            
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.PreQuestionnaireRowChanging != null)) {
+                    this.PreQuestionnaireRowChanging(this, new PreQuestionnaireRowChangeEvent(((PreQuestionnaireRow)(e.Row)), e.Action));
+                }
+            }
+            
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.PreQuestionnaireRowDeleted != null)) {
+                    this.PreQuestionnaireRowDeleted(this, new PreQuestionnaireRowChangeEvent(((PreQuestionnaireRow)(e.Row)), e.Action));
+                }
+            }
+            
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.PreQuestionnaireRowDeleting != null)) {
+                    this.PreQuestionnaireRowDeleting(this, new PreQuestionnaireRowChangeEvent(((PreQuestionnaireRow)(e.Row)), e.Action));
+                }
+            }
+            
+            public void RemovePreQuestionnaireRow(PreQuestionnaireRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
+        public partial class PostQuestionnaireDataTable : global::System.Data.TypedTableBase<PostQuestionnaireRow> {
+            
+            private global::System.Data.DataColumn columnID_PostQuestionnaire;
+            
+            private global::System.Data.DataColumn columnPatient_ID;
+            
+            private global::System.Data.DataColumn columnDateQuestionnaire;
+            
+            private global::System.Data.DataColumn columnQuestion1;
+            
+            private global::System.Data.DataColumn columnQuestion2;
+            
+            private global::System.Data.DataColumn columnQuestion3;
+            
+            private global::System.Data.DataColumn columnQuestion4a;
+            
+            private global::System.Data.DataColumn columnQuestion4b;
+            
+            private global::System.Data.DataColumn columnQuestion4c;
+            
+            private global::System.Data.DataColumn columnQuestion4d;
+            
+            private global::System.Data.DataColumn columnQuestion4e;
+            
+            private global::System.Data.DataColumn columnQuestion5;
+            
+            private global::System.Data.DataColumn columnQuestion6a;
+            
+            private global::System.Data.DataColumn columnQuestion6b;
+            
+            private global::System.Data.DataColumn columnQuestion6c;
+            
+            private global::System.Data.DataColumn columnQuestion6d;
+            
+            private global::System.Data.DataColumn columnQuestion6e;
+            
+            private global::System.Data.DataColumn columnQuestion7;
+            
+            private global::System.Data.DataColumn columnQuestion8a;
+            
+            private global::System.Data.DataColumn columnQuestion8b;
+            
+            private global::System.Data.DataColumn columnQuestion9;
+            
+            private global::System.Data.DataColumn columnQuestion10;
+            
+            private global::System.Data.DataColumn columnQuestion11;
+            
+            private global::System.Data.DataColumn columnQuestion12;
+            
+            private global::System.Data.DataColumn columnQuestion13a;
+            
+            private global::System.Data.DataColumn columnQuestion13b;
+            
+            private global::System.Data.DataColumn columnQuestion13c;
+            
+            private global::System.Data.DataColumn columnQuestion13d;
+            
+            private global::System.Data.DataColumn columnQuestion13e;
+            
+            private global::System.Data.DataColumn columnQuestion14;
+            
+            private global::System.Data.DataColumn columnQuestion15;
+            
+            private global::System.Data.DataColumn columnQuestion16a;
+            
+            private global::System.Data.DataColumn columnQuestion16b;
+            
+            private global::System.Data.DataColumn columnQuestion16c;
+            
+            private global::System.Data.DataColumn columnQuestion16d;
+            
+            private global::System.Data.DataColumn columnQuestion16e;
+            
+            private global::System.Data.DataColumn columnQuestion16eAdditional;
+            
+            public PostQuestionnaireDataTable() {
+                this.TableName = "PostQuestionnaire";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            internal PostQuestionnaireDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            protected PostQuestionnaireDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            public global::System.Data.DataColumn ID_PostQuestionnaireColumn {
+                get {
+                    return this.columnID_PostQuestionnaire;
+                }
+            }
+            
+            public global::System.Data.DataColumn Patient_IDColumn {
+                get {
+                    return this.columnPatient_ID;
+                }
+            }
+            
+            public global::System.Data.DataColumn DateQuestionnaireColumn {
+                get {
+                    return this.columnDateQuestionnaire;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question1Column {
+                get {
+                    return this.columnQuestion1;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question2Column {
+                get {
+                    return this.columnQuestion2;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question3Column {
+                get {
+                    return this.columnQuestion3;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question4aColumn {
+                get {
+                    return this.columnQuestion4a;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question4bColumn {
+                get {
+                    return this.columnQuestion4b;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question4cColumn {
+                get {
+                    return this.columnQuestion4c;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question4dColumn {
+                get {
+                    return this.columnQuestion4d;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question4eColumn {
+                get {
+                    return this.columnQuestion4e;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question5Column {
+                get {
+                    return this.columnQuestion5;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question6aColumn {
+                get {
+                    return this.columnQuestion6a;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question6bColumn {
+                get {
+                    return this.columnQuestion6b;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question6cColumn {
+                get {
+                    return this.columnQuestion6c;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question6dColumn {
+                get {
+                    return this.columnQuestion6d;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question6eColumn {
+                get {
+                    return this.columnQuestion6e;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question7Column {
+                get {
+                    return this.columnQuestion7;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question8aColumn {
+                get {
+                    return this.columnQuestion8a;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question8bColumn {
+                get {
+                    return this.columnQuestion8b;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question9Column {
+                get {
+                    return this.columnQuestion9;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question10Column {
+                get {
+                    return this.columnQuestion10;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question11Column {
+                get {
+                    return this.columnQuestion11;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question12Column {
+                get {
+                    return this.columnQuestion12;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question13aColumn {
+                get {
+                    return this.columnQuestion13a;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question13bColumn {
+                get {
+                    return this.columnQuestion13b;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question13cColumn {
+                get {
+                    return this.columnQuestion13c;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question13dColumn {
+                get {
+                    return this.columnQuestion13d;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question13eColumn {
+                get {
+                    return this.columnQuestion13e;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question14Column {
+                get {
+                    return this.columnQuestion14;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question15Column {
+                get {
+                    return this.columnQuestion15;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question16aColumn {
+                get {
+                    return this.columnQuestion16a;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question16bColumn {
+                get {
+                    return this.columnQuestion16b;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question16cColumn {
+                get {
+                    return this.columnQuestion16c;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question16dColumn {
+                get {
+                    return this.columnQuestion16d;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question16eColumn {
+                get {
+                    return this.columnQuestion16e;
+                }
+            }
+            
+            public global::System.Data.DataColumn Question16eAdditionalColumn {
+                get {
+                    return this.columnQuestion16eAdditional;
+                }
+            }
+            
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            public PostQuestionnaireRow this[int index] {
+                get {
+                    return ((PostQuestionnaireRow)(this.Rows[index]));
+                }
+            }
+            
+            public event PostQuestionnaireRowChangeEventHandler PostQuestionnaireRowChanging;
+            
+            public event PostQuestionnaireRowChangeEventHandler PostQuestionnaireRowChanged;
+            
+            public event PostQuestionnaireRowChangeEventHandler PostQuestionnaireRowDeleting;
+            
+            public event PostQuestionnaireRowChangeEventHandler PostQuestionnaireRowDeleted;
+            
+            public void AddPostQuestionnaireRow(PostQuestionnaireRow row) {
+                this.Rows.Add(row);
+            }
+            
+            public PostQuestionnaireRow AddPostQuestionnaireRow(PatientRow parentPatientRowByPatient_PostQuestionnaire, global::System.DateTime DateQuestionnaire, string Question1, string Question2, string Question3, string Question4a, string Question4b, string Question4c, string Question4d, string Question4e, string Question5, string Question6a, string Question6b, string Question6c, string Question6d, string Question6e, string Question7, string Question8a, string Question8b, string Question9, string Question10, string Question11, string Question12, string Question13a, string Question13b, string Question13c, string Question13d, string Question13e, string Question14, string Question15, string Question16a, string Question16b, string Question16c, string Question16d, string Question16e, string Question16eAdditional) {
+                PostQuestionnaireRow rowPostQuestionnaireRow = ((PostQuestionnaireRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        null, 
+                        null, 
+                        DateQuestionnaire, 
+                        Question1, 
+                        Question2, 
+                        Question3, 
+                        Question4a, 
+                        Question4b, 
+                        Question4c, 
+                        Question4d, 
+                        Question4e, 
+                        Question5, 
+                        Question6a, 
+                        Question6b, 
+                        Question6c, 
+                        Question6d, 
+                        Question6e, 
+                        Question7, 
+                        Question8a, 
+                        Question8b, 
+                        Question9, 
+                        Question10, 
+                        Question11, 
+                        Question12, 
+                        Question13a, 
+                        Question13b, 
+                        Question13c, 
+                        Question13d, 
+                        Question13e, 
+                        Question14, 
+                        Question15, 
+                        Question16a, 
+                        Question16b, 
+                        Question16c, 
+                        Question16d, 
+                        Question16e, 
+                        Question16eAdditional};
+                if ((parentPatientRowByPatient_PostQuestionnaire != null)) {
+                    columnValuesArray[1] = parentPatientRowByPatient_PostQuestionnaire[0];
+                }
+                rowPostQuestionnaireRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowPostQuestionnaireRow);
+                return rowPostQuestionnaireRow;
+            }
+            
+            public PostQuestionnaireRow FindByID_PostQuestionnaire(int ID_PostQuestionnaire) {
+                return ((PostQuestionnaireRow)(this.Rows.Find(new object[] {
+                            ID_PostQuestionnaire})));
+            }
+            
+            public override global::System.Data.DataTable Clone() {
+                PostQuestionnaireDataTable cln = ((PostQuestionnaireDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new PostQuestionnaireDataTable();
+            }
+            
+            internal void InitVars() {
+                this.columnID_PostQuestionnaire = base.Columns["ID_PostQuestionnaire"];
+                this.columnPatient_ID = base.Columns["Patient_ID"];
+                this.columnDateQuestionnaire = base.Columns["DateQuestionnaire"];
+                this.columnQuestion1 = base.Columns["Question1"];
+                this.columnQuestion2 = base.Columns["Question2"];
+                this.columnQuestion3 = base.Columns["Question3"];
+                this.columnQuestion4a = base.Columns["Question4a"];
+                this.columnQuestion4b = base.Columns["Question4b"];
+                this.columnQuestion4c = base.Columns["Question4c"];
+                this.columnQuestion4d = base.Columns["Question4d"];
+                this.columnQuestion4e = base.Columns["Question4e"];
+                this.columnQuestion5 = base.Columns["Question5"];
+                this.columnQuestion6a = base.Columns["Question6a"];
+                this.columnQuestion6b = base.Columns["Question6b"];
+                this.columnQuestion6c = base.Columns["Question6c"];
+                this.columnQuestion6d = base.Columns["Question6d"];
+                this.columnQuestion6e = base.Columns["Question6e"];
+                this.columnQuestion7 = base.Columns["Question7"];
+                this.columnQuestion8a = base.Columns["Question8a"];
+                this.columnQuestion8b = base.Columns["Question8b"];
+                this.columnQuestion9 = base.Columns["Question9"];
+                this.columnQuestion10 = base.Columns["Question10"];
+                this.columnQuestion11 = base.Columns["Question11"];
+                this.columnQuestion12 = base.Columns["Question12"];
+                this.columnQuestion13a = base.Columns["Question13a"];
+                this.columnQuestion13b = base.Columns["Question13b"];
+                this.columnQuestion13c = base.Columns["Question13c"];
+                this.columnQuestion13d = base.Columns["Question13d"];
+                this.columnQuestion13e = base.Columns["Question13e"];
+                this.columnQuestion14 = base.Columns["Question14"];
+                this.columnQuestion15 = base.Columns["Question15"];
+                this.columnQuestion16a = base.Columns["Question16a"];
+                this.columnQuestion16b = base.Columns["Question16b"];
+                this.columnQuestion16c = base.Columns["Question16c"];
+                this.columnQuestion16d = base.Columns["Question16d"];
+                this.columnQuestion16e = base.Columns["Question16e"];
+                this.columnQuestion16eAdditional = base.Columns["Question16eAdditional"];
+            }
+            
+            private void InitClass() {
+                this.columnID_PostQuestionnaire = new global::System.Data.DataColumn("ID_PostQuestionnaire", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID_PostQuestionnaire);
+                this.columnPatient_ID = new global::System.Data.DataColumn("Patient_ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPatient_ID);
+                this.columnDateQuestionnaire = new global::System.Data.DataColumn("DateQuestionnaire", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDateQuestionnaire);
+                this.columnQuestion1 = new global::System.Data.DataColumn("Question1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion1);
+                this.columnQuestion2 = new global::System.Data.DataColumn("Question2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion2);
+                this.columnQuestion3 = new global::System.Data.DataColumn("Question3", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion3);
+                this.columnQuestion4a = new global::System.Data.DataColumn("Question4a", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion4a);
+                this.columnQuestion4b = new global::System.Data.DataColumn("Question4b", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion4b);
+                this.columnQuestion4c = new global::System.Data.DataColumn("Question4c", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion4c);
+                this.columnQuestion4d = new global::System.Data.DataColumn("Question4d", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion4d);
+                this.columnQuestion4e = new global::System.Data.DataColumn("Question4e", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion4e);
+                this.columnQuestion5 = new global::System.Data.DataColumn("Question5", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion5);
+                this.columnQuestion6a = new global::System.Data.DataColumn("Question6a", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion6a);
+                this.columnQuestion6b = new global::System.Data.DataColumn("Question6b", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion6b);
+                this.columnQuestion6c = new global::System.Data.DataColumn("Question6c", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion6c);
+                this.columnQuestion6d = new global::System.Data.DataColumn("Question6d", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion6d);
+                this.columnQuestion6e = new global::System.Data.DataColumn("Question6e", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion6e);
+                this.columnQuestion7 = new global::System.Data.DataColumn("Question7", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion7);
+                this.columnQuestion8a = new global::System.Data.DataColumn("Question8a", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion8a);
+                this.columnQuestion8b = new global::System.Data.DataColumn("Question8b", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion8b);
+                this.columnQuestion9 = new global::System.Data.DataColumn("Question9", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion9);
+                this.columnQuestion10 = new global::System.Data.DataColumn("Question10", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion10);
+                this.columnQuestion11 = new global::System.Data.DataColumn("Question11", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion11);
+                this.columnQuestion12 = new global::System.Data.DataColumn("Question12", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion12);
+                this.columnQuestion13a = new global::System.Data.DataColumn("Question13a", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion13a);
+                this.columnQuestion13b = new global::System.Data.DataColumn("Question13b", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion13b);
+                this.columnQuestion13c = new global::System.Data.DataColumn("Question13c", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion13c);
+                this.columnQuestion13d = new global::System.Data.DataColumn("Question13d", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion13d);
+                this.columnQuestion13e = new global::System.Data.DataColumn("Question13e", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion13e);
+                this.columnQuestion14 = new global::System.Data.DataColumn("Question14", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion14);
+                this.columnQuestion15 = new global::System.Data.DataColumn("Question15", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion15);
+                this.columnQuestion16a = new global::System.Data.DataColumn("Question16a", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion16a);
+                this.columnQuestion16b = new global::System.Data.DataColumn("Question16b", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion16b);
+                this.columnQuestion16c = new global::System.Data.DataColumn("Question16c", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion16c);
+                this.columnQuestion16d = new global::System.Data.DataColumn("Question16d", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion16d);
+                this.columnQuestion16e = new global::System.Data.DataColumn("Question16e", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion16e);
+                this.columnQuestion16eAdditional = new global::System.Data.DataColumn("Question16eAdditional", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuestion16eAdditional);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnID_PostQuestionnaire}, true));
+                this.columnID_PostQuestionnaire.AutoIncrement = true;
+                this.columnID_PostQuestionnaire.AutoIncrementSeed = -1;
+                this.columnID_PostQuestionnaire.AutoIncrementStep = -1;
+                this.columnID_PostQuestionnaire.AllowDBNull = false;
+                this.columnID_PostQuestionnaire.Unique = true;
+            }
+            
+            public PostQuestionnaireRow NewPostQuestionnaireRow() {
+                return ((PostQuestionnaireRow)(this.NewRow()));
+            }
+            
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new PostQuestionnaireRow(builder);
+            }
+            
+            protected override global::System.Type GetRowType() {
+                return typeof(PostQuestionnaireRow);
+            }
+            
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.PostQuestionnaireRowChanged != null)) {
+                    this.PostQuestionnaireRowChanged(this, new PostQuestionnaireRowChangeEvent(((PostQuestionnaireRow)(e.Row)), e.Action));
+                }
+            }
+            
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.PostQuestionnaireRowChanging != null)) {
+                    this.PostQuestionnaireRowChanging(this, new PostQuestionnaireRowChangeEvent(((PostQuestionnaireRow)(e.Row)), e.Action));
+                }
+            }
+            
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.PostQuestionnaireRowDeleted != null)) {
+                    this.PostQuestionnaireRowDeleted(this, new PostQuestionnaireRowChangeEvent(((PostQuestionnaireRow)(e.Row)), e.Action));
+                }
+            }
+            
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.PostQuestionnaireRowDeleting != null)) {
+                    this.PostQuestionnaireRowDeleting(this, new PostQuestionnaireRowChangeEvent(((PostQuestionnaireRow)(e.Row)), e.Action));
+                }
+            }
+            
+            public void RemovePostQuestionnaireRow(PostQuestionnaireRow row) {
+                this.Rows.Remove(row);
+            }
+        }
             }
 }
 

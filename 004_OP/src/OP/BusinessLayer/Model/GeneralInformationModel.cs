@@ -58,6 +58,8 @@ namespace OP.BusinessLayer.Model
         /// </summary>
         public bool IsMIDCenter { get; set; }
 
+        public Config.ConfigModel Config { get; set; }
+
         #endregion
     }
 }

@@ -145,6 +145,11 @@ namespace OP.DataAccesLayer.DTO
         /// </summary>
         public bool IsMIDCenter { get; set; } = false;
 
+        /// <summary>
+        /// Survey windows and follow-up intervals of the questionnaire evaluations.
+        /// </summary>
+        public ConfigDTO Config { get; set; }
+
         #endregion
         #endregion
         #endregion

@@ -330,7 +330,7 @@ namespace OP.BusinessLayer.Service.Common
         /// <summary>
         /// The follow-ups of the case with at least one value filled in.
         /// </summary>
-        public static IEnumerable<FollowUpRow> GetFollowUpRowsWhichAreNotEmpty(CaseRow c)
+        public static IEnumerable<FollowUpRow> GetFollowUpRowsWhichAreNotEmpty(this CaseRow c)
         {
             return c.GetFollowUpRows().Where(f => !IsFollowUpEmpty(f));
         }

@@ -159,7 +159,7 @@ namespace OP.BusinessLayer.Service.Exports.XML.ProP
 			writer.WriteElementString("Diagnosesicherheit", c.BasisDiagnosis);
 			// PSA is passed through a rounding helper with 4 decimals, so the stored string is not
 			// written verbatim.
-			writer.WriteElementString("PSA", c.PSALevel.GetRoundedDecimalFromString(decimals: 4));
+			writer.WriteElementString("PSA", c.PSALevel.GetRoundedDecimalFromString(nrOfDecimals: 4));
 			writer.WriteElementString("PraeT", c.cT);
 			writer.WriteElementString("PraeN", c.cN);
 			writer.WriteElementString("PraeM", c.cM);
@@ -395,7 +395,7 @@ namespace OP.BusinessLayer.Service.Exports.XML.ProP
 				writer.WriteStartElement("FollowUp");
 				writer.WriteElementString("DatumFollowUp", fup.FollowUpDate.FormatDateForXMLExport());
 				writer.WriteElementString("Vitalstatus", fup.LifeStatus);
-				writer.WriteElementString("PSAFollowUp", fup.FollowUpPSA.GetRoundedDecimalFromString(decimals: 4));
+				writer.WriteElementString("PSAFollowUp", fup.FollowUpPSA.GetRoundedDecimalFromString(nrOfDecimals: 4));
 				writer.WriteElementString("TumorstatusLokal", fup.LocalRecurrence);
 				writer.WriteElementString("Rezidiv_Diagnosedatum", fup.DateRecurrence.FormatDateForXMLExport());
 				writer.WriteElementString("BiochemRezidiv", fup.BiochemicalRecurrence);
