@@ -1,5 +1,3 @@
-using System.IO;
-using System.Reflection;
 
 namespace OP.Util
 {
@@ -16,21 +14,17 @@ namespace OP.Util
         public static string XmlTudokSchemaFileEmbedded = "OP.DataAccesLayer.Files.XMLSchema_Tudok_Prostata.xsd";
         public static string XmlStudyCasesSchemaFileEmbedded = "OP.DataAccesLayer.Files.XMLSchema_StudyCases_ResearchVelnovioCompare_Prostata.xsd";
         public static string XmlPCOSchemaFileEmbedded = "OP.DataAccesLayer.Files.XMLSchema_PCO_Prostata.xsd";
-        /// <summary>
-        /// Computed once by the type initializer from the folder of the assembly that contains this
-        /// class. The files must sit in a Templates subfolder beside it.
-        /// </summary>
-        public static string EBProstataTemplateDE = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "Templates\\eb_prostata_de.xlsx");
-        public static string EBProstataTemplateEN = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "Templates\\eb_prostate_eng.xlsx");
-        public static string KeyData_Filter_Template = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "Templates\\kennzahlen_filter.xlsx");
-        public static string BasicData_Filter_Template = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "Templates\\basisdaten_filter.xlsx");
-        public static string Matrix_Filter_Template = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "Templates\\matrix_filter.xlsx");
-        public static string Conspicuities_Filter_Template = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "Templates\\auffaelligkeiten_filter.xlsx");
-        public static string AnalysisProtocol_Template = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "Templates\\analyseprotokoll.xlsx");
-        public static string KaplanMeier_Filter_Template = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "Templates\\kaplanMeier_filter.xlsx");
+        public static string EBProstataTemplateDE = "OP.Exports.Templates.eb_prostata_de.xlsx";
+        public static string EBProstataTemplateEN = "OP.Exports.Templates.eb_prostate_eng.xlsx";
+        public static string KeyData_Filter_Template = "OP.Exports.Templates.kennzahlen_filter.xlsx";
+        public static string BasicData_Filter_Template = "OP.Exports.Templates.basisdaten_filter.xlsx";
+        public static string Matrix_Filter_Template = "OP.Exports.Templates.matrix_filter.xlsx";
+        public static string Conspicuities_Filter_Template = "OP.Exports.Templates.auffaelligkeiten_filter.xlsx";
+        public static string AnalysisProtocol_Template = "OP.Exports.Templates.analyseprotokoll.xlsx";
+        public static string KaplanMeier_Filter_Template = "OP.Exports.Templates.kaplanMeier_filter.xlsx";
 
         /// <summary>
-        /// These are resource names too, not paths, so they are unaffected by the install folder.
+        /// These are resource names too.
         /// </summary>
         public static string ICIQIIEFBeforeIndicatorYear_Filter_Template = "OP.Exports.Templates.iciq_2015_filter.xlsx";
         public static string ICIQIIEFIndicatorYear_Filter_Template = "OP.Exports.Templates.iciq_2018_filter.xlsx";

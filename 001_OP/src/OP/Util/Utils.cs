@@ -748,7 +748,7 @@ namespace OP.Util
         /// <param name="smallerValue"></param>
         /// <param name="defaultReturnValue"></param>
         /// <returns></returns>
-        public static string ComputeProzentWithProzentZeichen(int greaterValue, int smallerValue, string defaultReturnValue)
+        public static string ComputeProzentWithProzentZeichen(int greaterValue, int smallerValue, string defaultReturnValue = "-")
         {
             string currentOverallProzent = defaultReturnValue;
 

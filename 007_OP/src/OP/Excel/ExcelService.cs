@@ -199,7 +199,6 @@ namespace OP.Excel
             worksheet.Cells[36, 13].Value = dto.locallyAdvanced_systemicTreatment.Count;
             worksheet.Cells[36, 14].Value = dto.locallyAdvanced_otherTreatment.Count;
 
-            worksheet.Cells[37, 4].Value = dto.advancedN1M0_activeSurveillance.Count;
             worksheet.Cells[37, 5].Value = dto.advancedN1M0_watchfulWaiting.Count;
             worksheet.Cells[37, 6].Value = dto.advancedN1M0_RPEDueToPca.Count;
             worksheet.Cells[37, 7].Value = dto.advancedN1M0_RCEDueToPca.Count;
@@ -211,7 +210,6 @@ namespace OP.Excel
             worksheet.Cells[37, 13].Value = dto.advancedN1M0_systemicTreatment.Count;
             worksheet.Cells[37, 14].Value = dto.advancedN1M0_otherTreatment.Count;
 
-            worksheet.Cells[38, 4].Value = dto.advancedN01M1_activeSurveillance.Count;
             worksheet.Cells[38, 5].Value = dto.advancedN01M1_watchfulWaiting.Count;
             worksheet.Cells[38, 6].Value = dto.advancedN01M1_RPEDueToPca.Count;
             worksheet.Cells[38, 7].Value = dto.advancedN01M1_RCEDueToPca.Count;
@@ -249,7 +247,6 @@ namespace OP.Excel
             worksheet.Cells[42, 14].Value = dto.patientPriorASWW_otherTreatment.Count;
 
             // Rows 40–41, 43–44 and 48 are never written and keep the template's content.
-            worksheet.Cells[45, 4].Value = dto.patientNewlyDiagnosedRelapsRecurence_activeSurveillance.Count;
             worksheet.Cells[45, 5].Value = dto.patientNewlyDiagnosedRelapsRecurence_watchfulWaiting.Count;
             worksheet.Cells[45, 6].Value = dto.patientNewlyDiagnosedRelapsRecurence_RPEDueToPca.Count;
             worksheet.Cells[45, 7].Value = dto.patientNewlyDiagnosedRelapsRecurence_RCEDueToPca.Count;
@@ -261,7 +258,6 @@ namespace OP.Excel
             worksheet.Cells[45, 13].Value = dto.patientNewlyDiagnosedRelapsRecurence_systemicTreatment.Count;
             worksheet.Cells[45, 14].Value = dto.patientNewlyDiagnosedRelapsRecurence_otherTreatment.Count;
 
-            worksheet.Cells[46, 4].Value = dto.patientNewlyDiagnosedDistantMetastasis_activeSurveillance.Count;
             worksheet.Cells[46, 5].Value = dto.patientNewlyDiagnosedDistantMetastasis_watchfulWaiting.Count;
             worksheet.Cells[46, 6].Value = dto.patientNewlyDiagnosedDistantMetastasis_RPEDueToPca.Count;
             worksheet.Cells[46, 7].Value = dto.patientNewlyDiagnosedDistantMetastasis_RCEDueToPca.Count;
@@ -273,7 +269,6 @@ namespace OP.Excel
             worksheet.Cells[46, 13].Value = dto.patientNewlyDiagnosedDistantMetastasis_systemicTreatment.Count;
             worksheet.Cells[46, 14].Value = dto.patientNewlyDiagnosedDistantMetastasis_otherTreatment.Count;
 
-            worksheet.Cells[47, 4].Value = dto.patientTotal_activeSurveillance.Count;
             worksheet.Cells[47, 5].Value = dto.patientTotal_watchfulWaiting.Count;
             worksheet.Cells[47, 6].Value = dto.patientTotal_RPEDueToPca.Count;
             worksheet.Cells[47, 7].Value = dto.patientTotal_RCEDueToPca.Count;
@@ -285,7 +280,6 @@ namespace OP.Excel
             worksheet.Cells[47, 13].Value = dto.patientTotal_systemicTreatment.Count;
             worksheet.Cells[47, 14].Value = dto.patientTotal_otherTreatment.Count;
 
-            worksheet.Cells[49, 4].Value = dto.patientSimultaneousPrimaryCasePatient_activeSurveillance.Count;
             worksheet.Cells[49, 5].Value = dto.patientSimultaneousPrimaryCasePatient_watchfulWaiting.Count;
             worksheet.Cells[49, 6].Value = dto.patientSimultaneousPrimaryCasePatient_RPEDueToPca.Count;
             worksheet.Cells[49, 7].Value = dto.patientSimultaneousPrimaryCasePatient_RCEDueToPca.Count;
@@ -378,12 +372,11 @@ namespace OP.Excel
             worksheet.Cells[100, 17].Value = dtoKeyData.Indicator19Numerator.Count;
             worksheet.Cells[101, 17].Value = dtoKeyData.Indicator19Denominator.Count;
 
-            // With the toggle off, rows 106, 107 and 109 keep whatever the template holds.
+            // With the toggle off, rows 106 and 107 keep whatever the template holds; row 109 always does.
             if (isOptionalIndicatorToggleOn)
             {
                 worksheet.Cells[106, 17].Value = dtoKeyData.Indicator21Numerator.Count;
                 worksheet.Cells[107, 17].Value = dtoKeyData.Indicator21Denominator.Count;
-                worksheet.Cells[109, 17].Value = dtoKeyData.Indicator22Numerator.Count;
             }
 
         }
@@ -1188,7 +1181,6 @@ namespace OP.Excel
 
             worksheet.Cells[106, filterSelectedValueCol].Value = dtoKeyData.Indicator21Numerator.Count;
             worksheet.Cells[107, filterSelectedValueCol].Value = dtoKeyData.Indicator21Denominator.Count;
-            worksheet.Cells[109, filterSelectedValueCol].Value = dtoKeyData.Indicator22Numerator.Count;
         }
 
         private void FillFilteredKeyDataSheets(ExcelPackage package)
@@ -1230,7 +1222,6 @@ namespace OP.Excel
             FillIndicators(package, "Kennzahl Nr. 19", dto.Indicator19Numerator, dto.Indicator19Denominator);
 
             FillIndicators(package, "Kennzahl Nr. 21", dto.Indicator21Numerator, dto.Indicator21Denominator);
-            FillIndicators(package, "Kennzahl Nr. 22", dto.Indicator22Numerator, dto.Indicator22Denominator);
 
         }
 
@@ -1359,7 +1350,7 @@ namespace OP.Excel
 
                     // The two branches differ only in the selection and DTO source. Any other
                     // BasicDataType saves the template with no data filled.
-                    if (basicDataType == BasicDataType.CaseFilter)
+                    if (basicDataType == BasicDataType.BasicDataCase)
                     {
                         selectionDTO = _dataManager.GetBasicDataCaseFilterSelectionDTO();
                         FillFilterBasicData(package, "Filter", selectionDTO);
@@ -1367,7 +1358,7 @@ namespace OP.Excel
                         FillZentrumfaelle(package, "Zentrumsfälle", ConstantsExcel.BasicDataExportType.CaseFiltered.ToDescription());
                     }
 
-                    if (basicDataType == BasicDataType.KBFilter)
+                    if (basicDataType == BasicDataType.BasicDataKB)
                     {
                         selectionDTO = _dataManager.GetBasicDataKBFilterSelectionDTO();
                         FillFilterBasicData(package, "Filter", selectionDTO);
@@ -1680,11 +1671,11 @@ namespace OP.Excel
                     filterSelectionDTO = dataManager.GetConspicuitiesFilterSelectionDTO();
 
                     //1. Fill filter
-                    FillConspicuityDeficiencyFilter(package, "Filter", filterSelectionDTO, BusinessLayer.ConstantsBL.Constants.ErrorType.Conspicuity.ToDescription());
+                    FillConspicuityDeficiencyFilter(package, "Filter", filterSelectionDTO, BusinessLayer.ConstantsBL.Constants.ErrorType.ConspicuityError.ToDescription());
                     //2. Fill filtered errors
                     IEnumerable<CaseRow> filteredErrors = GetConspicuitiesErrorList(filterSelectionDTO);
                     string sheetName = "Liste Auffälligkeiten";
-                    FillFilteredErrors(package, sheetName, filteredErrors, BusinessLayer.ConstantsBL.Constants.ErrorType.Conspicuity.ToDescription());
+                    FillFilteredErrors(package, sheetName, filteredErrors, BusinessLayer.ConstantsBL.Constants.ErrorType.ConspicuityError.ToDescription());
 
                     package.File = newFile;
                     package.Save();
@@ -1727,11 +1718,11 @@ namespace OP.Excel
                     filterSelectionDTO = dataManager.GetDocumentationDeficiencyFilterSelectionDTO();
 
                     //1. Fill filter
-                    FillConspicuityDeficiencyFilter(package, "Filter", filterSelectionDTO, BusinessLayer.ConstantsBL.Constants.ErrorType.DocumentationDeficiencies.ToDescription());
+                    FillConspicuityDeficiencyFilter(package, "Filter", filterSelectionDTO, BusinessLayer.ConstantsBL.Constants.ErrorType.DocumentationDeficiencyError.ToDescription());
                     //2. Fill filtered errors
                     IEnumerable<CaseRow> filteredDocumentationDeficiencies = GetDocumentationDeficienciesErrorList(filterSelectionDTO);
                     string sheetName = "Liste Auffälligkeiten";
-                    FillFilteredErrors(package, sheetName, filteredDocumentationDeficiencies, BusinessLayer.ConstantsBL.Constants.ErrorType.DocumentationDeficiencies.ToDescription());
+                    FillFilteredErrors(package, sheetName, filteredDocumentationDeficiencies, BusinessLayer.ConstantsBL.Constants.ErrorType.DocumentationDeficiencyError.ToDescription());
 
                     ExcelWorksheet sheet = package.Workbook.Worksheets[sheetName];
                     // The rename must follow FillFilteredErrors, because that method looks the
@@ -1825,12 +1816,12 @@ namespace OP.Excel
 
         private static void FillTitleAtConspicuityAndDeficiency(string errorType, ExcelWorksheet worksheet)
         {
-            if (errorType == BusinessLayer.ConstantsBL.Constants.ErrorType.DocumentationDeficiencies.ToDescription())
+            if (errorType == BusinessLayer.ConstantsBL.Constants.ErrorType.DocumentationDeficiencyError.ToDescription())
             {
                 //Title
                 worksheet.Cells[1, 2].Value = "Liste Dokumentationsdefizite - OncoBox Prostata";
             }
-            else if (errorType == BusinessLayer.ConstantsBL.Constants.ErrorType.Conspicuity.ToDescription())
+            else if (errorType == BusinessLayer.ConstantsBL.Constants.ErrorType.ConspicuityError.ToDescription())
             {
                 //Title
                 worksheet.Cells[1, 2].Value = "Liste Auffälligkeiten - OncoBox Prostata";

@@ -82,7 +82,7 @@ namespace OP.Excel
             worksheet.Cells[29, 3].Value = dtoGenOverview.DeficiteDocumentation_AnalysisPeriod_PCO.Count;
             worksheet.Cells[33, 3].Value = dtoGenOverview.CaseDataEvaluable_AnalysisPeriod_PCO.Count;
             worksheet.Cells[34, 3].Value = dtoGenOverview.Conspicuities_AnalysisPeriod_PCO.Count;
-            worksheet.Cells[36, 3].Value = dtoGenOverview.PosttherapeuticQuestionnaire_AnalysisPeriod_PCO.Count;
+            worksheet.Cells[36, 3].Value = dtoGenOverview.PosttherapeuticQuestionnaireAfter1Year_AnalysisPeriod_PCO.Count;
         }
 
         private void WriteDocumentationDeficiencies(ExcelWorksheet worksheet, GeneralOverviewDTO dtoGenOverview)

@@ -89,6 +89,30 @@ namespace OP.Excel
             }
             return r;
         }
+
+        /// <summary>
+        /// Returns the chosen folder, or an empty string on cancel, as with the file dialogs.
+        /// </summary>
+        public string ChooseFolderPath()
+        {
+            string r = string.Empty;
+            try
+            {
+                FolderBrowserDialog dlg = new FolderBrowserDialog();
+                DialogResult result = dlg.ShowDialog();
+                if (result == DialogResult.OK)
+                {
+                    r = dlg.SelectedPath;
+                }
+            }
+            catch (Exception ex)
+            {
+                log.Error(ex);
+                throw ex;
+            }
+            return r;
+        }
+
         /// <summary>
         /// A document path opens in the application registered for its extension. A missing file is
         /// skipped without error. Disposing the Process releases only its handle, so the opened

@@ -187,7 +187,7 @@ namespace OP.Excel
                     worksheet.Cells[row, 11].Value = caseData.cM;
                     worksheet.Cells[row, 12].Value = caseData.CoresTaken;
                     worksheet.Cells[row, 13].Value = caseData.CoresInvolved;
-                    worksheet.Cells[row, 14].Value = caseData.Percentage;
+                    worksheet.Cells[row, 14].Value = caseData.PercentageOriginal;
                     worksheet.Cells[row, 15].Value = caseData.preGleason1;
                     worksheet.Cells[row, 16].Value = caseData.preGleason2;
 
@@ -489,7 +489,7 @@ namespace OP.Excel
                         worksheet.Cells[row, 1].Value = data.InfoXmlPCO.FirstOrDefault().CenterName;
                         worksheet.Cells[row, 2].Value = pat.PatientID;
                         worksheet.Cells[row, 3].Value = pat.UsernamePCO;
-                        worksheet.Cells[row, 4].Value = pat.StatusPatientID;
+                        worksheet.Cells[row, 4].Value = pat.StatusPatient;
                         worksheet.Cells[row, 5].Value = pat.PrefferedQuestioningModeID;
                         worksheet.Cells[row, 6].Value = pat.PrefferedLanguageID;
                         row++;

@@ -51,7 +51,7 @@ namespace OP.Exports
                     }
                     else if (Utils.GetCurrentCulture() == ConstantsApplication.EN_GB_Culture)
                     {
-                        excelService.ExportEBExcelDE(fileName, isOptionalIndicatorToggleOn);
+                        excelService.ExportEBExcelEN(fileName, isOptionalIndicatorToggleOn);
                     }
 
                     fileDialogService.StartProcess(fileName);
