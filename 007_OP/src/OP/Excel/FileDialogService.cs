@@ -128,6 +128,14 @@ namespace OP.Excel
                     if ((File.Exists(newExcelFilename)))
                     {
                         startprocess.StartInfo.FileName = newExcelFilename;
+                        // Mono's shell execute never hands a document to the desktop's opener (it fails with
+                        // "Access denied"), so on Linux the path goes to xdg-open (xdg-utils) directly.
+                        if (Environment.OSVersion.Platform == PlatformID.Unix)
+                        {
+                            startprocess.StartInfo.FileName = "xdg-open";
+                            startprocess.StartInfo.Arguments = "\"" + newExcelFilename + "\"";
+                            startprocess.StartInfo.UseShellExecute = false;
+                        }
                         startprocess.Start();
                     }
                 }

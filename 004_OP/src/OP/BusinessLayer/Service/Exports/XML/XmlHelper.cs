@@ -96,6 +96,14 @@ namespace OP.BusinessLayer.Service.Exports.XML
                     if (File.Exists(newExcelFilename))
                     {
                         startInfo.StartInfo.FileName = newExcelFilename;
+                        // Mono's shell execute never hands a document to the desktop's opener (it fails with
+                        // "Access denied"), so on Linux the path goes to xdg-open (xdg-utils) directly.
+                        if (Environment.OSVersion.Platform == PlatformID.Unix)
+                        {
+                            startInfo.StartInfo.FileName = "xdg-open";
+                            startInfo.StartInfo.Arguments = "\"" + newExcelFilename + "\"";
+                            startInfo.StartInfo.UseShellExecute = false;
+                        }
                         startInfo.Start();
                     }
                 }
