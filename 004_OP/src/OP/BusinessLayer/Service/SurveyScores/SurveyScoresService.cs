@@ -33,7 +33,7 @@ namespace OP.BusinessLayer.Service.SurveyScores
                 {
                     //1. sectionId, questionId, value
 
-                    var questionAnswers = srv.GetQuestionsRows()?.GroupBy(x => new { x.SectionID, x.QuestionID, x.GetAnswersRows().FirstOrDefault().AnswerValue }, (y => new { SectionId = y.Key.SectionID, QuestionId = y.Key.QuestionID, y.Key.AnswerValue })).Where(z=> Enumerable.Cast<int>(Enum.GetValues(typeof(Sections))).Contains(z.SectionId));
+                    var questionAnswers = srv.GetQuestionsRows()?.GroupBy(x => new { x.SectionID, x.QuestionID, x.GetAnswersRows().FirstOrDefault().AnswerValue }, ((k, y) => new { SectionId = k.SectionID, QuestionId = k.QuestionID, k.AnswerValue })).Where(z=> Enumerable.Cast<int>(Enum.GetValues(typeof(Sections))).Contains(z.SectionId));
 
                     var sectionGroups = questionAnswers.GroupBy(x => x.SectionId, x => x, (key, g) => new { SectionId = key, QuestionAnswerList = g.ToList() });
 
