@@ -1,0 +1,96 @@
+using System;
+using System.IO;
+using System.Linq;
+using OP.BusinessLayer.ConstantsBL;
+using OP.BusinessLayer.Service.BasicData;
+using OP.BusinessLayer.Service.KeyData;
+using OP.Data;
+using OP.DataAccesLayer.ApplicationData;
+using OP.DataAccesLayer.DTO;
+using OP.Util;
+using Xunit;
+
+namespace OP.Tests.KeyData
+{
+    /// <summary>
+    /// Key figures over Data/keydata.xml (indicator year 2020), after the steps that run before them
+    /// in MainService: category and risk group (set here as the categorisation would), basic data.
+    /// K1: low risk, RPE 2020, pT2c pN0 R1, 12 nodes, boards PRE and POST.
+    /// K2: intermediate risk, RPE 2020, pT3a pN0 R0, 8 nodes, board PRE.
+    /// K3: high risk, definitive percutaneous radiotherapy 76 Gy in 2 Gy fractions with ADT, no board.
+    /// K4: low risk, RPE 2019, pT2b pN0 R1, no lymphadenectomy, board PRE.
+    /// </summary>
+    [Collection("ApplicationData")]
+    public class KeyDataServiceTests
+    {
+        private static DataManager LoadAndComputeBasicData()
+        {
+            DataManager dm = new DataManager();
+            dm.ResetApplicationData();
+            Assert.True(dm.SaveDataFromTudokuXmlIntoDataset(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "keydata.xml")));
+            dm.SaveGeneralInformation(new GeneralInformationDTO { IndicatorYear = 2020 });
+
+            SetCategoryAndRisk(dm, "K1", Constants.Risks.LocallyLimitedLowRisk);
+            SetCategoryAndRisk(dm, "K2", Constants.Risks.LocallyLimitedMediumRisk);
+            SetCategoryAndRisk(dm, "K3", Constants.Risks.LocallyLimitedHighRisk);
+            SetCategoryAndRisk(dm, "K4", Constants.Risks.LocallyLimitedLowRisk);
+
+            BasicDataService basicDataService = new BasicDataService();
+            basicDataService.ComputeBasicData();
+            basicDataService.ComputeBasicDataKB();
+            return dm;
+        }
+
+        private static void SetCategoryAndRisk(DataManager dm, string caseId, Constants.Risks risk)
+        {
+            DSPatients.PropertiesRow properties = dm.GetAllCases().Single(c => c.CaseID == caseId).GetPropertiesRows().Single();
+            properties.CaseCategory = Constants.CaseCategory.IV.ToDescription();
+            properties.RiskClassification = risk.ToDescription();
+        }
+
+        private static string[] Ids(System.Collections.Generic.List<DSPatients.CaseRow> cases)
+        {
+            return cases.Select(c => c.CaseID).ToArray();
+        }
+
+        [Fact]
+        public void IndicatorYearCountsThePrimaryCasesOf2020()
+        {
+            DataManager dm = LoadAndComputeBasicData();
+
+            new KeyDataService().ComputeKeyDataIndicatorYear();
+            KeyDataOfficialDTO dto = dm.GetKeyDataStandardDTO();
+
+            Assert.Equal(new[] { "K1", "K2", "K3" }, Ids(dto.Indicator1aNumerator));
+            // 2a: the 2020 primary cases, K3 without a pretherapeutic board.
+            Assert.Equal(new[] { "K1", "K2", "K3" }, Ids(dto.Indicator2aDenominator));
+            Assert.Equal(new[] { "K1", "K2" }, Ids(dto.Indicator2aNumerator));
+            // 2b: RPE with R1 (K1) or pT3 (K2); only K1 was presented after the surgery.
+            Assert.Equal(new[] { "K1", "K2" }, Ids(dto.Indicator2bDenominator));
+            Assert.Equal(new[] { "K1" }, Ids(dto.Indicator2bNumerator));
+            // 12: both had a lymphadenectomy, only K1 with at least 10 nodes.
+            Assert.Equal(new[] { "K1", "K2" }, Ids(dto.Indicator12Denominator));
+            Assert.Equal(new[] { "K1" }, Ids(dto.Indicator12Numerator));
+            // 15: the high-risk radiotherapy with ADT.
+            Assert.Equal(new[] { "K3" }, Ids(dto.Indicator15Numerator));
+            Assert.Same(dto, dm.GetKeyDataFilteredDTO());
+        }
+
+        [Fact]
+        public void AllYearsAddsTheEarlierYearsAndTheTrueNTHFigures()
+        {
+            DataManager dm = LoadAndComputeBasicData();
+
+            new KeyDataService().ComputeKeyDataAllYears();
+            KeyDataAllYearsDTO dto = dm.GetKeyDataAllYearsDTO();
+
+            // 10: RPE at pT2 pN0 M0 of 2019 and 2020, both R1.
+            Assert.Equal(new[] { "K1", "K4" }, Ids(dto.KeyDataIndicatorsOfficial.Indicator10Denominator).OrderBy(id => id));
+            Assert.Equal(2, dto.KeyDataIndicatorsOfficial.Indicator10Numerator.Count);
+            // TrueNTH 23: low-risk cases of all years, none under active surveillance.
+            Assert.Equal(new[] { "K1", "K4" }, Ids(dto.KeyDataIndicatorsTrueNTH.Indicator23Denominator).OrderBy(id => id));
+            Assert.Empty(dto.KeyDataIndicatorsTrueNTH.Indicator23Numerator);
+            Assert.Null(dm.GetKeyDataStandardDTO());
+        }
+    }
+}
