@@ -61,6 +61,23 @@ namespace OP.Tests.BusinessLayer
         }
 
         [Fact]
+        public void DeathAfterARecurrenceGivesCategoryBAndWithoutFollowUpH()
+        {
+            DSPatients ds = LoadAndComputeResearch();
+            DSPatients.CaseRow c2 = ds.Case.Single(c => c.CaseID == "C2");
+            c2.PatientRow.DateOfDeath = new DateTime(2021, 7, 1);
+            c2.GetFollowUpRows()[0].BiochemicalRecurrence = "Y";
+            c2.GetFollowUpRows()[0].DateBiochemical = new DateTime(2020, 11, 20);
+
+            new ResearchService().ComputeResearchFields(XMLCompareExportTypes.AllCases);
+
+            Assert.Equal(2, ds.Research.Count);
+            Assert.Equal("B", Research(ds, "C2").FollowUpType);
+            Assert.Equal(new DateTime(2020, 11, 20), Research(ds, "C2").FirstBiochemicalRecurrence);
+            Assert.Equal("H", Research(ds, "C1").FollowUpType);
+        }
+
+        [Fact]
         public void StudyCasesXmlHoldsTheConsentedCaseOfThePcoPatient()
         {
             LoadAndComputeResearch();
