@@ -63,5 +63,131 @@ namespace OP.CustomResources.ResourceFiles.Choice {
                 return ResourceManager.GetString("exceptionLineNumber", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Auswahl von Zentrum, Kennzahlenjahr und Daten.
+        /// </summary>
+        public static string caption_ChoiceForm {
+            get {
+                return ResourceManager.GetString("caption_ChoiceForm", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Zentrum.
+        /// </summary>
+        public static string label_Center {
+            get {
+                return ResourceManager.GetString("label_Center", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Kennzahlenjahr.
+        /// </summary>
+        public static string label_IndicatorYear {
+            get {
+                return ResourceManager.GetString("label_IndicatorYear", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Tumordokumentation (XML).
+        /// </summary>
+        public static string label_TudokXml {
+            get {
+                return ResourceManager.GetString("label_TudokXml", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to PCO-Befragung (XML, optional).
+        /// </summary>
+        public static string label_PCOXml {
+            get {
+                return ResourceManager.GetString("label_PCOXml", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to ProKontinenz (XML, optional).
+        /// </summary>
+        public static string label_ProKontinenzXml {
+            get {
+                return ResourceManager.GetString("label_ProKontinenzXml", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Studienfälle (XML, statt der Tumordokumentation).
+        /// </summary>
+        public static string label_StudyCasesXml {
+            get {
+                return ResourceManager.GetString("label_StudyCasesXml", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Durchsuchen.
+        /// </summary>
+        public static string button_Browse {
+            get {
+                return ResourceManager.GetString("button_Browse", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Start.
+        /// </summary>
+        public static string button_Start {
+            get {
+                return ResourceManager.GetString("button_Start", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Schließen.
+        /// </summary>
+        public static string button_Close {
+            get {
+                return ResourceManager.GetString("button_Close", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Bitte Zentrum und Kennzahlenjahr wählen..
+        /// </summary>
+        public static string msg_ChooseCenterAndYear {
+            get {
+                return ResourceManager.GetString("msg_ChooseCenterAndYear", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Bitte die XML-Datei der Tumordokumentation oder der Studienfälle wählen..
+        /// </summary>
+        public static string msg_ChooseXml {
+            get {
+                return ResourceManager.GetString("msg_ChooseXml", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Die Datei wurde nicht gefunden:.
+        /// </summary>
+        public static string msg_FileNotFound {
+            get {
+                return ResourceManager.GetString("msg_FileNotFound", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Die Datei entspricht nicht dem Schema:.
+        /// </summary>
+        public static string msg_XmlNotValid {
+            get {
+                return ResourceManager.GetString("msg_XmlNotValid", resourceCulture);
+            }
+        }
     }
 }
