@@ -1,12 +1,15 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using OP.BusinessLayer.ConstantsBL;
 using OP.BusinessLayer.Service.BasicData;
+using OP.BusinessLayer.Service.Computations;
 using OP.BusinessLayer.Service.KeyData;
 using OP.Data;
 using OP.DataAccesLayer.ApplicationData;
 using OP.DataAccesLayer.DTO;
+using OP.BusinessLayer.Service.Validation;
 using OP.Util;
 using Xunit;
 
@@ -14,11 +17,13 @@ namespace OP.Tests.KeyData
 {
     /// <summary>
     /// Key figures over Data/keydata.xml (indicator year 2020), after the steps that run before them
-    /// in MainService: category and risk group (set here as the categorisation would), basic data.
+    /// in MainService: first validation, categorisation, risk group, basic data.
     /// K1: low risk, RPE 2020, pT2c pN0 R1, 12 nodes, boards PRE and POST.
     /// K2: intermediate risk, RPE 2020, pT3a pN0 R0, 8 nodes, board PRE.
     /// K3: high risk, definitive percutaneous radiotherapy 76 Gy in 2 Gy fractions with ADT, no board.
     /// K4: low risk, RPE 2019, pT2b pN0 R1, no lymphadenectomy, board PRE.
+    /// The RPE cases carry an empty treatment block: the categorisation sees a surgery only
+    /// through treatment rows.
     /// </summary>
     [Collection("ApplicationData")]
     public class KeyDataServiceTests
@@ -30,10 +35,18 @@ namespace OP.Tests.KeyData
             Assert.True(dm.SaveDataFromTudokuXmlIntoDataset(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "keydata.xml")));
             dm.SaveGeneralInformation(new GeneralInformationDTO { IndicatorYear = 2020 });
 
-            SetCategoryAndRisk(dm, "K1", Constants.Risks.LocallyLimitedLowRisk);
-            SetCategoryAndRisk(dm, "K2", Constants.Risks.LocallyLimitedMediumRisk);
-            SetCategoryAndRisk(dm, "K3", Constants.Risks.LocallyLimitedHighRisk);
-            SetCategoryAndRisk(dm, "K4", Constants.Risks.LocallyLimitedLowRisk);
+            // MainService.DoFirstValidationsAndCategorizationAndPercentage, case by case; the risk
+            // classification (internal to the program) is set as it rates these cases.
+            foreach (DSPatients.CaseRow c in dm.GetAllCases())
+            {
+                Assert.False(new FirstValidationService().DoFirstValidations(c));
+                Assert.True(new CategorisationService().CategorizeCase(c));
+                Assert.Equal(Constants.CaseCategory.IV.ToDescription(), c.GetPropertiesRows().Single().CaseCategory);
+            }
+            SetRisk(dm, "K1", Constants.Risks.LocallyLimitedLowRisk);
+            SetRisk(dm, "K2", Constants.Risks.LocallyLimitedMediumRisk);
+            SetRisk(dm, "K3", Constants.Risks.LocallyLimitedHighRisk);
+            SetRisk(dm, "K4", Constants.Risks.LocallyLimitedLowRisk);
 
             BasicDataService basicDataService = new BasicDataService();
             basicDataService.ComputeBasicData();
@@ -41,14 +54,12 @@ namespace OP.Tests.KeyData
             return dm;
         }
 
-        private static void SetCategoryAndRisk(DataManager dm, string caseId, Constants.Risks risk)
+        private static void SetRisk(DataManager dm, string caseId, Constants.Risks risk)
         {
-            DSPatients.PropertiesRow properties = dm.GetAllCases().Single(c => c.CaseID == caseId).GetPropertiesRows().Single();
-            properties.CaseCategory = Constants.CaseCategory.IV.ToDescription();
-            properties.RiskClassification = risk.ToDescription();
+            dm.GetAllCases().Single(c => c.CaseID == caseId).GetPropertiesRows().Single().RiskClassification = risk.ToDescription();
         }
 
-        private static string[] Ids(System.Collections.Generic.List<DSPatients.CaseRow> cases)
+        private static string[] Ids(List<DSPatients.CaseRow> cases)
         {
             return cases.Select(c => c.CaseID).ToArray();
         }
