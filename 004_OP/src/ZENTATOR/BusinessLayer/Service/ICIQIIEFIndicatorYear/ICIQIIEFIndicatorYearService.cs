@@ -55,7 +55,7 @@ namespace OP.BusinessLayer.Service.ICIQIIEFIndicatorYear
         /// <summary>
         /// Primary cases (NI, IV or IF) introduced in the indicator year.
         /// </summary>
-        public List<CaseRow> GetNumberOfPrimaryCases()
+        private List<CaseRow> GetNumberOfPrimaryCases()
         {
             DataManager dataManager = new DataManager();
             BasicDataDTO basicDataDTO = dataManager.GetBasicDataCaseStandardDTO();
