@@ -2,22 +2,18 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using OP.BusinessLayer.ConstantsBL;
-using OP.BusinessLayer.Service.BasicData;
-using OP.BusinessLayer.Service.Computations;
+using OP.BusinessLayer.Service;
 using OP.BusinessLayer.Service.KeyData;
 using OP.Data;
 using OP.DataAccesLayer.ApplicationData;
 using OP.DataAccesLayer.DTO;
-using OP.BusinessLayer.Service.Validation;
-using OP.Util;
 using Xunit;
 
 namespace OP.Tests.KeyData
 {
     /// <summary>
-    /// Key figures over Data/keydata.xml (indicator year 2020), after the steps that run before them
-    /// in MainService: first validation, categorisation, risk group, basic data.
+    /// Key figures over Data/keydata.xml (indicator year 2020), computed in one pass of MainService
+    /// after the first validation, categorisation, risk groups and basic data.
     /// K1: low risk, RPE 2020, pT2c pN0 R1, 12 nodes, boards PRE and POST.
     /// K2: intermediate risk, RPE 2020, pT3a pN0 R0, 8 nodes, board PRE.
     /// K3: high risk, definitive percutaneous radiotherapy 76 Gy in 2 Gy fractions with ADT, no board.
@@ -28,35 +24,19 @@ namespace OP.Tests.KeyData
     [Collection("ApplicationData")]
     public class KeyDataServiceTests
     {
-        private static DataManager LoadAndComputeBasicData()
+        /// <summary>
+        /// Loads the input and runs the computations as the program does after loading; the key
+        /// data of the indicator year is one of them.
+        /// </summary>
+        private static DataManager LoadAndRunMainService()
         {
             DataManager dm = new DataManager();
             dm.ResetApplicationData();
             Assert.True(dm.SaveDataFromTudokuXmlIntoDataset(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "keydata.xml")));
             dm.SaveGeneralInformation(new GeneralInformationDTO { IndicatorYear = 2020 });
 
-            // MainService.DoFirstValidationsAndCategorizationAndPercentage, case by case; the risk
-            // classification (internal to the program) is set as it rates these cases.
-            foreach (DSPatients.CaseRow c in dm.GetAllCases())
-            {
-                Assert.False(new FirstValidationService().DoFirstValidations(c));
-                Assert.True(new CategorisationService().CategorizeCase(c));
-                Assert.Equal(Constants.CaseCategory.IV.ToDescription(), c.GetPropertiesRows().Single().CaseCategory);
-            }
-            SetRisk(dm, "K1", Constants.Risks.LocallyLimitedLowRisk);
-            SetRisk(dm, "K2", Constants.Risks.LocallyLimitedMediumRisk);
-            SetRisk(dm, "K3", Constants.Risks.LocallyLimitedHighRisk);
-            SetRisk(dm, "K4", Constants.Risks.LocallyLimitedLowRisk);
-
-            BasicDataService basicDataService = new BasicDataService();
-            basicDataService.ComputeBasicData();
-            basicDataService.ComputeBasicDataKB();
+            new MainService().DoAllComputationsForMainApplicationPart();
             return dm;
-        }
-
-        private static void SetRisk(DataManager dm, string caseId, Constants.Risks risk)
-        {
-            dm.GetAllCases().Single(c => c.CaseID == caseId).GetPropertiesRows().Single().RiskClassification = risk.ToDescription();
         }
 
         private static string[] Ids(List<DSPatients.CaseRow> cases)
@@ -67,9 +47,8 @@ namespace OP.Tests.KeyData
         [Fact]
         public void IndicatorYearCountsThePrimaryCasesOf2020()
         {
-            DataManager dm = LoadAndComputeBasicData();
+            DataManager dm = LoadAndRunMainService();
 
-            new KeyDataService().ComputeKeyDataIndicatorYear();
             KeyDataOfficialDTO dto = dm.GetKeyDataStandardDTO();
 
             Assert.Equal(new[] { "K1", "K2", "K3" }, Ids(dto.Indicator1aNumerator));
@@ -90,8 +69,9 @@ namespace OP.Tests.KeyData
         [Fact]
         public void AllYearsAddsTheEarlierYearsAndTheTrueNTHFigures()
         {
-            DataManager dm = LoadAndComputeBasicData();
+            DataManager dm = LoadAndRunMainService();
 
+            // As the TrueNTH export does before it reads the all-years key data.
             new KeyDataService().ComputeKeyDataAllYears();
             KeyDataAllYearsDTO dto = dm.GetKeyDataAllYearsDTO();
 
@@ -101,7 +81,6 @@ namespace OP.Tests.KeyData
             // TrueNTH 23: low-risk cases of all years, none under active surveillance.
             Assert.Equal(new[] { "K1", "K4" }, Ids(dto.KeyDataIndicatorsTrueNTH.Indicator23Denominator).OrderBy(id => id));
             Assert.Empty(dto.KeyDataIndicatorsTrueNTH.Indicator23Numerator);
-            Assert.Null(dm.GetKeyDataStandardDTO());
         }
     }
 }
