@@ -297,15 +297,15 @@ public class LayoutUtilities
 
 
             //For Kennzahlen: Zaehler,Nenner,Prozent,Datenqualitaet
-            if (row.KennzahlType == ConstantsKeyData.KennzahlType.Kennzahl.ToDescription())
+            if (row.KennzahlType == ConstantsKeyData.KennzahlType.NotComputed.ToDescription())
             {
                 if (e.RowHandle == index)
                     if (e.Column.FieldName == zaehler || e.Column.FieldName == nenner || e.Column.FieldName == pr ||
                         e.Column.FieldName == da)
                         e.Appearance.BackColor = setCellBackgroundColorForEmptyCell();
             }
-            // For PatInfo:: Nenner,Prozent 
-            else if (row.KennzahlType == ConstantsKeyData.KennzahlType.PatInfo.ToDescription())
+            // For OnlyAnzahl: Nenner,Prozent 
+            else if (row.KennzahlType == ConstantsKeyData.KennzahlType.OnlyAnzahl.ToDescription())
             {
                 if (e.RowHandle == index)
                     if (e.Column.FieldName == nenner || e.Column.FieldName == pr)

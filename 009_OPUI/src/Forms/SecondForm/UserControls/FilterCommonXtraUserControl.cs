@@ -287,7 +287,7 @@ namespace OP.UI.Forms.SecondForm.UserControls
         /// </summary>
         private void simpleButtonApplyFilter_Click(object sender, EventArgs e)
         {
-            if (_formToFilter == Constants.FormNames.frmOncologyIntroduction.ToDescription())
+            if (_formToFilter == Constants.FormNames.QualityOfResultsForm.ToDescription())
             {
                 OP.UI.Support.FormUtilities.OpenWaitFormAndSetWaitCursor(this.ParentForm, true);
                 FilterModel filterSelection = GetFilterModelFromInterfaceFilter();
@@ -302,11 +302,11 @@ namespace OP.UI.Forms.SecondForm.UserControls
                     // The save key is the view's description string, the same value that was
                     // compared above. Each view therefore keeps its own stored selection.
                     CommonFilterService filterService = new CommonFilterService();
-                    filterService.SaveCurrentFilterSelectionToApplicationData(filterSelection, Constants.FormNames.frmOncologyIntroduction.ToDescription());
+                    filterService.SaveCurrentFilterSelectionToApplicationData(filterSelection, Constants.FormNames.QualityOfResultsForm.ToDescription());
                 }
                 OP.UI.Support.FormUtilities.CloseWaitFormAndSetDefaultCursor();
             }
-            else if (_formToFilter == Constants.FormNames.frmEvaluationPfad2.ToDescription())
+            else if (_formToFilter == Constants.FormNames.BasicDataCaseForm.ToDescription())
             {
                 OP.UI.Support.FormUtilities.OpenWaitFormAndSetWaitCursor(this.ParentForm, true);
                 FilterModel filterSelection = GetFilterModelFromInterfaceFilter();
@@ -315,11 +315,11 @@ namespace OP.UI.Forms.SecondForm.UserControls
                     OnApplyFilterWithFilterSelectionAsParameter(filterSelection);
 
                     CommonFilterService filterService = new CommonFilterService();
-                    filterService.SaveCurrentFilterSelectionToApplicationData(filterSelection, Constants.FormNames.frmEvaluationPfad2.ToDescription());
+                    filterService.SaveCurrentFilterSelectionToApplicationData(filterSelection, Constants.FormNames.BasicDataCaseForm.ToDescription());
                 }
                 OP.UI.Support.FormUtilities.CloseWaitFormAndSetDefaultCursor();
             }
-            else if (_formToFilter == Constants.FormNames.frmSurgeryOperation.ToDescription())
+            else if (_formToFilter == Constants.FormNames.BasicDataKBForm.ToDescription())
             {
                 OP.UI.Support.FormUtilities.OpenWaitFormAndSetWaitCursor(this.ParentForm, true);
                 FilterModel filterSelection = GetFilterModelFromInterfaceFilter();
@@ -328,11 +328,11 @@ namespace OP.UI.Forms.SecondForm.UserControls
                     OnApplyFilterWithFilterSelectionAsParameter(filterSelection);
 
                     CommonFilterService filterService = new CommonFilterService();
-                    filterService.SaveCurrentFilterSelectionToApplicationData(filterSelection, Constants.FormNames.frmSurgeryOperation.ToDescription());
+                    filterService.SaveCurrentFilterSelectionToApplicationData(filterSelection, Constants.FormNames.BasicDataKBForm.ToDescription());
                 }
                 OP.UI.Support.FormUtilities.CloseWaitFormAndSetDefaultCursor();
             }
-            else if (_formToFilter == Constants.FormNames.frmLocalProstateTreatment.ToDescription())
+            else if (_formToFilter == Constants.FormNames.ICIQIIEFIndicatorYearForm.ToDescription())
             {
                 OP.UI.Support.FormUtilities.OpenWaitFormAndSetWaitCursor(this.ParentForm, true);
                 FilterModel filterSelection = GetFilterModelFromInterfaceFilter();
@@ -341,11 +341,11 @@ namespace OP.UI.Forms.SecondForm.UserControls
                     OnApplyFilterWithFilterSelectionAsParameter(filterSelection);
 
                     CommonFilterService filterService = new CommonFilterService();
-                    filterService.SaveCurrentFilterSelectionToApplicationData(filterSelection, Constants.FormNames.frmLocalProstateTreatment.ToDescription());
+                    filterService.SaveCurrentFilterSelectionToApplicationData(filterSelection, Constants.FormNames.ICIQIIEFIndicatorYearForm.ToDescription());
                 }
                 OP.UI.Support.FormUtilities.CloseWaitFormAndSetDefaultCursor();
             }
-            else if (_formToFilter == Constants.FormNames.frmProstatectomy.ToDescription())
+            else if (_formToFilter == Constants.FormNames.ICIQIIEFBeforeIndicatorYearForm.ToDescription())
             {
                 OP.UI.Support.FormUtilities.OpenWaitFormAndSetWaitCursor(this.ParentForm, true);
                 FilterModel filterSelection = GetFilterModelFromInterfaceFilter();
@@ -354,20 +354,7 @@ namespace OP.UI.Forms.SecondForm.UserControls
                     OnApplyFilterWithFilterSelectionAsParameter(filterSelection);
 
                     CommonFilterService filterService = new CommonFilterService();
-                    filterService.SaveCurrentFilterSelectionToApplicationData(filterSelection, Constants.FormNames.frmProstatectomy.ToDescription());
-                }
-                OP.UI.Support.FormUtilities.CloseWaitFormAndSetDefaultCursor();
-            }
-            else if (_formToFilter == Constants.FormNames.frmKaplanMeierOverall.ToDescription())
-            {
-                OP.UI.Support.FormUtilities.OpenWaitFormAndSetWaitCursor(this.ParentForm, true);
-                FilterModel filterSelection = GetFilterModelFromInterfaceFilter();
-                if (OnApplyFilterWithFilterSelectionAsParameter != null)
-                {
-                    OnApplyFilterWithFilterSelectionAsParameter(filterSelection);
-
-                    CommonFilterService filterService = new CommonFilterService();
-                    filterService.SaveCurrentFilterSelectionToApplicationData(filterSelection, Constants.FormNames.frmKaplanMeierOverall.ToDescription());
+                    filterService.SaveCurrentFilterSelectionToApplicationData(filterSelection, Constants.FormNames.ICIQIIEFBeforeIndicatorYearForm.ToDescription());
                 }
                 OP.UI.Support.FormUtilities.CloseWaitFormAndSetDefaultCursor();
             }

@@ -362,13 +362,13 @@ namespace OP.UI.Forms.SecondForm.MDIForms.GeneralOverview
                     {
                         GeneralOverviewService generalOverviewService = new();
                         IPatientNamesModel patientNamesModel = generalOverviewService.GetPatientNames(rowNameText, columnValue, columnHeader);
-                        FormUtilities.OpenFlyoutGeneralOverviewConspicDialog(ParentForm, Constants.ErrorType.FEHLERHAFT, rowNameText.Trim(), patientNamesModel.PatientAndCaseIDList);
+                        FormUtilities.OpenFlyoutGeneralOverviewConspicDialog(ParentForm, Constants.ErrorType.FirstValidation_CaseIncompleteError, rowNameText.Trim(), patientNamesModel.PatientAndCaseIDList);
                     }
                     else if (rowNameText.Trim() == ResourceGeneralOverview.row_NoCenterCase)
                     {
                         GeneralOverviewService generalOverviewService = new();
                         IPatientNamesModel patientNamesModel = generalOverviewService.GetPatientNames(rowNameText, columnValue, columnHeader);
-                        FormUtilities.OpenFlyoutGeneralOverviewConspicDialog(ParentForm, Constants.ErrorType.FEHLT, rowNameText.Trim(), patientNamesModel.PatientAndCaseIDList);
+                        FormUtilities.OpenFlyoutGeneralOverviewConspicDialog(ParentForm, Constants.ErrorType.FirstValidation_NoCenterCaseError, rowNameText.Trim(), patientNamesModel.PatientAndCaseIDList);
                     }
                     else if (rowNameText.Trim() == ResourceGeneralOverview.row_PCOStudyStartDate)
                     {

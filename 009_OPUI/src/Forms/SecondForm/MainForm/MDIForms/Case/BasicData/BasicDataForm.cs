@@ -26,7 +26,7 @@ namespace OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.BasicData
             DevExpress.XtraLayout.LayoutControlItem layoutControlItemParent = layoutControlBasicData.Root.AddItem();
             layoutControlItemParent.Padding = new DevExpress.XtraLayout.Utils.Padding(0);
 
-            BasicDataUserControl basicDataUserControl = new BasicDataUserControl(BasicDataType.Histology);
+            BasicDataUserControl basicDataUserControl = new BasicDataUserControl(BasicDataType.BasicDataCase);
             layoutControlItemParent.Control = basicDataUserControl;
             layoutControlItemParent.TextVisible = false;
         }
