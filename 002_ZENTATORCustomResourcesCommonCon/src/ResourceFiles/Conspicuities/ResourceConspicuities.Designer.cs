@@ -126,5 +126,68 @@ namespace OP.CustomResources.ResourceFiles.Conspicuities {
                 return ResourceManager.GetString("xmlValues", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Filterauswahl.
+        /// </summary>
+        public static string label_Filter {
+            get {
+                return ResourceManager.GetString("label_Filter", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Ergebnisqualität (Jahre).
+        /// </summary>
+        public static string checkEdit_QualityOfResults {
+            get {
+                return ResourceManager.GetString("checkEdit_QualityOfResults", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Operierte Fälle.
+        /// </summary>
+        public static string checkEdit_SurgicallyTreatedCases {
+            get {
+                return ResourceManager.GetString("checkEdit_SurgicallyTreatedCases", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Fälle mit Strahlentherapie.
+        /// </summary>
+        public static string checkEdit_CasesWithRadiotherapy {
+            get {
+                return ResourceManager.GetString("checkEdit_CasesWithRadiotherapy", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Fälle mit anderer Therapie.
+        /// </summary>
+        public static string checkEdit_CasesWithOtherTreatment {
+            get {
+                return ResourceManager.GetString("checkEdit_CasesWithOtherTreatment", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Fälle mit AS/WW.
+        /// </summary>
+        public static string checkEdit_CasesWithASWS {
+            get {
+                return ResourceManager.GetString("checkEdit_CasesWithASWS", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Als Excel exportieren.
+        /// </summary>
+        public static string button_Export {
+            get {
+                return ResourceManager.GetString("button_Export", resourceCulture);
+            }
+        }
     }
 }

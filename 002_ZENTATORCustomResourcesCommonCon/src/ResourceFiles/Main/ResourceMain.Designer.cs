@@ -288,5 +288,311 @@ namespace OP.CustomResources.ResourceFiles.Main {
                 return ResourceManager.GetString("status_DateXML", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Programm.
+        /// </summary>
+        public static string info_ApplicationTitle {
+            get {
+                return ResourceManager.GetString("info_ApplicationTitle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Programmversion.
+        /// </summary>
+        public static string info_ApplicationVersion {
+            get {
+                return ResourceManager.GetString("info_ApplicationVersion", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to EB-Version.
+        /// </summary>
+        public static string info_ApplicationEB {
+            get {
+                return ResourceManager.GetString("info_ApplicationEB", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Zentrum.
+        /// </summary>
+        public static string info_NameZentrum {
+            get {
+                return ResourceManager.GetString("info_NameZentrum", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Standort.
+        /// </summary>
+        public static string info_NameStandort {
+            get {
+                return ResourceManager.GetString("info_NameStandort", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Registriernummer.
+        /// </summary>
+        public static string info_RegNr {
+            get {
+                return ResourceManager.GetString("info_RegNr", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Tumordokumentationssystem.
+        /// </summary>
+        public static string info_NameTudokusys {
+            get {
+                return ResourceManager.GetString("info_NameTudokusys", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Version des Tumordokumentationssystems.
+        /// </summary>
+        public static string info_VersionTudokusys {
+            get {
+                return ResourceManager.GetString("info_VersionTudokusys", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to PCO-XML geladen.
+        /// </summary>
+        public static string info_PCOXMLLoaded {
+            get {
+                return ResourceManager.GetString("info_PCOXMLLoaded", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to ProKontinenz-XML geladen.
+        /// </summary>
+        public static string info_ProKontinenzXMLLoaded {
+            get {
+                return ResourceManager.GetString("info_ProKontinenzXMLLoaded", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Studienfälle-XML geladen.
+        /// </summary>
+        public static string info_StudyCasesXMLLoaded {
+            get {
+                return ResourceManager.GetString("info_StudyCasesXMLLoaded", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Autorisierung.
+        /// </summary>
+        public static string authorization_Caption {
+            get {
+                return ResourceManager.GetString("authorization_Caption", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Passwort.
+        /// </summary>
+        public static string authorization_Password {
+            get {
+                return ResourceManager.GetString("authorization_Password", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Das Passwort ist falsch..
+        /// </summary>
+        public static string authorization_WrongPassword {
+            get {
+                return ResourceManager.GetString("authorization_WrongPassword", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to OK.
+        /// </summary>
+        public static string button_OK {
+            get {
+                return ResourceManager.GetString("button_OK", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Abbrechen.
+        /// </summary>
+        public static string button_Cancel {
+            get {
+                return ResourceManager.GetString("button_Cancel", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Analyseprotokoll exportieren.
+        /// </summary>
+        public static string analysisExport_AnalysisProtocol {
+            get {
+                return ResourceManager.GetString("analysisExport_AnalysisProtocol", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Studienfälle als Excel exportieren.
+        /// </summary>
+        public static string analysisExport_StudyCases {
+            get {
+                return ResourceManager.GetString("analysisExport_StudyCases", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to EB TrueNTH exportieren.
+        /// </summary>
+        public static string analysisExport_TrueNTH {
+            get {
+                return ResourceManager.GetString("analysisExport_TrueNTH", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Prä-/Post-Scores berechnet.
+        /// </summary>
+        public static string analysisExport_TrueNTHScores {
+            get {
+                return ResourceManager.GetString("analysisExport_TrueNTHScores", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Studienfälle-XML aufgeteilt exportieren.
+        /// </summary>
+        public static string analysisExport_SplitXML {
+            get {
+                return ResourceManager.GetString("analysisExport_SplitXML", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Patienten je Datei (z. B. 10;20).
+        /// </summary>
+        public static string analysisExport_PatientCounts {
+            get {
+                return ResourceManager.GetString("analysisExport_PatientCounts", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Postleitzahlen der verwertbaren Fälle des Kennzahlenjahres.
+        /// </summary>
+        public static string zipMap_Info {
+            get {
+                return ResourceManager.GetString("zipMap_Info", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Fallauswahl.
+        /// </summary>
+        public static string compareExport_ExportType {
+            get {
+                return ResourceManager.GetString("compareExport_ExportType", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Alle Fälle.
+        /// </summary>
+        public static string compareExport_AllCases {
+            get {
+                return ResourceManager.GetString("compareExport_AllCases", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Nach Vorstellungsdatum.
+        /// </summary>
+        public static string compareExport_FilteredByDateIntroduce {
+            get {
+                return ResourceManager.GetString("compareExport_FilteredByDateIntroduce", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Nach Diagnosedatum.
+        /// </summary>
+        public static string compareExport_FilteredByDateDiagnosis {
+            get {
+                return ResourceManager.GetString("compareExport_FilteredByDateDiagnosis", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Primärfälle eines Vorstellungsjahres.
+        /// </summary>
+        public static string compareExport_CustomFilter {
+            get {
+                return ResourceManager.GetString("compareExport_CustomFilter", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Vorstellungsjahr.
+        /// </summary>
+        public static string compareExport_YearIntroduce {
+            get {
+                return ResourceManager.GetString("compareExport_YearIntroduce", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Nicht verwertbare Fälle ausschließen.
+        /// </summary>
+        public static string compareExport_ExcludeUnusable {
+            get {
+                return ResourceManager.GetString("compareExport_ExcludeUnusable", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Vergleichs-XML exportieren.
+        /// </summary>
+        public static string compareExport_Export {
+            get {
+                return ResourceManager.GetString("compareExport_Export", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Alle auswählen.
+        /// </summary>
+        public static string proPExport_SelectAll {
+            get {
+                return ResourceManager.GetString("proPExport_SelectAll", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Pro-P-XML exportieren.
+        /// </summary>
+        public static string proPExport_Export {
+            get {
+                return ResourceManager.GetString("proPExport_Export", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Anzahlen als ganze Zahlen mit Semikolon getrennt eingeben.
+        /// </summary>
+        public static string analysisExport_InvalidPatientCounts {
+            get {
+                return ResourceManager.GetString("analysisExport_InvalidPatientCounts", resourceCulture);
+            }
+        }
     }
 }

@@ -8,15 +8,22 @@ namespace OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.BasicData
 {
     public partial class BasicDataForm : XtraForm
     {
-        public BasicDataForm()
+        public BasicDataForm() : this(BasicDataType.BasicDataCase)
+        {
+        }
+
+        /// <summary>
+        /// BasicDataKBForm passes the KB type; the screen is the same.
+        /// </summary>
+        protected BasicDataForm(BasicDataType basicDataType)
         {
             InitializeComponent();
             // The designer only sets the form size and caption, so all visible content is built
             // here after InitializeComponent.
-            InitializeCustomComponent();
+            InitializeCustomComponent(basicDataType);
         }
 
-        private void InitializeCustomComponent()
+        private void InitializeCustomComponent(BasicDataType basicDataType)
         {
             DevExpress.XtraLayout.LayoutControl layoutControlBasicData = new DevExpress.XtraLayout.LayoutControl();
             layoutControlBasicData.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -26,7 +33,7 @@ namespace OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.BasicData
             DevExpress.XtraLayout.LayoutControlItem layoutControlItemParent = layoutControlBasicData.Root.AddItem();
             layoutControlItemParent.Padding = new DevExpress.XtraLayout.Utils.Padding(0);
 
-            BasicDataUserControl basicDataUserControl = new BasicDataUserControl(BasicDataType.Histology);
+            BasicDataUserControl basicDataUserControl = new BasicDataUserControl(basicDataType);
             layoutControlItemParent.Control = basicDataUserControl;
             layoutControlItemParent.TextVisible = false;
         }
