@@ -207,5 +207,32 @@ namespace OP.CustomResources.ResourceFiles.ICIQ {
                 return ResourceManager.GetString("tab_ICIQ", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Ergebnis.
+        /// </summary>
+        public static string col_Calculations {
+            get {
+                return ResourceManager.GetString("col_Calculations", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Prätherapeutische Befragung.
+        /// </summary>
+        public static string col_PretherapeuticSurvey {
+            get {
+                return ResourceManager.GetString("col_PretherapeuticSurvey", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Befragung nach 3 Jahren.
+        /// </summary>
+        public static string col_SurveyAfter3Years {
+            get {
+                return ResourceManager.GetString("col_SurveyAfter3Years", resourceCulture);
+            }
+        }
     }
 }

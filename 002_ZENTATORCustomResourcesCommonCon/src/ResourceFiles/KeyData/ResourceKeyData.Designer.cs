@@ -657,5 +657,14 @@ namespace OP.CustomResources.ResourceFiles.KeyData {
                 return ResourceManager.GetString("NichtImZaehler", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Datenqualität.
+        /// </summary>
+        public static string col_Datenqualitaet {
+            get {
+                return ResourceManager.GetString("col_Datenqualitaet", resourceCulture);
+            }
+        }
     }
 }

@@ -98,5 +98,14 @@ namespace OP.BusinessLayer.Service.Filter
             // this form and kept apart from other forms' selections.
             fs.SaveCurrentFilterSelectionToApplicationData(filter, Constants.FormNames.KeyDataForm.ToDescription());
         }
+
+        /// <summary>
+        /// The "all cases" filter of the key data form (the indicator year, every box unchecked);
+        /// it is also stored as the form's current selection.
+        /// </summary>
+        public FilterModel GetDefaultFilter()
+        {
+            return new CommonFilterService().GetDefaultFilter(Constants.FormNames.KeyDataForm.ToDescription());
+        }
     }
 }
