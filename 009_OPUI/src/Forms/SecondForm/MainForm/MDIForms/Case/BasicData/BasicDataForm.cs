@@ -33,11 +33,7 @@ namespace OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.BasicData
             DevExpress.XtraLayout.LayoutControlItem layoutControlItemParent = layoutControlBasicData.Root.AddItem();
             layoutControlItemParent.Padding = new DevExpress.XtraLayout.Utils.Padding(0);
 
-<<<<<<< HEAD
-            BasicDataUserControl basicDataUserControl = new BasicDataUserControl(BasicDataType.BasicDataCase);
-=======
             BasicDataUserControl basicDataUserControl = new BasicDataUserControl(basicDataType);
->>>>>>> ui-screens1
             layoutControlItemParent.Control = basicDataUserControl;
             layoutControlItemParent.TextVisible = false;
         }
