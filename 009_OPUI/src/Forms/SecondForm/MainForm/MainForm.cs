@@ -362,7 +362,7 @@ namespace OP.UI.Forms.SecondForm.MainForm
 
         private void OpenBasicDataForm()
         {
-            BasicDataForm basicDataForm = (BasicDataForm)Application.OpenForms[Constants.FormNames.BasicDataForm.ToDescription()];
+            BasicDataForm basicDataForm = (BasicDataForm)Application.OpenForms[Constants.FormNames.BasicDataCaseForm.ToDescription()];
 
             if (basicDataForm != null) basicDataForm.Dispose();
 
