@@ -10,19 +10,21 @@ namespace OP.Tests.UI
 {
     /// <summary>
     /// Loads tests/Data/keydata.xml as the start window does (indicator year 2020, centre PZ-T001)
-    /// and runs the computations of the main window (MainService) on it.
+    /// (with the PCO survey tests/Data/pco.xml if asked) and runs the computations of the main
+    /// window (MainService) on it.
     /// </summary>
     internal static class ScreenTestData
     {
         public const string RegNr = "PZ-T001";
 
-        public static void LoadAndCompute()
+        public static void LoadAndCompute(bool withSurveys = false)
         {
             new DataManager().ResetApplicationData();
             ChoiceService choiceService = new ChoiceService();
             GeneralInformationModel gInfo = new GeneralInformationModel { IndicatorYear = 2020, RegNr = RegNr, NameZentrum = "Testzentrum" };
             choiceService.SaveIndicatorYear(gInfo);
             Assert.True(choiceService.LoadDataFromTudokuXml(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "keydata.xml")));
+            gInfo.IsPCOXMLSuccessfullyLoaded = withSurveys && choiceService.LoadDataFromSurveysXml(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "pco.xml"));
             choiceService.SaveGeneralInformation(gInfo);
             new MainService().DoAllComputationsForMainApplicationPart();
         }
