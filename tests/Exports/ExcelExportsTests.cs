@@ -1,8 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
+using Thread = System.Threading.Thread;
 using System.Windows.Forms;
 using OfficeOpenXml;
 using OfficeOpenXml.Drawing;
@@ -11,6 +14,7 @@ using OP.BusinessLayer.Model.Filter;
 using OP.BusinessLayer.Service.BasicData;
 using OP.BusinessLayer.Service.Filter;
 using OP.Excel;
+using OP.Exports;
 using OP.Tests.UI;
 using OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.BasicData;
 using OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.Conspicuities;
@@ -67,6 +71,52 @@ namespace OP.Tests.Exports
                 de.Workbook.Calculate();
                 Assert.Equal(2d / 3, Convert.ToDouble(Cell(de, "Kennzahlenbogen_(KB)", "R40")), 6);
             }
+        }
+
+        /// <summary>
+        /// "Generate Excel" through the front end: Mono's save dialog (a managed form) gets the file
+        /// name typed in and Save clicked; then the written file is opened (under Mono through
+        /// xdg-open, which must not fail the export).
+        /// </summary>
+        [Theory]
+        [InlineData("de-DE", "Kennzahlenbogen_(KB)")]
+        [InlineData("en-GB", "Indicator sheet")]
+        public void GenerateExcelWritesTheWorkbookOfTheCulture(string culture, string keyFigureSheet)
+        {
+            ScreenTestData.LoadAndCompute();
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xlsx");
+            CultureInfo before = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo(culture);
+            using (Timer timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) => SaveAs(timer, file);
+                timer.Start();
+                new ExportLayoutService().ExportExcelWithData();
+            }
+            Thread.CurrentThread.CurrentCulture = before;
+
+            using (ExcelPackage package = new ExcelPackage(new FileInfo(file)))
+            {
+                Assert.Equal(3d, Convert.ToDouble(Cell(package, keyFigureSheet, "Q41")));
+            }
+        }
+
+        private static void SaveAs(Timer timer, string file)
+        {
+            Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Save As");
+            if (dialog == null)
+            {
+                return;
+            }
+            timer.Stop();
+            List<Control> controls = AllControls(dialog).ToList();
+            controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.Text.Contains("ds-A0")).Text = file;
+            controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+        }
+
+        private static IEnumerable<Control> AllControls(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(AllControls(c)));
         }
 
         [Fact]

@@ -9,7 +9,6 @@ using OP.BusinessLayer.Service.Exports.XML;
 using OP.BusinessLayer.Service.Exports.XML.ProP;
 using OP.BusinessLayer.Service.PatientMonitor1Year;
 using OP.DataAccesLayer.ApplicationData;
-using OP.Excel;
 using OP.Exports;
 using OP.Tests.UI;
 using Xunit;
@@ -85,15 +84,6 @@ namespace OP.Tests.Exports
             Assert.Equal(ScreenTestData.RegNr, doc.Root.Element("InfoXML").Element("Center").Value);
             // The patient's id is the first field of its master data.
             Assert.Equal(new[] { "P2" }, doc.Root.Elements("Patient").Select(p => p.Element("Stammdaten").Elements().First().Value));
-        }
-
-        [Fact]
-        public void OpeningTheWrittenFileDoesNotFailUnderMono()
-        {
-            string file = Path.Combine(NewFolder(), "written.xlsx");
-            File.WriteAllText(file, "x");
-
-            new FileDialogService().StartProcess(file);
         }
     }
 }

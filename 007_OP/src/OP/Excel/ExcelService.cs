@@ -199,6 +199,8 @@ namespace OP.Excel
             worksheet.Cells[36, 13].Value = dto.locallyAdvanced_systemicTreatment.Count;
             worksheet.Cells[36, 14].Value = dto.locallyAdvanced_otherTreatment.Count;
 
+            // The advanced groups and the patient totals have no active-surveillance list
+            // (BasicDataDTO), so column 4 of rows 37, 38, 45–47 and 49 keeps the template's content.
             worksheet.Cells[37, 5].Value = dto.advancedN1M0_watchfulWaiting.Count;
             worksheet.Cells[37, 6].Value = dto.advancedN1M0_RPEDueToPca.Count;
             worksheet.Cells[37, 7].Value = dto.advancedN1M0_RCEDueToPca.Count;
