@@ -47,11 +47,11 @@ namespace OP.UI.Forms.SecondForm.UserControls
         {
 
             var service = new QuestionnaireService();
-            // The rows are always loaded for the IndicationYear constant. _indicatorYear only
+            // The rows are always loaded for the IndicatorYear constant. _indicatorYear only
             // feeds the caption of the first column, so changing it does not change which rows
             // appear.
             _questionnaireGridIndicatorYearDS = service.GetDataSourceBasedOnQuestionnaireYear
-                (ConstantsQuestionnaire.QuestionnaireYear.IndicationYear);
+                (ConstantsQuestionnaire.QuestionnaireYear.IndicatorYear);
 
             //Datasource
             gridControlQuestionnaireIndicatorYear.DataSource = _questionnaireGridIndicatorYearDS;
@@ -288,7 +288,7 @@ namespace OP.UI.Forms.SecondForm.UserControls
                     // sit in a form that is itself hosted in another form when a count is
                     // double-clicked.
                     FormUtilities.OpenFlyoutDialog(
-                        new QuestionnaireService().GetPatientNames(rowString, colFieldname, colCaption, ConstantsQuestionnaire.QuestionnaireYear.IndicationYear.ToDescription()),
+                        new QuestionnaireService().GetPatientNames(rowString, colFieldname, colCaption, ConstantsQuestionnaire.QuestionnaireYear.IndicatorYear.ToDescription()),
                         ParentForm.ParentForm);
 
                     FormUtilities.CloseWaitFormAndSetDefaultCursor();

@@ -98,5 +98,13 @@ namespace OP.BusinessLayer.Service.Filter
             // this form and kept apart from other forms' selections.
             fs.SaveCurrentFilterSelectionToApplicationData(filter, Constants.FormNames.KeyDataForm.ToDescription());
         }
+
+        /// <summary>
+        /// The "All Cases" filter of the key data form: the indicator year and every box unchecked.
+        /// </summary>
+        public FilterModel GetDefaultFilter()
+        {
+            return new CommonFilterService().GetDefaultFilter(Constants.FormNames.KeyDataForm.ToDescription());
+        }
     }
 }

@@ -285,7 +285,7 @@ namespace OP.UI.Forms.SecondForm.MainForm.MDIForms.Survey.OverviewQuestionnaire
                     FormUtilities.OpenWaitFormAndSetWaitCursor(this.ParentForm, false);
 
                     OverviewQuestionnaireService overviewQuestionnaireService = new OverviewQuestionnaireService();
-                    List<string> selectedRows = overviewQuestionnaireService.GetPatientNames(selectedIndicatorText, indicatorYear, columnName);
+                    OP.BusinessLayer.Model.PatientNames.IPatientNamesModel selectedRows = overviewQuestionnaireService.GetPatientNames(selectedIndicatorText, indicatorYear, columnName);
                     // The pop-up is shown on the parent of the parent form, so this form must sit
                     // two form levels deep when a cell is double-clicked.
                     FormUtilities.OpenFlyoutDialog(selectedRows, this.ParentForm.ParentForm);
