@@ -100,7 +100,8 @@ namespace OP.BusinessLayer.Service.Filter
         }
 
         /// <summary>
-        /// The "All Cases" filter of the key data form: the indicator year and every box unchecked.
+        /// The "all cases" filter of the key data form (the indicator year, every box unchecked);
+        /// it is also stored as the form's current selection.
         /// </summary>
         public FilterModel GetDefaultFilter()
         {
