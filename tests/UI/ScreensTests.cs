@@ -1,104 +1,61 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid;
-using OP.BusinessLayer.ConstantsBL;
-using OP.CustomResources.ResourceFiles.Main;
-using OP.UI.Forms.SecondForm.MainForm.MDIForms.Analysis_Export;
-using OP.UI.Forms.SecondForm.MainForm.MDIForms.Info;
-using OP.UI.Forms.SecondForm.ModalForms;
-using OP.Util;
+using OP.UI.Forms.SecondForm.MDIForms.GeneralOverview;
+using OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.OptionalIndicators;
+using OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.ProKontinenz;
 using Xunit;
 
 namespace OP.Tests.UI
 {
     /// <summary>
-    /// The info, password and export-dialog screens open on the data of tests/Data/keydata.xml
-    /// (ScreenTestData) and show it. Windows need a display (Xvfb).
+    /// Each screen opens as an MDI child on the data MainService computed from Data/centre_2025.xml
+    /// (eight cases, C008 no centre case, C001 the RPE of 2025), or for ProKontinenz from
+    /// Data/tudok.xml with its survey and ProKontinenz files (P1 randomised to the intervention group).
     /// </summary>
     [Collection("ApplicationData")]
     public class ScreensTests
     {
-        private static T Find<T>(Form form, string name) where T : Control
+        private static string[] OpenAndReadRow(Func<Form> createScreen, string fieldName, string rowText)
         {
-            return (T)form.Controls.Find(name, true).Single();
+            ScreenTestData.LoadAndCompute("centre_2025.xml", 2025);
+            return ShowAndReadRow(createScreen, fieldName, rowText);
         }
 
-        [Fact]
-        public void InfoFormShowsCentreAndLoadedFileInformation()
+        private static string[] ShowAndReadRow(Func<Form> createScreen, string fieldName, string rowText)
         {
-            ScreenTestData.LoadAndCompute();
-            using (InfoForm form = new InfoForm())
+            Form screen = createScreen();
+            using (Form main = ScreenTestData.ShowAsMdiChild(screen))
             {
-                form.Show();
-                Assert.Equal(Constants.FormNames.InfoForm.ToDescription(), form.Name);
-                string[] lines = Find<MemoEdit>(form, "memoEdit_Info").Lines;
-                Assert.Contains(ResourceMain.info_RegNr + ": " + ScreenTestData.RegNr, lines);
-                // Name, version and date come from the file's InfoXML.
-                Assert.Contains(ResourceMain.info_NameTudokusys + ": TUDOKSYS", lines);
-                Assert.Contains(ResourceMain.status_DateXML + ": " + new DateTime(2021, 2, 1).ToShortDateString(), lines);
-                Assert.Contains(ResourceMain.info_PCOXMLLoaded + ": Nein", lines);
+                Assert.Same(main, screen.MdiParent);
+                return ScreenTestData.Row(screen, fieldName, rowText);
             }
         }
 
         [Fact]
-        public void AuthorizationFormStaysOnAWrongPasswordAndSaysOkOnlyToTheRightOne()
+        public void GeneralOverviewCountsTheCaseThatIsNoCentreCaseInTheIndicatorYear()
         {
-            using (AuthorizationForm form = new AuthorizationForm())
-            {
-                form.Show();
-                TextBox password = Find<TextBox>(form, "textBox_Password");
-                SimpleButton ok = Find<SimpleButton>(form, "simpleButton_OK");
+            string[] row = OpenAndReadRow(() => new GeneralOverviewForm(), "TextFirstColumnHeader", "Kein Zentrumsfall");
 
-                password.Text = "falsch";
-                ok.PerformClick();
-                Assert.NotEqual(DialogResult.OK, form.DialogResult);
-                Assert.True(form.Visible);
-                LabelControl message = Find<LabelControl>(form, "labelControl_WrongPassword");
-                Assert.True(message.Visible);
-                Assert.Equal(ResourceMain.authorization_WrongPassword, message.Text);
-
-                password.Text = Constants.Password;
-                ok.PerformClick();
-                Assert.Equal(DialogResult.OK, form.DialogResult);
-            }
+            // Text, current year, indicator year, year before, other years, not determinable, total.
+            Assert.Equal(new[] { "0", "1", "0", "0", "0", "1" }, row.Skip(1).Take(6));
         }
 
         [Fact]
-        public void XMLCompareExportFormOffersTheIndicatorYearForTheDateFilters()
+        public void OptionalIndicatorsCountTheRpeOf2025InTheDenominator()
         {
-            ScreenTestData.LoadAndCompute();
-            using (XMLCompareExportForm form = new XMLCompareExportForm())
-            {
-                form.Show();
-                ComboBox exportType = Find<ComboBox>(form, "comboBox_ExportType");
-                DateEdit start = Find<DateEdit>(form, "dateEdit_DateStart");
-                Assert.Equal(ResourceMain.compareExport_AllCases, exportType.Text);
-                Assert.Equal(new DateTime(2020, 1, 1), start.DateTime);
-                Assert.Equal(new DateTime(2020, 12, 31), Find<DateEdit>(form, "dateEdit_DateEnd").DateTime);
-                Assert.False(start.Enabled);
+            string[] row = OpenAndReadRow(() => new OptionalIndicatorsForm(), "Nr", "1 j)");
 
-                exportType.SelectedIndex = 2;
-                Assert.True(start.Enabled);
-                Assert.False(Find<SpinEdit>(form, "spinEdit_YearIntroduce").Enabled);
-            }
+            Assert.Equal(new[] { "0", "1" }, row.Skip(3).Take(2));
         }
 
         [Fact]
-        public void ProPExportFormListsThePrimaryCasesWithRPE()
+        public void ProKontinenzCountsTheRandomisedStudyPatient()
         {
-            ScreenTestData.LoadAndCompute();
-            using (ProPExportForm form = new ProPExportForm())
-            {
-                form.Show();
-                GridView view = (GridView)Find<GridControl>(form, "gridControl_Cases").MainView;
-                // K3 was treated by radiotherapy.
-                Assert.Equal(new[] { "K1", "K2", "K4" }, Enumerable.Range(0, view.RowCount).Select(r => view.GetRowCellDisplayText(r, "CaseID")));
-                Assert.Equal("P4", view.GetRowCellDisplayText(2, "PatientID"));
-                Assert.True(Find<SimpleButton>(form, "simpleButton_Export").Enabled);
-            }
+            ScreenTestData.LoadAndCompute("tudok.xml", 2020, "pco.xml", "prokontinenz.xml");
+            string[] row = ShowAndReadRow(() => new ProKontinenzForm(), "Text", "T0");
+
+            Assert.Equal(new[] { "1", "0", "1" }, row.Skip(1));
         }
     }
 }
