@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -13,75 +14,79 @@ using Xunit;
 namespace OP.Tests.UI
 {
     /// <summary>
-    /// Shared setup of the screen tests: the inputs of tests/Data loaded as the start loads them,
-    /// MainService's computations, and a main window that hosts each screen as an MDI child.
+    /// Loads tests/Data/keydata.xml as the start window does (indicator year 2020, centre PZ-T001)
+    /// and runs the computations of the main window (MainService) on it.
     /// </summary>
     internal static class ScreenTestData
     {
-        /// <summary>
-        /// Loads the inputs in the start's order (indicator year, tumour documentation, survey,
-        /// ProKontinenz, general information) and runs MainService's computations.
-        /// </summary>
-        public static void LoadAndCompute(string tudok, int indicatorYear, string pco = null, string proKontinenz = null)
+        public const string RegNr = "PZ-T001";
+
+        public static void LoadAndCompute()
         {
             new DataManager().ResetApplicationData();
             ChoiceService choiceService = new ChoiceService();
-            GeneralInformationModel gInfo = new GeneralInformationModel { IndicatorYear = indicatorYear, RegNr = "PZ-T01", NameZentrum = "Testzentrum" };
+            GeneralInformationModel gInfo = new GeneralInformationModel { IndicatorYear = 2020, RegNr = RegNr, NameZentrum = "Testzentrum" };
             choiceService.SaveIndicatorYear(gInfo);
-            Assert.True(choiceService.LoadDataFromTudokuXml(Input(tudok)));
-            gInfo.IsPCOXMLSuccessfullyLoaded = pco != null && choiceService.LoadDataFromSurveysXml(Input(pco));
-            gInfo.IsProKontinenzXMLSuccessfullyLoaded = proKontinenz != null && choiceService.LoadDataFromProKontinenzXml(Input(proKontinenz));
+            Assert.True(choiceService.LoadDataFromTudokuXml(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "keydata.xml")));
             choiceService.SaveGeneralInformation(gInfo);
             new MainService().DoAllComputationsForMainApplicationPart();
         }
 
         /// <summary>
-        /// Opens the screen as an MDI child of a main window and lets it paint.
+        /// As LoadAndCompute, for other inputs: the survey and ProKontinenz files are loaded after
+        /// the tumour documentation, as the start loads them.
         /// </summary>
-        public static Form ShowAsMdiChild(Form screen)
+        public static void LoadAndCompute(string tudok, int indicatorYear, string pco = null, string proKontinenz = null)
         {
-            Form main = new Form { IsMdiContainer = true, Size = new System.Drawing.Size(1400, 900) };
-            main.Show();
-            screen.MdiParent = main;
-            screen.Show();
-            Application.DoEvents();
-            return main;
+            new DataManager().ResetApplicationData();
+            ChoiceService choiceService = new ChoiceService();
+            GeneralInformationModel gInfo = new GeneralInformationModel { IndicatorYear = indicatorYear, RegNr = RegNr, NameZentrum = "Testzentrum" };
+            choiceService.SaveIndicatorYear(gInfo);
+            Assert.True(choiceService.LoadDataFromTudokuXml(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", tudok)));
+            gInfo.IsPCOXMLSuccessfullyLoaded = pco != null && choiceService.LoadDataFromSurveysXml(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", pco));
+            gInfo.IsProKontinenzXMLSuccessfullyLoaded = proKontinenz != null && choiceService.LoadDataFromProKontinenzXml(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", proKontinenz));
+            choiceService.SaveGeneralInformation(gInfo);
+            new MainService().DoAllComputationsForMainApplicationPart();
         }
 
         /// <summary>
-        /// The grid of the screen whose rows hold the given first-column text, with that row's display texts.
+        /// Opens the screen as an MDI child of a main window, lets it paint and returns the display
+        /// texts of the first grid row whose cell in fieldName reads rowText (null if none does).
         /// </summary>
-        public static string[] Row(Control screen, string fieldName, string firstCellText)
+        public static string[] ShowAsMdiChildAndReadRow(Form screen, string fieldName, string rowText)
         {
-            foreach (GridControl grid in All(screen).OfType<GridControl>())
+            using (Form main = new Form { IsMdiContainer = true, Size = new System.Drawing.Size(1400, 900) })
             {
-                GridView view = grid.MainView as GridView;
-                for (int i = 0; view != null && i < view.RowCount; i++)
+                main.Show();
+                screen.MdiParent = main;
+                screen.Show();
+                Application.DoEvents();
+                Assert.Same(main, screen.MdiParent);
+                foreach (GridControl grid in Descendants(screen).OfType<GridControl>())
                 {
-                    if (view.GetRowCellDisplayText(i, fieldName)?.Trim() == firstCellText.Trim())
+                    GridView view = grid.MainView as GridView;
+                    for (int i = 0; view != null && i < view.RowCount; i++)
                     {
-                        return view.VisibleColumns.Select(c => view.GetRowCellDisplayText(i, c)).ToArray();
+                        if (view.GetRowCellDisplayText(i, fieldName)?.Trim() == rowText)
+                        {
+                            return view.VisibleColumns.Select(c => view.GetRowCellDisplayText(i, c)).ToArray();
+                        }
                     }
                 }
+                return null;
             }
-            return null;
         }
 
-        private static System.Collections.Generic.IEnumerable<Control> All(Control parent)
+        private static IEnumerable<Control> Descendants(Control parent)
         {
             foreach (Control c in parent.Controls)
             {
                 yield return c;
-                foreach (Control inner in All(c))
+                foreach (Control inner in Descendants(c))
                 {
                     yield return inner;
                 }
             }
-        }
-
-        private static string Input(string name)
-        {
-            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", name);
         }
     }
 }

@@ -1,61 +1,104 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using OP.UI.Forms.SecondForm.MDIForms.GeneralOverview;
-using OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.OptionalIndicators;
-using OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.ProKontinenz;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using OP.BusinessLayer.ConstantsBL;
+using OP.CustomResources.ResourceFiles.Main;
+using OP.UI.Forms.SecondForm.MainForm.MDIForms.Analysis_Export;
+using OP.UI.Forms.SecondForm.MainForm.MDIForms.Info;
+using OP.UI.Forms.SecondForm.ModalForms;
+using OP.Util;
 using Xunit;
 
 namespace OP.Tests.UI
 {
     /// <summary>
-    /// Each screen opens as an MDI child on the data MainService computed from Data/centre_2025.xml
-    /// (eight cases, C008 no centre case, C001 the RPE of 2025), or for ProKontinenz from
-    /// Data/tudok.xml with its survey and ProKontinenz files (P1 randomised to the intervention group).
+    /// The info, password and export-dialog screens open on the data of tests/Data/keydata.xml
+    /// (ScreenTestData) and show it. Windows need a display (Xvfb).
     /// </summary>
     [Collection("ApplicationData")]
     public class ScreensTests
     {
-        private static string[] OpenAndReadRow(Func<Form> createScreen, string fieldName, string rowText)
+        private static T Find<T>(Form form, string name) where T : Control
         {
-            ScreenTestData.LoadAndCompute("centre_2025.xml", 2025);
-            return ShowAndReadRow(createScreen, fieldName, rowText);
+            return (T)form.Controls.Find(name, true).Single();
         }
 
-        private static string[] ShowAndReadRow(Func<Form> createScreen, string fieldName, string rowText)
+        [Fact]
+        public void InfoFormShowsCentreAndLoadedFileInformation()
         {
-            Form screen = createScreen();
-            using (Form main = ScreenTestData.ShowAsMdiChild(screen))
+            ScreenTestData.LoadAndCompute();
+            using (InfoForm form = new InfoForm())
             {
-                Assert.Same(main, screen.MdiParent);
-                return ScreenTestData.Row(screen, fieldName, rowText);
+                form.Show();
+                Assert.Equal(Constants.FormNames.InfoForm.ToDescription(), form.Name);
+                string[] lines = Find<MemoEdit>(form, "memoEdit_Info").Lines;
+                Assert.Contains(ResourceMain.info_RegNr + ": " + ScreenTestData.RegNr, lines);
+                // Name, version and date come from the file's InfoXML.
+                Assert.Contains(ResourceMain.info_NameTudokusys + ": TUDOKSYS", lines);
+                Assert.Contains(ResourceMain.status_DateXML + ": " + new DateTime(2021, 2, 1).ToShortDateString(), lines);
+                Assert.Contains(ResourceMain.info_PCOXMLLoaded + ": Nein", lines);
             }
         }
 
         [Fact]
-        public void GeneralOverviewCountsTheCaseThatIsNoCentreCaseInTheIndicatorYear()
+        public void AuthorizationFormStaysOnAWrongPasswordAndSaysOkOnlyToTheRightOne()
         {
-            string[] row = OpenAndReadRow(() => new GeneralOverviewForm(), "TextFirstColumnHeader", "Kein Zentrumsfall");
+            using (AuthorizationForm form = new AuthorizationForm())
+            {
+                form.Show();
+                TextBox password = Find<TextBox>(form, "textBox_Password");
+                SimpleButton ok = Find<SimpleButton>(form, "simpleButton_OK");
 
-            // Text, current year, indicator year, year before, other years, not determinable, total.
-            Assert.Equal(new[] { "0", "1", "0", "0", "0", "1" }, row.Skip(1).Take(6));
+                password.Text = "falsch";
+                ok.PerformClick();
+                Assert.NotEqual(DialogResult.OK, form.DialogResult);
+                Assert.True(form.Visible);
+                LabelControl message = Find<LabelControl>(form, "labelControl_WrongPassword");
+                Assert.True(message.Visible);
+                Assert.Equal(ResourceMain.authorization_WrongPassword, message.Text);
+
+                password.Text = Constants.Password;
+                ok.PerformClick();
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
         }
 
         [Fact]
-        public void OptionalIndicatorsCountTheRpeOf2025InTheDenominator()
+        public void XMLCompareExportFormOffersTheIndicatorYearForTheDateFilters()
         {
-            string[] row = OpenAndReadRow(() => new OptionalIndicatorsForm(), "Nr", "1 j)");
+            ScreenTestData.LoadAndCompute();
+            using (XMLCompareExportForm form = new XMLCompareExportForm())
+            {
+                form.Show();
+                ComboBox exportType = Find<ComboBox>(form, "comboBox_ExportType");
+                DateEdit start = Find<DateEdit>(form, "dateEdit_DateStart");
+                Assert.Equal(ResourceMain.compareExport_AllCases, exportType.Text);
+                Assert.Equal(new DateTime(2020, 1, 1), start.DateTime);
+                Assert.Equal(new DateTime(2020, 12, 31), Find<DateEdit>(form, "dateEdit_DateEnd").DateTime);
+                Assert.False(start.Enabled);
 
-            Assert.Equal(new[] { "0", "1" }, row.Skip(3).Take(2));
+                exportType.SelectedIndex = 2;
+                Assert.True(start.Enabled);
+                Assert.False(Find<SpinEdit>(form, "spinEdit_YearIntroduce").Enabled);
+            }
         }
 
         [Fact]
-        public void ProKontinenzCountsTheRandomisedStudyPatient()
+        public void ProPExportFormListsThePrimaryCasesWithRPE()
         {
-            ScreenTestData.LoadAndCompute("tudok.xml", 2020, "pco.xml", "prokontinenz.xml");
-            string[] row = ShowAndReadRow(() => new ProKontinenzForm(), "Text", "T0");
-
-            Assert.Equal(new[] { "1", "0", "1" }, row.Skip(1));
+            ScreenTestData.LoadAndCompute();
+            using (ProPExportForm form = new ProPExportForm())
+            {
+                form.Show();
+                GridView view = (GridView)Find<GridControl>(form, "gridControl_Cases").MainView;
+                // K3 was treated by radiotherapy.
+                Assert.Equal(new[] { "K1", "K2", "K4" }, Enumerable.Range(0, view.RowCount).Select(r => view.GetRowCellDisplayText(r, "CaseID")));
+                Assert.Equal("P4", view.GetRowCellDisplayText(2, "PatientID"));
+                Assert.True(Find<SimpleButton>(form, "simpleButton_Export").Enabled);
+            }
         }
     }
 }
