@@ -1,5 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using OP.BusinessLayer.Model;
 using OP.BusinessLayer.Service;
 using OP.BusinessLayer.Service.Choice;
@@ -27,6 +32,63 @@ namespace OP.Tests.UI
             gInfo.IsPCOXMLSuccessfullyLoaded = withSurveys && choiceService.LoadDataFromSurveysXml(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "pco.xml"));
             choiceService.SaveGeneralInformation(gInfo);
             new MainService().DoAllComputationsForMainApplicationPart();
+        }
+
+        /// <summary>
+        /// As LoadAndCompute, for other inputs: the survey and ProKontinenz files are loaded after
+        /// the tumour documentation, as the start loads them.
+        /// </summary>
+        public static void LoadAndCompute(string tudok, int indicatorYear, string pco = null, string proKontinenz = null)
+        {
+            new DataManager().ResetApplicationData();
+            ChoiceService choiceService = new ChoiceService();
+            GeneralInformationModel gInfo = new GeneralInformationModel { IndicatorYear = indicatorYear, RegNr = RegNr, NameZentrum = "Testzentrum" };
+            choiceService.SaveIndicatorYear(gInfo);
+            Assert.True(choiceService.LoadDataFromTudokuXml(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", tudok)));
+            gInfo.IsPCOXMLSuccessfullyLoaded = pco != null && choiceService.LoadDataFromSurveysXml(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", pco));
+            gInfo.IsProKontinenzXMLSuccessfullyLoaded = proKontinenz != null && choiceService.LoadDataFromProKontinenzXml(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", proKontinenz));
+            choiceService.SaveGeneralInformation(gInfo);
+            new MainService().DoAllComputationsForMainApplicationPart();
+        }
+
+        /// <summary>
+        /// Opens the screen as an MDI child of a main window, lets it paint and returns the display
+        /// texts of the first grid row whose cell in fieldName reads rowText (null if none does).
+        /// </summary>
+        public static string[] ShowAsMdiChildAndReadRow(Form screen, string fieldName, string rowText)
+        {
+            using (Form main = new Form { IsMdiContainer = true, Size = new System.Drawing.Size(1400, 900) })
+            {
+                main.Show();
+                screen.MdiParent = main;
+                screen.Show();
+                Application.DoEvents();
+                Assert.Same(main, screen.MdiParent);
+                foreach (GridControl grid in Descendants(screen).OfType<GridControl>())
+                {
+                    GridView view = grid.MainView as GridView;
+                    for (int i = 0; view != null && i < view.RowCount; i++)
+                    {
+                        if (view.GetRowCellDisplayText(i, fieldName)?.Trim() == rowText)
+                        {
+                            return view.VisibleColumns.Select(c => view.GetRowCellDisplayText(i, c)).ToArray();
+                        }
+                    }
+                }
+                return null;
+            }
+        }
+
+        private static IEnumerable<Control> Descendants(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control inner in Descendants(c))
+                {
+                    yield return inner;
+                }
+            }
         }
     }
 }
