@@ -51,12 +51,13 @@ namespace OP.Tests.UI
                 form.Show();
                 TextBox password = Find<TextBox>(form, "textBox_Password");
                 SimpleButton ok = Find<SimpleButton>(form, "simpleButton_OK");
+                LabelControl message = Find<LabelControl>(form, "labelControl_WrongPassword");
+                Assert.False(message.Visible);
 
                 password.Text = "falsch";
                 ok.PerformClick();
                 Assert.NotEqual(DialogResult.OK, form.DialogResult);
                 Assert.True(form.Visible);
-                LabelControl message = Find<LabelControl>(form, "labelControl_WrongPassword");
                 Assert.True(message.Visible);
                 Assert.Equal(ResourceMain.authorization_WrongPassword, message.Text);
 

@@ -66,9 +66,9 @@ namespace OP.UI.Forms.SecondForm.ModalForms
             // 
             // simpleButton_Export
             // 
-            this.simpleButton_Export.Location = new System.Drawing.Point(200, 48);
+            this.simpleButton_Export.Location = new System.Drawing.Point(120, 48);
             this.simpleButton_Export.Name = "simpleButton_Export";
-            this.simpleButton_Export.Size = new System.Drawing.Size(120, 28);
+            this.simpleButton_Export.Size = new System.Drawing.Size(200, 28);
             this.simpleButton_Export.TabIndex = 2;
             this.simpleButton_Export.Click += new System.EventHandler(this.simpleButton_Export_Click);
             // 
@@ -104,9 +104,9 @@ namespace OP.UI.Forms.SecondForm.ModalForms
             // layoutControlItem_Export
             // 
             this.layoutControlItem_Export.Control = this.simpleButton_Export;
-            this.layoutControlItem_Export.Location = new System.Drawing.Point(188, 36);
+            this.layoutControlItem_Export.Location = new System.Drawing.Point(108, 36);
             this.layoutControlItem_Export.Name = "layoutControlItem_Export";
-            this.layoutControlItem_Export.Size = new System.Drawing.Size(124, 32);
+            this.layoutControlItem_Export.Size = new System.Drawing.Size(204, 32);
             this.layoutControlItem_Export.TextSize = new System.Drawing.Size(0, 0);
             this.layoutControlItem_Export.TextVisible = false;
             // 

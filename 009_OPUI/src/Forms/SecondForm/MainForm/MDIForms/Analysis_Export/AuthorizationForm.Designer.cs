@@ -77,7 +77,6 @@ namespace OP.UI.Forms.SecondForm.MainForm.MDIForms.Analysis_Export
             this.labelControl_WrongPassword.Name = "labelControl_WrongPassword";
             this.labelControl_WrongPassword.Size = new System.Drawing.Size(272, 20);
             this.labelControl_WrongPassword.TabIndex = 1;
-            this.labelControl_WrongPassword.Visible = false;
             // 
             // simpleButton_OK
             // 
@@ -125,6 +124,7 @@ namespace OP.UI.Forms.SecondForm.MainForm.MDIForms.Analysis_Export
             this.layoutControlItem_WrongPassword.Size = new System.Drawing.Size(364, 32);
             this.layoutControlItem_WrongPassword.TextSize = new System.Drawing.Size(0, 0);
             this.layoutControlItem_WrongPassword.TextVisible = false;
+            this.layoutControlItem_WrongPassword.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             // 
             // layoutControlItem_OK
             // 

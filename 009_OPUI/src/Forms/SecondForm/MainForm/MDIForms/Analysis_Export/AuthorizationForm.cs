@@ -1,4 +1,5 @@
 using DevExpress.XtraEditors;
+using DevExpress.XtraLayout.Utils;
 using log4net;
 using OP.BusinessLayer.Service.Authorization;
 using OP.CustomResources.ResourceFiles.Main;
@@ -42,7 +43,7 @@ namespace OP.UI.Forms.SecondForm.MainForm.MDIForms.Analysis_Export
             else
             {
                 log.Info("Analysis export: wrong password entered.");
-                labelControl_WrongPassword.Visible = true;
+                layoutControlItem_WrongPassword.Visibility = LayoutVisibility.Always;
                 textBox_Password.Clear();
                 textBox_Password.Focus();
             }
