@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using log4net;
 using OP.BusinessLayer.Model.PatientNames;
 using OP.BusinessLayer.Service.Exports.XML.ProP;
 using OP.BusinessLayer.Service.Patient;
@@ -10,7 +9,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 
 namespace OP.UI.Forms.SecondForm.ModalForms
@@ -21,8 +19,6 @@ namespace OP.UI.Forms.SecondForm.ModalForms
     /// </summary>
     public partial class ProPExportForm : XtraForm
     {
-        private static readonly ILog log = LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
-
         public ProPExportForm()
         {
             InitializeComponent();

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using log4net;
 using OP.BusinessLayer.Enums;
 using OP.BusinessLayer.Service.Common;
 using OP.BusinessLayer.Service.Exports.XML;
@@ -7,7 +6,6 @@ using OP.BusinessLayer.Service.Exports.XML.Model;
 using OP.CustomResources.ResourceFiles.GeneralOverview;
 using OP.CustomResources.ResourceFiles.Main;
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 
 namespace OP.UI.Forms.SecondForm.ModalForms
@@ -18,8 +16,6 @@ namespace OP.UI.Forms.SecondForm.ModalForms
     /// </summary>
     public partial class XMLCompareExportForm : XtraForm
     {
-        private static readonly ILog log = LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
-
         public XMLCompareExportForm()
         {
             InitializeComponent();

@@ -1,10 +1,8 @@
 using DevExpress.XtraEditors;
-using log4net;
 using OP.BusinessLayer.Service.ZipMap;
 using OP.CustomResources.ResourceFiles.Main;
 using OP.Exports;
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 
 namespace OP.UI.Forms.SecondForm.ModalForms
@@ -14,8 +12,6 @@ namespace OP.UI.Forms.SecondForm.ModalForms
     /// </summary>
     public partial class ZipMapExportForm : XtraForm
     {
-        private static readonly ILog log = LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
-
         public ZipMapExportForm()
         {
             InitializeComponent();

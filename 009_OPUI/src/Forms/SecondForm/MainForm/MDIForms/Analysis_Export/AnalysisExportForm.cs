@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using log4net;
 using OP.BusinessLayer.Service.Exports.XML;
 using OP.CustomResources.ResourceFiles.Main;
 using OP.Excel;
@@ -8,7 +7,6 @@ using OP.UI.Support;
 using OP.Util;
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 
 namespace OP.UI.Forms.SecondForm.MainForm.MDIForms.Analysis_Export
 {
@@ -18,8 +16,6 @@ namespace OP.UI.Forms.SecondForm.MainForm.MDIForms.Analysis_Export
     /// </summary>
     public partial class AnalysisExportForm : XtraForm
     {
-        private static readonly ILog log = LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
-
         public AnalysisExportForm()
         {
             InitializeComponent();

@@ -1,12 +1,10 @@
 using DevExpress.XtraEditors;
-using log4net;
 using OP.BusinessLayer.Model;
 using OP.BusinessLayer.Service.Choice;
 using OP.CustomResources.ResourceFiles.Main;
 using OP.CustomResources.ResourceFiles.PatientInfo;
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 
 namespace OP.UI.Forms.SecondForm.MainForm.MDIForms.Info
 {
@@ -15,8 +13,6 @@ namespace OP.UI.Forms.SecondForm.MainForm.MDIForms.Info
     /// </summary>
     public partial class InfoForm : XtraForm
     {
-        private static readonly ILog log = LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
-
         public InfoForm()
         {
             InitializeComponent();

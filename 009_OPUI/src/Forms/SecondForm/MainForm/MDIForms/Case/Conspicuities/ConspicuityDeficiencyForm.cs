@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using log4net;
 using OP.BusinessLayer.Model.Conspicuities;
 using OP.BusinessLayer.Model.Filter;
 using OP.CustomResources.ResourceFiles.Conspicuities;
@@ -7,7 +6,6 @@ using OP.CustomResources.ResourceFiles.GeneralOverview;
 using OP.Util;
 using System;
 using System.ComponentModel;
-using System.Reflection;
 
 namespace OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.Conspicuities
 {
@@ -18,8 +16,6 @@ namespace OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.Conspicuities
     /// </summary>
     public abstract partial class ConspicuityDeficiencyForm : XtraForm
     {
-        private static readonly ILog log = LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
-
         protected ConspicuityDeficiencyForm()
         {
             InitializeComponent();
