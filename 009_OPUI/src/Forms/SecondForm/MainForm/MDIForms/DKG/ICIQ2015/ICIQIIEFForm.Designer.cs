@@ -131,7 +131,7 @@ namespace OP.UI.Forms.SecondForm.MainForm.MDIForms.DKG.ICIQ2015
             // 
             // simpleButton_Export
             // 
-            this.simpleButton_Export.Location = new System.Drawing.Point(732, 608);
+            this.simpleButton_Export.Location = new System.Drawing.Point(12, 608);
             this.simpleButton_Export.MaximumSize = new System.Drawing.Size(76, 38);
             this.simpleButton_Export.MinimumSize = new System.Drawing.Size(76, 38);
             this.simpleButton_Export.Name = "simpleButton_Export";
@@ -209,7 +209,7 @@ namespace OP.UI.Forms.SecondForm.MainForm.MDIForms.DKG.ICIQ2015
             // layoutControlItem3
             // 
             this.layoutControlItem3.Control = this.simpleButton_Export;
-            this.layoutControlItem3.Location = new System.Drawing.Point(720, 596);
+            this.layoutControlItem3.Location = new System.Drawing.Point(0, 596);
             this.layoutControlItem3.Name = "layoutControlItem3";
             this.layoutControlItem3.Size = new System.Drawing.Size(80, 42);
             this.layoutControlItem3.TextSize = new System.Drawing.Size(0, 0);
@@ -218,7 +218,7 @@ namespace OP.UI.Forms.SecondForm.MainForm.MDIForms.DKG.ICIQ2015
             // emptySpaceItem1
             // 
             this.emptySpaceItem1.AllowHotTrack = false;
-            this.emptySpaceItem1.Location = new System.Drawing.Point(0, 596);
+            this.emptySpaceItem1.Location = new System.Drawing.Point(80, 596);
             this.emptySpaceItem1.Name = "emptySpaceItem1";
             this.emptySpaceItem1.Size = new System.Drawing.Size(720, 42);
             this.emptySpaceItem1.TextSize = new System.Drawing.Size(0, 0);

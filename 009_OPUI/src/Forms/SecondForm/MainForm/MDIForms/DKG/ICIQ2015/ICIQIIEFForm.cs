@@ -4,6 +4,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using OP.BusinessLayer.Model.Filter;
 using OP.BusinessLayer.Model.PatientNames;
+using OP.CustomResources.ResourceFiles.ICIQ;
 using OP.UI.Forms.SecondForm.UserControls;
 using OP.UI.Support;
 
@@ -58,7 +59,7 @@ namespace OP.UI.Forms.SecondForm.MainForm.MDIForms.DKG.ICIQ2015
             LayoutUtilities.SetGridViewPropertiesFocusedCellAndFocusedRowColour(gridView_ICIQIIEF);
             // Both row models name their first column TextFirstColumnHeader.
             gridColumn_TextFirstColumnHeader.FieldName = "TextFirstColumnHeader";
-            gridColumn_TextFirstColumnHeader.Caption = " ";
+            gridColumn_TextFirstColumnHeader.Caption = ResourceICIQ.tab_ICIQ;
             SetValueColumns();
             GetDatasource(ConstantsForLayout.FilteringType.Standard, null);
             gridView_ICIQIIEF.DoubleClick += gridView_ICIQIIEF_DoubleClick;

@@ -85,6 +85,7 @@ namespace OP.UI.Forms.SecondForm.MainForm.MDIForms.DKG.PCOIndicators
             this.gridColumn_Kennzahldefinition.Name = "gridColumn_Kennzahldefinition";
             this.gridColumn_Kennzahldefinition.Visible = true;
             this.gridColumn_Kennzahldefinition.VisibleIndex = 1;
+            this.gridColumn_Kennzahldefinition.Width = 300;
             // 
             // gridColumn_Sollvorgabe
             // 
