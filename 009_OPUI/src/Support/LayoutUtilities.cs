@@ -297,7 +297,7 @@ public class LayoutUtilities
 
 
             //For Kennzahlen: Zaehler,Nenner,Prozent,Datenqualitaet
-            if (row.KennzahlType == ConstantsKeyData.KennzahlType.Kennzahl.ToDescription())
+            if (row.KennzahlType == ConstantsKeyData.KennzahlType.NotComputed.ToDescription())
             {
                 if (e.RowHandle == index)
                     if (e.Column.FieldName == zaehler || e.Column.FieldName == nenner || e.Column.FieldName == pr ||
@@ -305,7 +305,7 @@ public class LayoutUtilities
                         e.Appearance.BackColor = setCellBackgroundColorForEmptyCell();
             }
             // For PatInfo:: Nenner,Prozent 
-            else if (row.KennzahlType == ConstantsKeyData.KennzahlType.PatInfo.ToDescription())
+            else if (row.KennzahlType == ConstantsKeyData.KennzahlType.OnlyAnzahl.ToDescription())
             {
                 if (e.RowHandle == index)
                     if (e.Column.FieldName == nenner || e.Column.FieldName == pr)
