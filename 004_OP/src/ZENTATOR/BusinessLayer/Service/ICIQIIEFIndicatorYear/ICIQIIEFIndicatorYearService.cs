@@ -1,9 +1,16 @@
+using OP.BusinessLayer.ConstantsBL;
+using OP.BusinessLayer.Model.Filter;
+using OP.BusinessLayer.Model.ICIQIIEFIndicatorYear;
+using OP.BusinessLayer.Model.PatientNames;
 using OP.BusinessLayer.Service.Common;
+using OP.BusinessLayer.Service.PatientNames;
+using OP.CustomResources.ResourceFiles.ICIQ;
 using OP.DataAccesLayer.ApplicationData;
 using OP.DataAccesLayer.DTO;
 using OP.Util;
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using static OP.Data.DSPatients;
 
@@ -276,6 +283,94 @@ namespace OP.BusinessLayer.Service.ICIQIIEFIndicatorYear
                     numerator += score(praeQuest);
             });
             return this.Divide(numerator, listOfCases.Count);
+        }
+
+        #endregion
+
+        #region Grid
+
+        /// <summary>
+        /// Narrows the stored standard result by the user's filter; the filter service stores the
+        /// filtered result.
+        /// </summary>
+        public void FilterICIQIIEFIndicatorYearDTOBasedOnFilter(FilterModel filterModel)
+        {
+            new ICIQIIEFIndicatorYearFilterService().FilterICIQIIEFIndicatorYearDTO(filterModel);
+        }
+
+        public void SetICIQIIEFIndicatorYearFilteredToStandardDTO()
+        {
+            DataManager dataManager = new DataManager();
+            dataManager.SaveICIQIIEFIndicatorYearFilteredDTO(dataManager.GetICIQIIEFIndicatorYearStandardDTO());
+        }
+
+        /// <summary>
+        /// The rows of the screen from the filtered result, in the order of the pretherapeutic
+        /// column of the screen for three years before: counts, score bands and means per topic,
+        /// under unkeyed header rows.
+        /// </summary>
+        public BindingList<ICIQIIEFIndicatorYearModel> GetGridDataSource()
+        {
+            ICIQIIEFIndicatorYearDTO dto = new DataManager().GetICIQIIEFIndicatorYearFilteredDTO();
+            string indent = Constants.SpaceX4;
+
+            return new BindingList<ICIQIIEFIndicatorYearModel>
+            {
+                Row(ConstantsICIQIIEF.ICIQIIEFKeys.NumberOfPrimaryCases, ResourceICIQ.row_NumberOfPrimaryCases, dto.NumberOfPrimaryCases.Count),
+                Row(ConstantsICIQIIEF.ICIQIIEFKeys.NumberOfQuestionnaires, ResourceICIQ.row_NumberOfQuestionnaires, dto.NumberOfQuestionnaires.Count),
+                new ICIQIIEFIndicatorYearModel(null, ResourceICIQ.row_Continence, " "),
+                Row(ConstantsICIQIIEF.ICIQIIEFKeys.NumberOfResponses, indent + ResourceICIQ.row_NumberOfResponses, dto.NumberOfResponsesContinence.Count),
+                Row(ConstantsICIQIIEF.ICIQIIEFKeys.PatientsWithICIQ0, indent + ResourceICIQ.row_PatientsWithICIQ0, dto.PatientsWithICIQ0.Count),
+                Row(ConstantsICIQIIEF.ICIQIIEFKeys.PatientsWithICIQ15, indent + ResourceICIQ.row_PatientsWithICIQ15, dto.PatientsWithICIQ15.Count),
+                Row(ConstantsICIQIIEF.ICIQIIEFKeys.PatientsWithICIQ610, indent + ResourceICIQ.row_PatientsWithICIQ610, dto.PatientsWithICIQ610.Count),
+                Row(ConstantsICIQIIEF.ICIQIIEFKeys.ICIQGreater11, indent + ResourceICIQ.row_ICIQGreater11, dto.ICIQGreater11.Count),
+                Row(ConstantsICIQIIEF.ICIQIIEFKeys.MeanOfAllICIQScores, indent + ResourceICIQ.row_MeanOfAllICIQScores, dto.MeanOfAllICIQScores),
+                new ICIQIIEFIndicatorYearModel(null, ResourceICIQ.row_Potenz, " "),
+                Row(ConstantsICIQIIEF.ICIQIIEFKeys.NumberOfResponsesPotentz, indent + ResourceICIQ.row_NumberOfResponses, dto.NumberOfResponsesPotentz.Count),
+                Row(ConstantsICIQIIEF.ICIQIIEFKeys.PatientsWithIIEFGreater22, indent + ResourceICIQ.row_PatientsWithIIEFGreater22, dto.PatientsWithIIEFGreater22.Count),
+                Row(ConstantsICIQIIEF.ICIQIIEFKeys.PatientsWithIIEFLower22, indent + ResourceICIQ.row_PatientsWithIIEFLower22, dto.PatientsWithIIEFLower22.Count),
+                Row(ConstantsICIQIIEF.ICIQIIEFKeys.MeanOfAllIIEFScores, indent + ResourceICIQ.row_MeanOfAllIIEFScores, dto.MeanOfAllIIEFScores),
+                new ICIQIIEFIndicatorYearModel(null, ResourceICIQ.row_QualityOfLifeStateOfLife, " "),
+                Row(ConstantsICIQIIEF.ICIQIIEFKeys.NumberOfResponsesQualityOfLife, indent + ResourceICIQ.row_NumberOfResponses, dto.NumberOfResponsesQualityOfLife.Count),
+                Row(ConstantsICIQIIEF.ICIQIIEFKeys.QualityOfLife, indent + ResourceICIQ.row_QualityOfLife, dto.QualityOfLife),
+                Row(ConstantsICIQIIEF.ICIQIIEFKeys.StateOfHealth, indent + ResourceICIQ.row_StateOfHealth, dto.StateOfHealth)
+            };
+        }
+
+        private static ICIQIIEFIndicatorYearModel Row(ConstantsICIQIIEF.ICIQIIEFKeys key, string text, object value)
+        {
+            return new ICIQIIEFIndicatorYearModel(key.ToDescription(), text, value.ToString());
+        }
+
+        /// <summary>
+        /// The cases behind a count of the standard result; header rows and means list none.
+        /// </summary>
+        public IPatientNamesModel GetPatientNames(ICIQIIEFIndicatorYearModel selectedRow, string selectedColumnFieldName, string selectedColumnCaption)
+        {
+            ICIQIIEFIndicatorYearDTO dto = new DataManager().GetICIQIIEFIndicatorYearStandardDTO();
+            Dictionary<string, List<CaseRow>> casesByKey = new Dictionary<string, List<CaseRow>>
+            {
+                { ConstantsICIQIIEF.ICIQIIEFKeys.NumberOfPrimaryCases.ToDescription(), dto.NumberOfPrimaryCases },
+                { ConstantsICIQIIEF.ICIQIIEFKeys.NumberOfQuestionnaires.ToDescription(), dto.NumberOfQuestionnaires },
+                { ConstantsICIQIIEF.ICIQIIEFKeys.NumberOfResponses.ToDescription(), dto.NumberOfResponsesContinence },
+                { ConstantsICIQIIEF.ICIQIIEFKeys.PatientsWithICIQ0.ToDescription(), dto.PatientsWithICIQ0 },
+                { ConstantsICIQIIEF.ICIQIIEFKeys.PatientsWithICIQ15.ToDescription(), dto.PatientsWithICIQ15 },
+                { ConstantsICIQIIEF.ICIQIIEFKeys.PatientsWithICIQ610.ToDescription(), dto.PatientsWithICIQ610 },
+                { ConstantsICIQIIEF.ICIQIIEFKeys.ICIQGreater11.ToDescription(), dto.ICIQGreater11 },
+                { ConstantsICIQIIEF.ICIQIIEFKeys.NumberOfResponsesPotentz.ToDescription(), dto.NumberOfResponsesPotentz },
+                { ConstantsICIQIIEF.ICIQIIEFKeys.PatientsWithIIEFGreater22.ToDescription(), dto.PatientsWithIIEFGreater22 },
+                { ConstantsICIQIIEF.ICIQIIEFKeys.PatientsWithIIEFLower22.ToDescription(), dto.PatientsWithIIEFLower22 },
+                { ConstantsICIQIIEF.ICIQIIEFKeys.NumberOfResponsesQualityOfLife.ToDescription(), dto.NumberOfResponsesQualityOfLife }
+            };
+
+            IPatientNamesModel model = new PatientNamesModel();
+            model.PatientAndCaseIDList = new BindingList<PatientIDCaseIDModel>();
+            if (selectedRow.Keys != null && casesByKey.ContainsKey(selectedRow.Keys))
+            {
+                PatientNamesService.AddPatientIDAndCaseIDBindingList(model.PatientAndCaseIDList, casesByKey[selectedRow.Keys]);
+            }
+            model.TextTitle = selectedRow.TextFirstColumnHeader;
+            return model;
         }
 
         #endregion
