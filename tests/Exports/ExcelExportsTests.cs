@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Globalization;
 using System.Drawing.Imaging;
 using System.IO;
@@ -9,10 +8,8 @@ using Thread = System.Threading.Thread;
 using System.Windows.Forms;
 using OfficeOpenXml;
 using OfficeOpenXml.Drawing;
-using OP.BusinessLayer.ConstantsBL;
-using OP.BusinessLayer.Model.Filter;
+using DevExpress.XtraCharts;
 using OP.BusinessLayer.Service.BasicData;
-using OP.BusinessLayer.Service.Filter;
 using OP.Excel;
 using OP.Exports;
 using OP.Tests.UI;
@@ -20,9 +17,10 @@ using OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.BasicData;
 using OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.Conspicuities;
 using OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.DocumentationDeficiencies;
 using OP.UI.Forms.SecondForm.MainForm.MDIForms.DKG.ICIQ2012;
+using OP.UI.Forms.SecondForm.MainForm.MDIForms.DKG.ICIQ2015;
+using OP.UI.Forms.SecondForm.MainForm.MDIForms.DKG.KaplanMeier;
 using OP.UI.Forms.SecondForm.MainForm.MDIForms.DKG.KeyData;
 using OP.UI.Forms.SecondForm.MainForm.MDIForms.DKG.QualityOfResults;
-using OP.Util;
 using Xunit;
 
 namespace OP.Tests.Exports
@@ -155,9 +153,7 @@ namespace OP.Tests.Exports
         public void QuestionnaireWorkbooksAreNamedAfterTheirYear()
         {
             ScreenTestData.LoadAndCompute();
-            // What the (not yet built) indicator-year screen does on opening: the default filter.
-            new CommonFilterService().GetDefaultFilter(Constants.FormNames.ICIQIIEFIndicatorYearForm.ToDescription());
-            using (ExcelPackage indicatorYear = Export(f => new ExcelService().ExportICIQIIEFIndicatorYear(f)))
+            using (ExcelPackage indicatorYear = ExportFromScreen(new ICIQIIEFIndicatorYearForm(), f => new ExcelService().ExportICIQIIEFIndicatorYear(f)))
             using (ExcelPackage before = ExportFromScreen(new ICIQIIEFBeforeIndicatorYearForm(), f => new ExcelService().ExportICIQIIEFBeforeIndicatorYear(f)))
             {
                 Assert.NotNull(indicatorYear.Workbook.Worksheets["Patientenfragebogen-PF_2020"]);
@@ -181,31 +177,22 @@ namespace OP.Tests.Exports
         public void KaplanMeierWorkbookCarriesBothChartPicturesAndTheCaseCounts()
         {
             ScreenTestData.LoadAndCompute();
-            // What the (not yet built) Kaplan-Meier screen does on applying its two default filters.
-            KaplanMeierFilterService filterService = new KaplanMeierFilterService();
-            FilterModel filter1 = filterService.GetDefaultFilter1();
-            FilterModel filter2 = filterService.GetDefaultFilter2();
-            filterService.SaveCurrentFilter1SelectionToApplicationData(filter1);
-            filterService.SaveCurrentFilter2SelectionToApplicationData(filter2);
-            filterService.FilterKaplanMeierDTOs(filter1, filter2);
-            using (ExcelPackage km = Export(f => new ExcelService().ExportKaplanMeier(f, Png(), Png())))
+            using (KaplanMeierForm form = new KaplanMeierForm())
             {
-                Assert.IsType<ExcelPicture>(km.Workbook.Worksheets["Kaplan Meier DFS"].Drawings["DFS"]);
-                Assert.IsType<ExcelPicture>(km.Workbook.Worksheets["Kaplan Meier OAS"].Drawings["OAS"]);
-                // Primary cases as text: none in filter 1 (advanced stages only), all four in filter 2.
-                Assert.Equal(new object[] { "0", "4" }, new[] { "D28", "H28" }.Select(a => Cell(km, "Kaplan Meier DFS", a)));
+                form.Show();
+                // What the estimator export buttons do: both charts as PNG, then the workbook.
+                MemoryStream dfs = new MemoryStream();
+                MemoryStream oas = new MemoryStream();
+                ((ChartControl)form.Controls.Find("chartControlDFS", true).Single()).ExportToImage(dfs, ImageFormat.Png);
+                ((ChartControl)form.Controls.Find("chartControlOAS", true).Single()).ExportToImage(oas, ImageFormat.Png);
+                using (ExcelPackage km = Export(f => new ExcelService().ExportKaplanMeier(f, dfs, oas)))
+                {
+                    Assert.IsType<ExcelPicture>(km.Workbook.Worksheets["Kaplan Meier DFS"].Drawings["DFS"]);
+                    Assert.IsType<ExcelPicture>(km.Workbook.Worksheets["Kaplan Meier OAS"].Drawings["OAS"]);
+                    // Primary cases as text: none in filter 1 (advanced stages only), all four in filter 2.
+                    Assert.Equal(new object[] { "0", "4" }, new[] { "D28", "H28" }.Select(a => Cell(km, "Kaplan Meier DFS", a)));
+                }
             }
-        }
-
-        /// <summary>A chart picture as the chart control's ExportToImage leaves it: the stream at its end.</summary>
-        private static MemoryStream Png()
-        {
-            MemoryStream stream = new MemoryStream();
-            using (Bitmap bitmap = new Bitmap(40, 30))
-            {
-                bitmap.Save(stream, ImageFormat.Png);
-            }
-            return stream;
         }
 
         [Fact]
