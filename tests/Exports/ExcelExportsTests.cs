@@ -85,12 +85,7 @@ namespace OP.Tests.Exports
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xlsx");
             CultureInfo before = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = new CultureInfo(culture);
-            using (Timer timer = new Timer { Interval = 200 })
-            {
-                timer.Tick += (s, e) => SaveAs(timer, file);
-                timer.Start();
-                new ExportLayoutService().ExportExcelWithData();
-            }
+            ThroughSaveDialog(file, "ds-A0", () => new ExportLayoutService().ExportExcelWithData());
             Thread.CurrentThread.CurrentCulture = before;
 
             using (ExcelPackage package = new ExcelPackage(new FileInfo(file)))
@@ -99,17 +94,28 @@ namespace OP.Tests.Exports
             }
         }
 
-        private static void SaveAs(Timer timer, string file)
+        /// <summary>
+        /// Runs an export that asks Mono's save dialog for the file name: once the dialog shows the
+        /// default name, the given file name is typed in and Save clicked.
+        /// </summary>
+        internal static void ThroughSaveDialog(string file, string defaultNamePart, Action export)
         {
-            Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Save As");
-            if (dialog == null)
+            using (Timer timer = new Timer { Interval = 200 })
             {
-                return;
+                timer.Tick += (s, e) =>
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Save As");
+                    if (dialog != null)
+                    {
+                        timer.Stop();
+                        List<Control> controls = AllControls(dialog).ToList();
+                        controls.OfType<ComboBox>().Single(c => c.Text.Contains(defaultNamePart)).Text = file;
+                        controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+                    }
+                };
+                timer.Start();
+                export();
             }
-            timer.Stop();
-            List<Control> controls = AllControls(dialog).ToList();
-            controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.Text.Contains("ds-A0")).Text = file;
-            controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
         }
 
         private static IEnumerable<Control> AllControls(Control parent)

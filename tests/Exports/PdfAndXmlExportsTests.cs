@@ -57,6 +57,18 @@ namespace OP.Tests.Exports
         }
 
         [Fact]
+        public void StudyCasesXmlIsWrittenUnderTheNameChosenInTheSaveDialog()
+        {
+            ScreenTestData.LoadAndCompute(withSurveys: true);
+            string file = Path.Combine(NewFolder(), "study.xml");
+
+            // The main window's XML export, then the written file is opened.
+            ExcelExportsTests.ThroughSaveDialog(file, "studienpat-export", () => new XmlExportService().ExportStudyCasesXML());
+
+            Assert.Equal("PCO-T001", XDocument.Load(file).Root.Element("PCO_InfoXML").Element("Center").Element("CenterName").Value);
+        }
+
+        [Fact]
         public void StudyCasesXmlIsSplitIntoFilesOnlyWhenTheCountsAddUp()
         {
             ScreenTestData.LoadAndCompute(withSurveys: true);
@@ -69,9 +81,8 @@ namespace OP.Tests.Exports
             string[] files = Directory.GetFiles(folder).OrderBy(f => f).ToArray();
             Assert.Equal(2, files.Length);
             Assert.EndsWith("_1.xml", files[0]);
-            XDocument first = XDocument.Load(files[0]);
-            Assert.Equal("Tudok_PCOStudy", first.Root.Name.LocalName);
-            Assert.Equal("PCO-T001", first.Root.Element("PCO_InfoXML").Element("Center").Element("CenterName").Value);
+            // Together the parts hold the one study patient (P1, the PCO patient) once.
+            Assert.Equal(new[] { "P1" }, files.SelectMany(f => XDocument.Load(f).Descendants("Patient")).Select(p => p.Descendants().First(e => !e.HasElements).Value));
         }
 
         [Fact]
