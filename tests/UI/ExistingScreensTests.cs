@@ -1,5 +1,11 @@
 using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using OP.UI.Forms.SecondForm.MDIForms.GeneralOverview;
+using OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.BasicData;
+using OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.Patient;
+using OP.UI.Forms.SecondForm.MainForm.MDIForms.DKG.KaplanMeier;
+using OP.UI.Forms.SecondForm.MainForm.MDIForms.DKG.QualityOfResults;
 using OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.OptionalIndicators;
 using OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.ProKontinenz;
 using Xunit;
@@ -41,6 +47,53 @@ namespace OP.Tests.UI
             string[] row = ScreenTestData.ShowAsMdiChildAndReadRow(new ProKontinenzForm(), "Text", "T0");
 
             Assert.Equal(new[] { "1", "0", "1" }, row.Skip(1));
+        }
+
+        [Fact]
+        public void BasicDataCountsTheCentrePatientsAndTheFilterPanelNarrowsThemToLowRisk()
+        {
+            ScreenTestData.LoadAndCompute("centre_2025.xml", 2025);
+            BasicDataForm form = new BasicDataForm();
+            using (ScreenTestData.ShowAsMdiChild(form))
+            {
+                string[] row = ScreenTestData.ReadRow(form, "TextFirstColumnHeader", "Zentrumspatienten gesamt");
+                // Active surveillance C002, two RPE, a cystectomy, a radiotherapy, a systemic therapy.
+                Assert.Equal("6", row.Last());
+
+                // The filter panel applies for this screen: low risk leaves the active surveillance of C002.
+                ((CheckEdit)form.Controls.Find("checkEditLowRisk_filter", true).Single()).Checked = true;
+                ((SimpleButton)form.Controls.Find("simpleButtonApplyFilter", true).Single()).PerformClick();
+                row = ScreenTestData.ReadRow(form, "TextFirstColumnHeader", "Zentrumspatienten gesamt");
+                Assert.Equal(new[] { "1", "1" }, new[] { row[1], row.Last() });
+            }
+        }
+
+        [Fact]
+        public void QualityOfResultsListsTheMatrixYearsBeforeTheIndicatorYear()
+        {
+            ScreenTestData.LoadAndCompute("centre_2025.xml", 2025);
+            string[] row = ScreenTestData.ShowAsMdiChildAndReadRow(new QualityOfResultsForm(), "YearOfPrimaryCases", "2023");
+
+            Assert.Equal("0", row[2]);
+            Assert.Null(ScreenTestData.ShowAsMdiChildAndReadRow(new QualityOfResultsForm(), "YearOfPrimaryCases", "2024"));
+        }
+
+        [Fact]
+        public void KaplanMeierComparesThePrimaryCasesOfBothFilters()
+        {
+            ScreenTestData.LoadAndCompute("centre_2025.xml", 2025);
+            string[] row = ScreenTestData.ShowAsMdiChildAndReadRow(new KaplanMeierForm(), "Text", "Primärfälle");
+
+            Assert.Equal(new[] { "1", "100.00%", "4", "100.00%" }, row.Skip(1));
+        }
+
+        [Fact]
+        public void PatientRecordListsTheSecondCaseOfPatientP005()
+        {
+            ScreenTestData.LoadAndCompute("centre_2025.xml", 2025);
+            string[] row = ScreenTestData.ShowAsMdiChildAndReadRow(new PatientForm(), "CaseID", "C006");
+
+            Assert.Equal(new[] { "P005", "C006" }, row);
         }
     }
 }

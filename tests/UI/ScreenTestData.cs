@@ -52,30 +52,48 @@ namespace OP.Tests.UI
         }
 
         /// <summary>
-        /// Opens the screen as an MDI child of a main window, lets it paint and returns the display
-        /// texts of the first grid row whose cell in fieldName reads rowText (null if none does).
+        /// Opens the screen as an MDI child of a main window and lets it paint; disposing the main
+        /// window closes the screen.
+        /// </summary>
+        public static Form ShowAsMdiChild(Form screen)
+        {
+            Form main = new Form { IsMdiContainer = true, Size = new System.Drawing.Size(1400, 900) };
+            main.Show();
+            screen.MdiParent = main;
+            screen.Show();
+            Application.DoEvents();
+            return main;
+        }
+
+        /// <summary>
+        /// The display texts of the first grid row of the screen whose cell in fieldName reads
+        /// rowText (null if none does).
+        /// </summary>
+        public static string[] ReadRow(Control screen, string fieldName, string rowText)
+        {
+            foreach (GridControl grid in Descendants(screen).OfType<GridControl>())
+            {
+                GridView view = grid.MainView as GridView;
+                for (int i = 0; view != null && i < view.RowCount; i++)
+                {
+                    if (view.GetRowCellDisplayText(i, fieldName)?.Trim() == rowText)
+                    {
+                        return view.VisibleColumns.Select(c => view.GetRowCellDisplayText(i, c)).ToArray();
+                    }
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Opens the screen as an MDI child and reads a row of it (see ReadRow).
         /// </summary>
         public static string[] ShowAsMdiChildAndReadRow(Form screen, string fieldName, string rowText)
         {
-            using (Form main = new Form { IsMdiContainer = true, Size = new System.Drawing.Size(1400, 900) })
+            using (Form main = ShowAsMdiChild(screen))
             {
-                main.Show();
-                screen.MdiParent = main;
-                screen.Show();
-                Application.DoEvents();
                 Assert.Same(main, screen.MdiParent);
-                foreach (GridControl grid in Descendants(screen).OfType<GridControl>())
-                {
-                    GridView view = grid.MainView as GridView;
-                    for (int i = 0; view != null && i < view.RowCount; i++)
-                    {
-                        if (view.GetRowCellDisplayText(i, fieldName)?.Trim() == rowText)
-                        {
-                            return view.VisibleColumns.Select(c => view.GetRowCellDisplayText(i, c)).ToArray();
-                        }
-                    }
-                }
-                return null;
+                return ReadRow(screen, fieldName, rowText);
             }
         }
 
