@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using OP.UI.Forms.SecondForm.MDIForms.GeneralOverview;
 using OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.BasicData;
