@@ -1,8 +1,10 @@
+using System;
 using System.Linq;
 using DevExpress.XtraEditors;
 using OP.UI.Forms.SecondForm.MDIForms.GeneralOverview;
 using OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.BasicData;
 using OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.Patient;
+using OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.PatientMonitor1Year;
 using OP.UI.Forms.SecondForm.MainForm.MDIForms.DKG.KaplanMeier;
 using OP.UI.Forms.SecondForm.MainForm.MDIForms.DKG.QualityOfResults;
 using OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.OptionalIndicators;
@@ -93,6 +95,18 @@ namespace OP.Tests.UI
             string[] row = ScreenTestData.ShowAsMdiChildAndReadRow(new PatientForm(), "CaseID", "C006");
 
             Assert.Equal(new[] { "P005", "C006" }, row);
+        }
+
+        [Fact]
+        public void PatientMonitorListsTheCaseWithBothQuestionnaires()
+        {
+            // Data/pco_keydata.xml: P1 answered before the RPE of K1 (2020-04-01) and about a year after it.
+            ScreenTestData.LoadAndCompute("keydata.xml", 2020, "pco_keydata.xml");
+            string[] row = ScreenTestData.ShowAsMdiChildAndReadRow(new PatientMonitor1YearForm(), "PatientID", "P1");
+
+            Assert.Equal("UserOne", row[2]);
+            Assert.Contains(new DateTime(2020, 4, 1).ToShortDateString(), row);
+            Assert.Contains(new DateTime(2021, 3, 25).ToShortDateString(), row);
         }
     }
 }

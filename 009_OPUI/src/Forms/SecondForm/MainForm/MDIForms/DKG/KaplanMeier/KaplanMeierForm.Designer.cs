@@ -1678,7 +1678,7 @@ namespace OP.UI.Forms.SecondForm.MainForm.MDIForms.DKG.KaplanMeier
             // 
             // bandedGridColumn1
             // 
-            this.bandedGridColumn1.Caption = "#Text";
+            this.bandedGridColumn1.Caption = " ";
             this.bandedGridColumn1.FieldName = "Text";
             this.bandedGridColumn1.Name = "bandedGridColumn1";
             this.bandedGridColumn1.Visible = true;
@@ -1852,7 +1852,7 @@ namespace OP.UI.Forms.SecondForm.MainForm.MDIForms.DKG.KaplanMeier
             // 
             // bandedGridColumn2
             // 
-            this.bandedGridColumn2.Caption = "#Text";
+            this.bandedGridColumn2.Caption = " ";
             this.bandedGridColumn2.FieldName = "Text";
             this.bandedGridColumn2.Name = "bandedGridColumn2";
             this.bandedGridColumn2.Visible = true;
