@@ -185,6 +185,16 @@ namespace DevExpress.XtraBars.Ribbon
     {
         public RibbonControl Ribbon { get; set; }
         public RibbonStatusBar StatusBar { get; set; }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            // Without a window manager (Xvfb) a maximized window keeps its small default size.
+            if (WindowState == FormWindowState.Maximized)
+            {
+                Bounds = Screen.PrimaryScreen.WorkingArea;
+            }
+        }
     }
 
     public class RibbonPageCategoriesOptions

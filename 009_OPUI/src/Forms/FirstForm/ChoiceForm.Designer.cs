@@ -52,12 +52,12 @@ namespace OP.UI.Forms
             // 
             this.labelControlCenter.Location = new System.Drawing.Point(20, 23);
             this.labelControlCenter.Name = "labelControlCenter";
-            this.labelControlCenter.Size = new System.Drawing.Size(250, 20);
+            this.labelControlCenter.Size = new System.Drawing.Size(310, 20);
             // 
             // comboBoxCenter
             // 
             this.comboBoxCenter.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxCenter.Location = new System.Drawing.Point(280, 20);
+            this.comboBoxCenter.Location = new System.Drawing.Point(340, 20);
             this.comboBoxCenter.Name = "comboBoxCenter";
             this.comboBoxCenter.Size = new System.Drawing.Size(480, 24);
             // 
@@ -65,12 +65,12 @@ namespace OP.UI.Forms
             // 
             this.labelControlIndicatorYear.Location = new System.Drawing.Point(20, 63);
             this.labelControlIndicatorYear.Name = "labelControlIndicatorYear";
-            this.labelControlIndicatorYear.Size = new System.Drawing.Size(250, 20);
+            this.labelControlIndicatorYear.Size = new System.Drawing.Size(310, 20);
             // 
             // comboBoxIndicatorYear
             // 
             this.comboBoxIndicatorYear.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxIndicatorYear.Location = new System.Drawing.Point(280, 60);
+            this.comboBoxIndicatorYear.Location = new System.Drawing.Point(340, 60);
             this.comboBoxIndicatorYear.Name = "comboBoxIndicatorYear";
             this.comboBoxIndicatorYear.Size = new System.Drawing.Size(480, 24);
             // 
@@ -78,17 +78,17 @@ namespace OP.UI.Forms
             // 
             this.labelControlTudokXml.Location = new System.Drawing.Point(20, 103);
             this.labelControlTudokXml.Name = "labelControlTudokXml";
-            this.labelControlTudokXml.Size = new System.Drawing.Size(250, 20);
+            this.labelControlTudokXml.Size = new System.Drawing.Size(310, 20);
             // 
             // textBoxTudokXml
             // 
-            this.textBoxTudokXml.Location = new System.Drawing.Point(280, 100);
+            this.textBoxTudokXml.Location = new System.Drawing.Point(340, 100);
             this.textBoxTudokXml.Name = "textBoxTudokXml";
             this.textBoxTudokXml.Size = new System.Drawing.Size(480, 24);
             // 
             // simpleButtonBrowseTudokXml
             // 
-            this.simpleButtonBrowseTudokXml.Location = new System.Drawing.Point(770, 99);
+            this.simpleButtonBrowseTudokXml.Location = new System.Drawing.Point(830, 99);
             this.simpleButtonBrowseTudokXml.Name = "simpleButtonBrowseTudokXml";
             this.simpleButtonBrowseTudokXml.Size = new System.Drawing.Size(110, 26);
             this.simpleButtonBrowseTudokXml.Click += new System.EventHandler(this.simpleButtonBrowse_Click);
@@ -97,17 +97,17 @@ namespace OP.UI.Forms
             // 
             this.labelControlPCOXml.Location = new System.Drawing.Point(20, 143);
             this.labelControlPCOXml.Name = "labelControlPCOXml";
-            this.labelControlPCOXml.Size = new System.Drawing.Size(250, 20);
+            this.labelControlPCOXml.Size = new System.Drawing.Size(310, 20);
             // 
             // textBoxPCOXml
             // 
-            this.textBoxPCOXml.Location = new System.Drawing.Point(280, 140);
+            this.textBoxPCOXml.Location = new System.Drawing.Point(340, 140);
             this.textBoxPCOXml.Name = "textBoxPCOXml";
             this.textBoxPCOXml.Size = new System.Drawing.Size(480, 24);
             // 
             // simpleButtonBrowsePCOXml
             // 
-            this.simpleButtonBrowsePCOXml.Location = new System.Drawing.Point(770, 139);
+            this.simpleButtonBrowsePCOXml.Location = new System.Drawing.Point(830, 139);
             this.simpleButtonBrowsePCOXml.Name = "simpleButtonBrowsePCOXml";
             this.simpleButtonBrowsePCOXml.Size = new System.Drawing.Size(110, 26);
             this.simpleButtonBrowsePCOXml.Click += new System.EventHandler(this.simpleButtonBrowse_Click);
@@ -116,17 +116,17 @@ namespace OP.UI.Forms
             // 
             this.labelControlProKontinenzXml.Location = new System.Drawing.Point(20, 183);
             this.labelControlProKontinenzXml.Name = "labelControlProKontinenzXml";
-            this.labelControlProKontinenzXml.Size = new System.Drawing.Size(250, 20);
+            this.labelControlProKontinenzXml.Size = new System.Drawing.Size(310, 20);
             // 
             // textBoxProKontinenzXml
             // 
-            this.textBoxProKontinenzXml.Location = new System.Drawing.Point(280, 180);
+            this.textBoxProKontinenzXml.Location = new System.Drawing.Point(340, 180);
             this.textBoxProKontinenzXml.Name = "textBoxProKontinenzXml";
             this.textBoxProKontinenzXml.Size = new System.Drawing.Size(480, 24);
             // 
             // simpleButtonBrowseProKontinenzXml
             // 
-            this.simpleButtonBrowseProKontinenzXml.Location = new System.Drawing.Point(770, 179);
+            this.simpleButtonBrowseProKontinenzXml.Location = new System.Drawing.Point(830, 179);
             this.simpleButtonBrowseProKontinenzXml.Name = "simpleButtonBrowseProKontinenzXml";
             this.simpleButtonBrowseProKontinenzXml.Size = new System.Drawing.Size(110, 26);
             this.simpleButtonBrowseProKontinenzXml.Click += new System.EventHandler(this.simpleButtonBrowse_Click);
@@ -135,31 +135,31 @@ namespace OP.UI.Forms
             // 
             this.labelControlStudyCasesXml.Location = new System.Drawing.Point(20, 223);
             this.labelControlStudyCasesXml.Name = "labelControlStudyCasesXml";
-            this.labelControlStudyCasesXml.Size = new System.Drawing.Size(250, 20);
+            this.labelControlStudyCasesXml.Size = new System.Drawing.Size(310, 20);
             // 
             // textBoxStudyCasesXml
             // 
-            this.textBoxStudyCasesXml.Location = new System.Drawing.Point(280, 220);
+            this.textBoxStudyCasesXml.Location = new System.Drawing.Point(340, 220);
             this.textBoxStudyCasesXml.Name = "textBoxStudyCasesXml";
             this.textBoxStudyCasesXml.Size = new System.Drawing.Size(480, 24);
             // 
             // simpleButtonBrowseStudyCasesXml
             // 
-            this.simpleButtonBrowseStudyCasesXml.Location = new System.Drawing.Point(770, 219);
+            this.simpleButtonBrowseStudyCasesXml.Location = new System.Drawing.Point(830, 219);
             this.simpleButtonBrowseStudyCasesXml.Name = "simpleButtonBrowseStudyCasesXml";
             this.simpleButtonBrowseStudyCasesXml.Size = new System.Drawing.Size(110, 26);
             this.simpleButtonBrowseStudyCasesXml.Click += new System.EventHandler(this.simpleButtonBrowse_Click);
             // 
             // simpleButtonStart
             // 
-            this.simpleButtonStart.Location = new System.Drawing.Point(650, 270);
+            this.simpleButtonStart.Location = new System.Drawing.Point(710, 270);
             this.simpleButtonStart.Name = "simpleButtonStart";
             this.simpleButtonStart.Size = new System.Drawing.Size(110, 30);
             this.simpleButtonStart.Click += new System.EventHandler(this.simpleButtonStart_Click);
             // 
             // simpleButtonClose
             // 
-            this.simpleButtonClose.Location = new System.Drawing.Point(770, 270);
+            this.simpleButtonClose.Location = new System.Drawing.Point(830, 270);
             this.simpleButtonClose.Name = "simpleButtonClose";
             this.simpleButtonClose.Size = new System.Drawing.Size(110, 30);
             this.simpleButtonClose.Click += new System.EventHandler(this.simpleButtonClose_Click);
@@ -167,7 +167,7 @@ namespace OP.UI.Forms
             // ChoiceForm
             // 
             this.AcceptButton = this.simpleButtonStart;
-            this.ClientSize = new System.Drawing.Size(900, 320);
+            this.ClientSize = new System.Drawing.Size(960, 320);
             this.Controls.Add(this.labelControlCenter);
             this.Controls.Add(this.comboBoxCenter);
             this.Controls.Add(this.labelControlIndicatorYear);
