@@ -39,18 +39,6 @@ namespace OP.BusinessLayer.Service.KeyData
             /// </summary>
             [Description("OnlyAnzahl")]
             OnlyAnzahl = 3,
-
-            /// <summary>
-            /// Key data grid: a row without counts of its own (its count cells are shown grey).
-            /// </summary>
-            [Description("Kennzahl")]
-            Kennzahl = 4,
-
-            /// <summary>
-            /// Key data grid: a figure that only counts patients (no denominator, no percentage).
-            /// </summary>
-            [Description("PatInfo")]
-            PatInfo = 5,
         }
     }
 }

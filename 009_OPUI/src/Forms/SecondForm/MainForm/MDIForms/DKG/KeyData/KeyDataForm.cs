@@ -112,7 +112,7 @@ namespace OP.UI.Forms.SecondForm.MainForm.MDIForms.DKG.KeyData
         /// <summary>
         /// One row per key figure in the order of the key figure sheet. Figures without a
         /// denominator (1a to 1c and 9) only count patients: their denominator and percentage stay
-        /// empty and their type is PatInfo.
+        /// empty and their type is OnlyAnzahl.
         /// </summary>
         private BindingList<KeyDataModel> GetKeyDataRows(KeyDataOfficialDTO dto)
         {
@@ -127,7 +127,7 @@ namespace OP.UI.Forms.SecondForm.MainForm.MDIForms.DKG.KeyData
                 {
                     row.Nenner = string.Empty;
                     row.Prozent = string.Empty;
-                    row.KennzahlType = ConstantsKeyData.KennzahlType.PatInfo.ToDescription();
+                    row.KennzahlType = ConstantsKeyData.KennzahlType.OnlyAnzahl.ToDescription();
                 }
                 else
                 {
