@@ -16,6 +16,7 @@ using OP.CustomResources.ResourceFiles.PCOIndicators;
 using OP.Data;
 using OP.DataAccesLayer.ApplicationData;
 using OP.UI.Forms.SecondForm.MainForm.MDIForms.DKG.ICIQ2012;
+using OP.UI.Forms.SecondForm.MainForm.MDIForms.DKG.ICIQ2015;
 using OP.UI.Forms.SecondForm.MainForm.MDIForms.DKG.KeyData;
 using OP.UI.Forms.SecondForm.MainForm.MDIForms.DKG.PCOIndicators;
 using OP.Util;
@@ -170,6 +171,16 @@ namespace OP.Tests.UI
                 Find<SimpleButton>(form, "simpleButtonApplyFilter").PerformClick();
                 Assert.Equal("0", view.GetRowCellDisplayText(questionnaires, "PretherapeuticSurvey"));
             }
+        }
+
+        [Fact]
+        public void ICIQIIEFIndicatorYearFormShowsTheSurveyOfTheIndicatorYear()
+        {
+            ScreenTestData.LoadAndCompute();
+            ICIQIIEFIndicatorYearForm form = new ICIQIIEFIndicatorYearForm();
+            Assert.Equal(Constants.FormNames.ICIQIIEFIndicatorYearForm.ToDescription(), form.Name);
+            // The three primary cases of 2020, none with a questionnaire.
+            Assert.Equal(new[] { ResourceICIQ.row_NumberOfPrimaryCases, "3" }, ScreenTestData.ShowAsMdiChildAndReadRow(form, "TextFirstColumnHeader", ResourceICIQ.row_NumberOfPrimaryCases));
         }
     }
 }
