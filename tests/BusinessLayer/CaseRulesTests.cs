@@ -11,6 +11,7 @@ using OP.CustomResources.ResourceFiles.Validations;
 using OP.CustomResources.ResourceFiles.XMLDatafields;
 using OP.Data;
 using OP.DataAccesLayer.ApplicationData;
+using OP.DataAccesLayer.DTO;
 using Xunit;
 
 namespace OP.Tests.BusinessLayer
@@ -73,6 +74,23 @@ namespace OP.Tests.BusinessLayer
             // The patient's first IV case is the earlier one.
             Assert.True(CommonService.IsFirstIVCase(cases["C005"]));
             Assert.False(CommonService.IsCaseFirstCaseFromThatCategoryInIndicatorYear(cases["C005"], c => CommonService.IsIV(c)));
+        }
+
+        [Fact]
+        public void PretherapeuticQuestionnaireGivesTheIciqAndIiefBandsOfTheIndicatorYear()
+        {
+            Dictionary<string, DSPatients.CaseRow> cases = LoadAndCompute();
+            ICIQIIEFIndicatorYearDTO dto = new DataManager().GetICIQIIEFIndicatorYearStandardDTO();
+
+            // C001's questionnaire before its surgery: ICIQ 0, IIEF 24, life 5, health 6.
+            Assert.Equal(new[] { cases["C001"] }, dto.NumberOfQuestionnaires);
+            Assert.Equal(new[] { cases["C001"] }, dto.PatientsWithICIQ0);
+            Assert.Empty(dto.PatientsWithICIQ15);
+            Assert.Equal(0m, dto.MeanOfAllICIQScores);
+            Assert.Equal(new[] { cases["C001"] }, dto.PatientsWithIIEFGreater22);
+            Assert.Equal(24m, dto.MeanOfAllIIEFScores);
+            Assert.Equal(5m, dto.QualityOfLife);
+            Assert.Equal(6m, dto.StateOfHealth);
         }
 
         [Fact]
