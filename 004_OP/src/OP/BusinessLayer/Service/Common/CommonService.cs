@@ -274,7 +274,7 @@ namespace OP.BusinessLayer.Service.Common
         private static bool HasValidationError(CaseRow c, Constants.ErrorType errorType)
         {
             string type = errorType.ToDescription();
-            return new DataManager().GetValidationErrorsRows().Any(e => e.Case_ID == c.ID_Case && e.ErrorType == type);
+            return c.GetValidationErrorsRows().Any(e => e.ErrorType == type);
         }
 
         public static bool IsCaseIncompleteError(CaseRow c)
