@@ -24,8 +24,9 @@ namespace OP.UI
         {
             log4net.Config.XmlConfigurator.Configure(new FileInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "log4net.config")));
 
-            // The exports and the date handling expect German.
-            CultureInfo culture = new CultureInfo(ConstantsApplication.DE_DE_Culture);
+            // The exports and the date handling expect German; a machine set to English (en-GB)
+            // keeps its culture and gets the English exports.
+            CultureInfo culture = new CultureInfo(CultureInfo.CurrentCulture.Name == ConstantsApplication.EN_GB_Culture ? ConstantsApplication.EN_GB_Culture : ConstantsApplication.DE_DE_Culture);
             CultureInfo.DefaultThreadCurrentCulture = culture;
             CultureInfo.DefaultThreadCurrentUICulture = culture;
             Thread.CurrentThread.CurrentCulture = culture;

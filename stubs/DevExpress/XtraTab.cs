@@ -46,6 +46,10 @@ namespace DevExpress.XtraTabbedMdi
             set
             {
                 mdiParent = value;
+                // The pages close before the parent's own FormClosing handlers run: under Mono an
+                // Application.Exit from there, with MDI children still open, fails in
+                // MdiClient.ChildFormClosed and leaves the process running.
+                mdiParent.FormClosing += (s, e) => CloseChildren();
                 if (mdiParent.IsHandleCreated)
                 {
                     Attach();
@@ -90,6 +94,14 @@ namespace DevExpress.XtraTabbedMdi
             foreach (KeyValuePair<Form, ToolStripButton[]> pair in tabs)
             {
                 pair.Value[0].Checked = pair.Key == child;
+            }
+        }
+
+        private void CloseChildren()
+        {
+            foreach (Form child in mdiParent.MdiChildren)
+            {
+                child.Close();
             }
         }
 

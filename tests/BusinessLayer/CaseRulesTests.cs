@@ -25,7 +25,7 @@ namespace OP.Tests.BusinessLayer
     [Collection("ApplicationData")]
     public class CaseRulesTests
     {
-        private static Dictionary<string, DSPatients.CaseRow> LoadAndCompute()
+        private static Dictionary<string, DSPatients.CaseRow> LoadAndCompute(Action<DSPatients> changeLoadedData = null)
         {
             new DataManager().ResetApplicationData();
             ChoiceService choiceService = new ChoiceService();
@@ -33,6 +33,7 @@ namespace OP.Tests.BusinessLayer
             choiceService.SaveIndicatorYear(generalInformation);
             Assert.True(choiceService.LoadDataFromTudokuXml(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "centre_2025.xml")));
             choiceService.SaveGeneralInformation(generalInformation);
+            changeLoadedData?.Invoke(new DataManager().GetDSPatients());
 
             new MainService().DoAllComputationsForMainApplicationPart();
             return new DataManager().GetAllCases().ToDictionary(c => c.CaseID);
@@ -123,6 +124,17 @@ namespace OP.Tests.BusinessLayer
             c.DateIntroduce = DateTime.MinValue;
             Assert.False(CommonService.IsCaseInAllGoodYears(c));
             Assert.False(CommonService.IsCaseInCertifiedYears(c));
+        }
+
+        [Fact]
+        public void ProstatectomyWithoutTreatmentRowsCountsUnderRpe()
+        {
+            // The schema allows a case without Treatment: the surgery alone makes C001 an RPE case.
+            Dictionary<string, DSPatients.CaseRow> cases = LoadAndCompute(ds => ds.Treatment.Where(t => t.CaseRow.CaseID == "C001").ToList().ForEach(t => ds.Treatment.RemoveTreatmentRow(t)));
+
+            Assert.Empty(cases["C001"].GetTreatmentRows());
+            Assert.True(CommonService.IsIV(cases["C001"]));
+            Assert.Contains(cases["C001"], new DataManager().GetBasicDataCaseStandardDTO().mediumRisk_RPEDueToPca);
         }
 
         [Fact]

@@ -4,6 +4,9 @@ using System.Linq;
 using System.Xml.Linq;
 using OP.BusinessLayer.ConstantsBL;
 using OP.BusinessLayer.Enums;
+using OP.BusinessLayer.Model;
+using OP.BusinessLayer.Service;
+using OP.BusinessLayer.Service.Choice;
 using OP.BusinessLayer.Service.Computations;
 using OP.BusinessLayer.Service.Exports.XML;
 using OP.BusinessLayer.Service.Exports.XML.Model;
@@ -11,6 +14,7 @@ using OP.BusinessLayer.Service.Research;
 using OP.Data;
 using OP.DataAccesLayer.ApplicationData;
 using OP.DataAccesLayer.DTO;
+using OP.Tests.UI;
 using Xunit;
 
 namespace OP.Tests.BusinessLayer
@@ -105,6 +109,28 @@ namespace OP.Tests.BusinessLayer
             XElement c2 = doc.Descendants("Case").Single(c => c.Element("CaseInformation").Element("CaseID").Value == "C2");
             Assert.Equal("2020-09-01", c2.Element("Research").Element("ResearchTherapy").Element("EbrtAdjInitiationFirst").Value);
             Assert.Equal("RPE", c2.Element("Research").Element("ResearchTherapy").Element("LeadingTherapy").Value);
+        }
+
+        [Fact]
+        public void CompareXmlIsWrittenWithoutPcoXmlAndOnStudyCases()
+        {
+            // Tumour documentation alone: no PCO header values, the research fields are computed for the export.
+            ScreenTestData.LoadAndCompute("tudok.xml", 2020);
+            XDocument withoutPco = XDocument.Parse(new XmlBuilder().BuildTudokAndPCOXmlAsString(new XmlExportService().PrepareAllPatientsData(XMLCompareExportTypes.AllCases), isCompareExport: true));
+            Assert.Equal(string.Empty, withoutPco.Root.Element("PCO_InfoXML").Element("DateGenerated").Value);
+            Assert.NotEmpty(withoutPco.Descendants("ResearchTherapy"));
+
+            // The study-cases start, as the start window loads it.
+            new DataManager().ResetApplicationData();
+            ChoiceService choiceService = new ChoiceService();
+            GeneralInformationModel gInfo = new GeneralInformationModel { IndicatorYear = 2020, RegNr = ScreenTestData.RegNr, NameZentrum = "Testzentrum" };
+            choiceService.SaveIndicatorYear(gInfo);
+            gInfo.IsStudyCasesXMLSuccessfullyLoaded = choiceService.LoadDataFromStudyCasesXml(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "studycases.xml"));
+            choiceService.SaveGeneralInformation(gInfo);
+            new MainService().DoAllComputationsForMainApplicationPart();
+            XDocument studyCases = XDocument.Parse(new XmlBuilder().BuildTudokAndPCOXmlAsString(new XmlExportService().PrepareAllPatientsData(XMLCompareExportTypes.AllCases), isCompareExport: true));
+            Assert.Equal("2021-03-01", studyCases.Root.Element("PCO_InfoXML").Element("DateGenerated").Value);
+            Assert.NotEmpty(studyCases.Descendants("ResearchTherapy"));
         }
     }
 }

@@ -202,6 +202,19 @@ namespace OP.Tests.Exports
         }
 
         [Fact]
+        public void TrueNTHWorkbookTakesTheScoreDifferencesOfAPatientWithPreAndPostScores()
+        {
+            // Data/pco_keydata.xml: P1 (RPE of K1) scored incontinence 87.5 before and 62.5 after.
+            ScreenTestData.LoadAndCompute("keydata.xml", 2020, "pco_keydata.xml");
+            using (ExcelPackage trueNTH = Export(f => new ExcelService().ExportTrueNTH(f, true)))
+            {
+                // One patient in the RP sheet; active surveillance has none.
+                Assert.Equal(1d, Convert.ToDouble(Cell(trueNTH, "Scores post-pre RP", "I4")));
+                Assert.Equal("-", Cell(trueNTH, "Scores post-pre AS", "I4"));
+            }
+        }
+
+        [Fact]
         public void AnalysisWorkbooksTakeTheStudyPatientsKeyFiguresAndProtocol()
         {
             ScreenTestData.LoadAndCompute(withSurveys: true);

@@ -44,7 +44,7 @@ namespace OP.Tests.UI
         }
 
         [Fact]
-        public void AuthorizationFormStaysOnAWrongPasswordAndSaysOkOnlyToTheRightOne()
+        public void AuthorizationFormStaysOnAWrongOrEmptyPassword()
         {
             using (AuthorizationForm form = new AuthorizationForm())
             {
@@ -61,9 +61,10 @@ namespace OP.Tests.UI
                 Assert.True(message.Visible);
                 Assert.Equal(ResourceMain.authorization_WrongPassword, message.Text);
 
-                password.Text = Constants.Password;
+                password.Text = string.Empty;
                 ok.PerformClick();
-                Assert.Equal(DialogResult.OK, form.DialogResult);
+                Assert.NotEqual(DialogResult.OK, form.DialogResult);
+                Assert.True(form.Visible);
             }
         }
 

@@ -72,8 +72,7 @@ namespace OP.BusinessLayer.Service.Computations
         /// <returns></returns>
         private bool isNI(CaseRow f)
         {
-            // NI requires only AS/WS treatments, no surgery type and no radiotherapy type. A case
-            // with no treatment rows passes these All checks, because All is true on empty input.
+            // NI requires only AS/WS treatments, no surgery type and no radiotherapy type.
             if (OP.BusinessLayer.Service.Common.CommonService.isPrimaryTumor(f) &&
 
                (f.PSALevel.IsNumeric() || f.PSALevel.isValueEmpty())&&
@@ -91,7 +90,7 @@ namespace OP.BusinessLayer.Service.Computations
 
                
                //Surgery type none
-               f.GetTreatmentRows().All(t =>f.SurgeryType.isValueEmpty()) &&
+               f.SurgeryType.isValueEmpty() &&
               
                //Radiotherapy none
                f.GetRadiotherapiesRows().All(r => r.RadiotherapyType.isValueEmpty())
@@ -107,8 +106,7 @@ namespace OP.BusinessLayer.Service.Computations
         /// <returns></returns>
         private bool isIV(CaseRow f)
         {
-            // IV needs some treatment, surgery or radiotherapy, but the surgery check runs through
-            // treatment rows, so without treatment rows only radiotherapy can qualify.
+            // IV needs some treatment, surgery or radiotherapy.
             // IncidentalFinding must be N or empty.
             if (OP.BusinessLayer.Service.Common.CommonService.isPrimaryTumor(f)  &&
 
@@ -125,7 +123,7 @@ namespace OP.BusinessLayer.Service.Computations
                (new List<string>(){"N", string.Empty }).Contains(f.IncidentalFinding) &&
 
                // Any treatment type or surgery type
-               ((f.GetTreatmentRows().Any(t => !t.TreatmentType.isValueEmpty()) || f.GetTreatmentRows().Any(t => !f.SurgeryType.isValueEmpty())) ||
+               ((f.GetTreatmentRows().Any(t => !t.TreatmentType.isValueEmpty()) || !f.SurgeryType.isValueEmpty()) ||
               
                //Radiotherapy is set
                f.GetRadiotherapiesRows().Any(r => !r.RadiotherapyType.isValueEmpty())))
@@ -142,9 +140,9 @@ namespace OP.BusinessLayer.Service.Computations
         {
             // IF is checked after IV, so only cases that IV rejects (for example with
             // IncidentalFinding Y) can reach it. It needs pathological rather than clinical
-            // staging, and with no treatment rows the RZE condition holds trivially.
+            // staging and an RZE surgery.
             if (OP.BusinessLayer.Service.Common.CommonService.isPrimaryTumor(f) &&
-               f.GetTreatmentRows().All(t =>f.SurgeryType == "RZE") &&
+               f.SurgeryType == "RZE" &&
                f.IncidentalFinding == "Y" && 
               
                //Pathological staging

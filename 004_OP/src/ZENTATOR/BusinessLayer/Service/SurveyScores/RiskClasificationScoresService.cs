@@ -401,12 +401,12 @@ namespace OP.BusinessLayer.Service.SurveyScores
 		public void ComputeScoresDiffAS()
 		{
 			CasesUsedAtScoresDifference listOfCases = new CasesUsedAtScoresDifference();
-			// Only four case lists are set for this treatment. Whatever AdvancedN1M0Cases holds by
-			// default is what ComputeScoresDiff receives for that class.
+			// Active surveillance has no advanced N1M0 list; that class gets no cases.
 			listOfCases.LowRiskCases = _BasicDataDTO.lowRisk_activeSurveillance;
 			listOfCases.MediumRiskCases = _BasicDataDTO.mediumRisk_activeSurveillance;
 			listOfCases.HighRiskCases = _BasicDataDTO.highRisk_activeSurveillance;
 			listOfCases.LocallyAdvancedCases = _BasicDataDTO.locallyAdvanced_activeSurveillance;
+			listOfCases.AdvancedN1M0Cases = new List<CaseRow>();
 
 			ScoresDiffASDTO scoresDiffASDTO = new ScoresDiffASDTO();
 			ComputeScoresDiff(listOfCases, scoresDiffASDTO);

@@ -1,6 +1,7 @@
 using log4net;
 using OP.BusinessLayer.Enums;
 using OP.BusinessLayer.Service.Exports.XML.Model;
+using OP.BusinessLayer.Service.Research;
 using OP.Data;
 using OP.DataAccesLayer.ApplicationData;
 using System;
@@ -26,10 +27,12 @@ namespace OP.BusinessLayer.Service.Exports.XML
         /// <summary>
         /// The model of every loaded patient: the data set, both header rows, the centre statuses
         /// and the patients in data set order. Which patients and cases end up in the file is
-        /// decided by the builder from the export type.
+        /// decided by the builder from the export type. The research fields are computed for the
+        /// export type first, whatever files were loaded.
         /// </summary>
         public TudokPCODataModel PrepareAllPatientsData(XMLCompareExportTypes exportType)
         {
+            new ResearchService().ComputeResearchFields(exportType);
             DataManager dm = new DataManager();
             DSPatients ds = dm.GetDSPatients();
 

@@ -355,7 +355,8 @@ namespace OP.BusinessLayer.Service.Exports.XML
             // open element
             writer.WriteStartElement("PCO_InfoXML");
 
-            writer.WriteElementString("DateGenerated", data.InfoXmlPCO.DateXML.FormatDateForXMLExport());
+            // Without a PCO XML (nor a study-cases XML) the values of the PCO header stay empty.
+            writer.WriteElementString("DateGenerated", data.InfoXmlPCO?.DateXML.FormatDateForXMLExport());
 
             //<Center>
             writer.WriteStartElement("Center");
@@ -389,16 +390,16 @@ namespace OP.BusinessLayer.Service.Exports.XML
 
             //<Language>
             writer.WriteStartElement("Language");
-            writer.WriteAttributeString("name", data.InfoXmlPCO.LanguageName);
+            writer.WriteAttributeString("name", data.InfoXmlPCO?.LanguageName);
             // The ID is the element text and the readable name goes into an attribute. Other coded
             // values in this file follow the same pattern.
-            writer.WriteString(data.InfoXmlPCO.LanguageID.ToString());
+            writer.WriteString(data.InfoXmlPCO?.LanguageID.ToString());
             writer.WriteEndElement();
 
             //<MovemberStatus>
             writer.WriteStartElement("MovemberStatus");
-            writer.WriteAttributeString("name", data.InfoXmlPCO.MovemberStatusName);
-            writer.WriteString(data.InfoXmlPCO.MovemberStatusID.ToString());
+            writer.WriteAttributeString("name", data.InfoXmlPCO?.MovemberStatusName);
+            writer.WriteString(data.InfoXmlPCO?.MovemberStatusID.ToString());
             writer.WriteEndElement();
 
             if (isResearchVelnovioExport || isCompareExport || isResearchProKontinenzExport)
