@@ -15,8 +15,9 @@ namespace OP.Tests.KeyData
     /// Key figures over Data/keydata.xml (indicator year 2020), computed in one pass of MainService
     /// after the first validation, categorisation, risk groups and basic data.
     /// K1: low risk, RPE 2020, pT2c pN0 R1, 12 nodes, boards PRE and POST.
-    /// K2: intermediate risk, RPE 2020, pT3a pN0 R0, 8 nodes, board PRE.
-    /// K3: high risk, definitive percutaneous radiotherapy 76 Gy in 2 Gy fractions with ADT, no board.
+    /// K2: intermediate risk, RPE 2020, pT3a pN0 R0, 8 nodes, Clavien-Dindo IIIa, board PRE.
+    /// K3: high risk, definitive percutaneous radiotherapy 76 Gy in 2 Gy fractions with ADT, CTCAE
+    /// grade 3, no board.
     /// K4: low risk, RPE 2019, pT2b pN0 R1, no lymphadenectomy, board PRE.
     /// The RPE cases carry an empty treatment block: the categorisation sees a surgery only
     /// through treatment rows.
@@ -63,6 +64,16 @@ namespace OP.Tests.KeyData
             Assert.Equal(new[] { "K1" }, Ids(dto.Indicator12Numerator));
             // 15: the high-risk radiotherapy with ADT.
             Assert.Equal(new[] { "K3" }, Ids(dto.Indicator15Numerator));
+            // Each figure below counts a case that only its meaning counts.
+            // 1b3 high risk: K3 had no brachytherapy.
+            Assert.Equal(new[] { "K3" }, Ids(dto.Indicator1b3Numerator));
+            // 6 psycho-oncological care: K1 is not under active surveillance.
+            Assert.Equal(new[] { "K1" }, Ids(dto.Indicator6Numerator));
+            // 13 complications after radiotherapy: K3 had no RPE.
+            Assert.Equal(new[] { "K3" }, Ids(dto.Indicator13Numerator));
+            // 17 complications after RPE: K2 had no radiotherapy.
+            Assert.Equal(new[] { "K1", "K2" }, Ids(dto.Indicator17Denominator));
+            Assert.Equal(new[] { "K2" }, Ids(dto.Indicator17Numerator));
             Assert.Same(dto, dm.GetKeyDataFilteredDTO());
         }
 

@@ -146,7 +146,7 @@ namespace OP.CustomResources.ResourceFiles.KeyData {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to R1-Resektion bei pT3/4. Zähler: Fälle des Nenners mit R1; Nenner: Primärfälle mit RPE und pT3/4 pN0/Nx M0.
+        ///   Looks up a localized string similar to Lymphadenektomie bei RPE. Zähler: Fälle des Nenners mit Lymphadenektomie; Nenner: Primärfälle mit RPE.
         /// </summary>
         public static string KennzahlDef_11 {
             get {
@@ -155,7 +155,7 @@ namespace OP.CustomResources.ResourceFiles.KeyData {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Angabe Lymphknoten im Pathologiebefund. Zähler: Fälle des Nenners mit Anzahl entfernter und befallener Lymphknoten; Nenner: Primärfälle mit Lymphadenektomie.
+        ///   Looks up a localized string similar to Entfernte Lymphknoten bei Lymphadenektomie. Zähler: Fälle des Nenners mit mindestens 10 entfernten Lymphknoten; Nenner: Primärfälle mit RPE und Lymphadenektomie.
         /// </summary>
         public static string KennzahlDef_12 {
             get {
@@ -164,7 +164,7 @@ namespace OP.CustomResources.ResourceFiles.KeyData {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Revisionsoperationen nach RPE. Zähler: Fälle des Nenners mit Revisionsoperation; Nenner: Primärfälle mit RPE.
+        ///   Looks up a localized string similar to Komplikationen nach Strahlentherapie. Zähler: Fälle des Nenners mit CTCAE-Grad 3 oder höher; Nenner: Primärfälle mit definitiver perkutaner Strahlentherapie.
         /// </summary>
         public static string KennzahlDef_13 {
             get {
@@ -173,7 +173,7 @@ namespace OP.CustomResources.ResourceFiles.KeyData {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Angabe Resektionsrand. Zähler: Fälle des Nenners mit Angabe des Resektionsrands; Nenner: Primärfälle mit RPE.
+        ///   Looks up a localized string similar to Dosis der definitiven perkutanen Strahlentherapie. Zähler: Fälle des Nenners mit mindestens 74 Gy (1,8–2 Gy je Fraktion) oder 60 bis unter 74 Gy (ab 3 Gy je Fraktion); Nenner: Primärfälle niedriges bis hohes Risiko mit definitiver perkutaner Strahlentherapie.
         /// </summary>
         public static string KennzahlDef_14 {
             get {
@@ -182,7 +182,7 @@ namespace OP.CustomResources.ResourceFiles.KeyData {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Angabe Gleason-Score nach RPE. Zähler: Fälle des Nenners mit postoperativem Gleason-Score; Nenner: Primärfälle mit RPE.
+        ///   Looks up a localized string similar to Definitive Strahlentherapie mit Hormontherapie. Zähler: Fälle des Nenners mit begleitender Androgendeprivation; Nenner: Primärfälle hohes Risiko mit definitiver perkutaner Strahlentherapie.
         /// </summary>
         public static string KennzahlDef_15 {
             get {
@@ -191,7 +191,7 @@ namespace OP.CustomResources.ResourceFiles.KeyData {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Definitive Strahlentherapie mit Hormontherapie. Zähler: Fälle des Nenners mit begleitender Androgendeprivation; Nenner: Primärfälle hohes Risiko mit definitiver perkutaner Strahlentherapie.
+        ///   Looks up a localized string similar to Strahlentherapie nach RPE. Zähler: Fälle des Nenners mit perkutaner Strahlentherapie ab dem Operationstag; Nenner: Primärfälle mit RPE, pT3/4, R1/R2 und pN0/Nx.
         /// </summary>
         public static string KennzahlDef_16 {
             get {
@@ -200,7 +200,7 @@ namespace OP.CustomResources.ResourceFiles.KeyData {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Komplikationen nach RPE. Zähler: Fälle des Nenners mit Clavien-Dindo-Grad III oder höher; Nenner: Primärfälle mit RPE im Vorjahr.
+        ///   Looks up a localized string similar to Komplikationen nach RPE. Zähler: Fälle des Nenners mit Clavien-Dindo-Grad III oder höher; Nenner: alle RPE des Zentrums (wie Kennzahl 9).
         /// </summary>
         public static string KennzahlDef_17 {
             get {
@@ -209,7 +209,7 @@ namespace OP.CustomResources.ResourceFiles.KeyData {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Komplikationen nach Strahlentherapie. Zähler: Fälle des Nenners mit CTCAE-Grad 3 oder höher; Nenner: Primärfälle mit definitiver Strahlentherapie im Vorjahr.
+        ///   Looks up a localized string similar to Revisionsoperationen nach RPE. Zähler: Fälle des Nenners mit Revisionsoperation; Nenner: alle RPE des Zentrums (wie Kennzahl 9).
         /// </summary>
         public static string KennzahlDef_18 {
             get {
@@ -218,7 +218,7 @@ namespace OP.CustomResources.ResourceFiles.KeyData {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Chemotherapie bei Fernmetastasen. Zähler: Fälle des Nenners mit Chemotherapie; Nenner: Fälle mit Fernmetastasen.
+        ///   Looks up a localized string similar to PSA-Nachsorge nach RPE. Zähler: Fälle des Nenners mit PSA-Wert in einer Nachsorge; Nenner: Primärfälle mit RPE.
         /// </summary>
         public static string KennzahlDef_19 {
             get {
@@ -236,7 +236,7 @@ namespace OP.CustomResources.ResourceFiles.KeyData {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Primärfälle mit radikaler Prostatektomie (nur Zähler).
+        ///   Looks up a localized string similar to Primärfälle lokal begrenzt, niedriges Risiko (nur Zähler).
         /// </summary>
         public static string KennzahlDef_1b1 {
             get {
@@ -245,7 +245,7 @@ namespace OP.CustomResources.ResourceFiles.KeyData {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Primärfälle mit definitiver perkutaner Strahlentherapie (nur Zähler).
+        ///   Looks up a localized string similar to Primärfälle lokal begrenzt, mittleres Risiko (nur Zähler).
         /// </summary>
         public static string KennzahlDef_1b2 {
             get {
@@ -254,7 +254,7 @@ namespace OP.CustomResources.ResourceFiles.KeyData {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Primärfälle mit LDR- oder HDR-Brachytherapie (nur Zähler).
+        ///   Looks up a localized string similar to Primärfälle lokal begrenzt, hohes Risiko (nur Zähler).
         /// </summary>
         public static string KennzahlDef_1b3 {
             get {
@@ -263,7 +263,7 @@ namespace OP.CustomResources.ResourceFiles.KeyData {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Primärfälle unter Active Surveillance oder Watchful Waiting (nur Zähler).
+        ///   Looks up a localized string similar to Primärfälle lokal fortgeschritten oder fortgeschritten (N1 M0, N0/1 M1) (nur Zähler).
         /// </summary>
         public static string KennzahlDef_1c {
             get {
@@ -272,7 +272,7 @@ namespace OP.CustomResources.ResourceFiles.KeyData {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Nachsorge mit PSA nach 12 Monaten. Zähler: Fälle des Nenners mit PSA-Wert nach 12 Monaten; Nenner: Primärfälle mit lokaler Therapie im Vorjahr.
+        ///   Looks up a localized string similar to Systemische Therapie bei Fernmetastasen. Zähler: Fälle des Nenners mit systemischer Therapie; Nenner: Primärfälle M1 und Fälle mit neu diagnostizierten Fernmetastasen.
         /// </summary>
         public static string KennzahlDef_20 {
             get {
@@ -281,7 +281,7 @@ namespace OP.CustomResources.ResourceFiles.KeyData {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Nachsorge mit PSA nach 24 Monaten. Zähler: Fälle des Nenners mit PSA-Wert nach 24 Monaten; Nenner: Primärfälle mit lokaler Therapie im Vorvorjahr.
+        ///   Looks up a localized string similar to Chemotherapie bei Fernmetastasen. Zähler: Fälle des Nenners mit Chemotherapie; Nenner: Primärfälle M1 und Fälle mit neu diagnostizierten Fernmetastasen.
         /// </summary>
         public static string KennzahlDef_21 {
             get {
@@ -299,7 +299,7 @@ namespace OP.CustomResources.ResourceFiles.KeyData {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Postoperative Vorstellung in der Tumorkonferenz. Zähler: operierte Primärfälle des Nenners, postoperativ vorgestellt; Nenner: Primärfälle mit RPE.
+        ///   Looks up a localized string similar to Postoperative Vorstellung in der Tumorkonferenz. Zähler: operierte Primärfälle des Nenners, postoperativ vorgestellt; Nenner: Primärfälle mit RPE und pT3/4, R1/R2 oder pN1.
         /// </summary>
         public static string KennzahlDef_2b {
             get {
@@ -326,7 +326,7 @@ namespace OP.CustomResources.ResourceFiles.KeyData {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Vorstellung bei Primärfällen M1. Zähler: Fälle des Nenners, in der Tumorkonferenz vorgestellt; Nenner: Primärfälle mit Fernmetastasen.
+        ///   Looks up a localized string similar to Vorstellung nach Active Surveillance/Watchful Waiting. Zähler: Fälle des Nenners, prätherapeutisch in der Tumorkonferenz vorgestellt; Nenner: Patienten mit aktiver Therapie nach AS/WW.
         /// </summary>
         public static string KennzahlDef_3c {
             get {
@@ -335,7 +335,7 @@ namespace OP.CustomResources.ResourceFiles.KeyData {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Psychoonkologische Betreuung. Zähler: Patienten des Nenners mit psychoonkologischer Betreuung; Nenner: Primärfälle, Rezidive und Fernmetastasen.
+        ///   Looks up a localized string similar to Active Surveillance bei niedrigem Risiko. Zähler: Fälle des Nenners unter Active Surveillance; Nenner: Primärfälle lokal begrenzt, niedriges Risiko.
         /// </summary>
         public static string KennzahlDef_4 {
             get {
@@ -344,7 +344,7 @@ namespace OP.CustomResources.ResourceFiles.KeyData {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Beratung Sozialdienst. Zähler: Patienten des Nenners mit Beratung durch den Sozialdienst; Nenner: Primärfälle, Rezidive und Fernmetastasen.
+        ///   Looks up a localized string similar to Prätherapeutischer Patientenfragebogen. Zähler: Primärfälle des Nenners mit datiertem prätherapeutischem Fragebogen; Nenner: Primärfälle.
         /// </summary>
         public static string KennzahlDef_5 {
             get {
@@ -353,7 +353,7 @@ namespace OP.CustomResources.ResourceFiles.KeyData {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Active Surveillance bei niedrigem Risiko. Zähler: Fälle des Nenners unter Active Surveillance; Nenner: Primärfälle lokal begrenzt, niedriges Risiko.
+        ///   Looks up a localized string similar to Psychoonkologische Betreuung. Zähler: Patienten des Nenners mit psychoonkologischer Betreuung; Nenner: Primärfälle, Rezidive und Fernmetastasen.
         /// </summary>
         public static string KennzahlDef_6 {
             get {
@@ -362,7 +362,7 @@ namespace OP.CustomResources.ResourceFiles.KeyData {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Bestimmung der Anzahl befallener Stanzen. Zähler: Fälle des Nenners mit Angabe befallener Stanzen; Nenner: Primärfälle mit Stanzbiopsie.
+        ///   Looks up a localized string similar to Beratung Sozialdienst. Zähler: Patienten des Nenners mit Beratung durch den Sozialdienst; Nenner: Primärfälle, Rezidive und Fernmetastasen.
         /// </summary>
         public static string KennzahlDef_7 {
             get {

@@ -104,7 +104,7 @@ namespace OP.BusinessLayer.Service.KeyData
             dto.Indicator11Numerator = dto.Indicator11Denominator.FindAll(c => c.Lymphadenectomy == Yes);
             dto.Indicator12Denominator = GetIndicator12Denominator(basicDataDTO);
             dto.Indicator12Numerator = dto.Indicator12Denominator.FindAll(c => IsIndicator12NumeratorCondition(c));
-            dto.Indicator13Denominator = GetIndicator13And18Denominator(basicDataDTO);
+            dto.Indicator13Denominator = GetIndicator13Denominator(basicDataDTO);
             dto.Indicator13Numerator = dto.Indicator13Denominator.FindAll(c => IsIndicator13NumeratorCondition(c));
 
             dto.Indicator14Denominator = GetIndicator14Denominator(basicDataDTO);
@@ -114,9 +114,9 @@ namespace OP.BusinessLayer.Service.KeyData
 
             dto.Indicator16Denominator = GetIndicator16Denominator(basicDataDTO);
             dto.Indicator16Numerator = dto.Indicator16Denominator.FindAll(c => IsIndicator16NumeratorCondition(c));
-            dto.Indicator17Denominator = GetIndicator17Denominator(basicDataDTO);
+            dto.Indicator17Denominator = GetIndicator17And18Denominator(basicDataDTO);
             dto.Indicator17Numerator = dto.Indicator17Denominator.FindAll(c => IsIndicator17NumeratorCondition(c));
-            dto.Indicator18Denominator = GetIndicator13And18Denominator(basicDataDTO);
+            dto.Indicator18Denominator = GetIndicator17And18Denominator(basicDataDTO);
             dto.Indicator18Numerator = dto.Indicator18Denominator.FindAll(c => c.Revision == Yes);
             dto.Indicator19Denominator = GetIndicator19Denominator(basicDataDTO);
             dto.Indicator19Numerator = dto.Indicator19Denominator.FindAll(c => IsIndicator19NumeratorCondition(c));
@@ -292,7 +292,7 @@ namespace OP.BusinessLayer.Service.KeyData
 
         #endregion
 
-        #region Key figures 9-13, 16, 18, 19: radical prostatectomy
+        #region Key figures 9-12, 16-19: radical prostatectomy
 
         /// <summary>
         /// 9 operative expertise: numerator = all radical prostatectomies (RPE) of primary cases and
@@ -339,16 +339,16 @@ namespace OP.BusinessLayer.Service.KeyData
         }
 
         /// <summary>
-        /// 13 complications and 18 revisions after RPE: denominator = all radical prostatectomies
-        /// (as 9); numerator = those with a complication of Clavien-Dindo grade III or higher (13)
+        /// 17 complications and 18 revisions after RPE: denominator = all radical prostatectomies
+        /// (as 9); numerator = those with a complication of Clavien-Dindo grade III or higher (17)
         /// or a revision surgery (Revision Y, 18).
         /// </summary>
-        private static List<CaseRow> GetIndicator13And18Denominator(BasicDataDTO basicDataDTO)
+        private static List<CaseRow> GetIndicator17And18Denominator(BasicDataDTO basicDataDTO)
         {
             return GetIndicator9Numerator(basicDataDTO);
         }
 
-        private static bool IsIndicator13NumeratorCondition(CaseRow c)
+        private static bool IsIndicator17NumeratorCondition(CaseRow c)
         {
             return c.GetClavienDindoRows().Any(r => ClavienDindoGradeIIIOrHigher.Contains(r.ClavienDindo));
         }
@@ -388,7 +388,7 @@ namespace OP.BusinessLayer.Service.KeyData
 
         #endregion
 
-        #region Key figures 14, 15, 17: percutaneous radiotherapy
+        #region Key figures 13-15: percutaneous radiotherapy
 
         /// <summary>
         /// 14 radiation dose: denominator = primary cases of low, intermediate or high risk with a
@@ -414,19 +414,19 @@ namespace OP.BusinessLayer.Service.KeyData
         }
 
         /// <summary>
-        /// 17 radiotherapy complications: denominator = all primary cases with a definitive
+        /// 13 radiotherapy complications: denominator = all primary cases with a definitive
         /// percutaneous radiotherapy.
         /// </summary>
-        private static List<CaseRow> GetIndicator17Denominator(BasicDataDTO basicDataDTO)
+        private static List<CaseRow> GetIndicator13Denominator(BasicDataDTO basicDataDTO)
         {
             return Cases(basicDataDTO.primaryCasePatientsTotal_definitivePercutaneousRadiotherapy, basicDataDTO.primaryCasePatientsTotal_DefinitivePercutaneousRadiotherapyWithSystematicTreatment);
         }
 
         /// <summary>
-        /// 17: numerator = those with a CTCAE grade 3 or higher complication of the percutaneous
+        /// 13: numerator = those with a CTCAE grade 3 or higher complication of the percutaneous
         /// radiotherapy (gastrointestinal or genitourinary).
         /// </summary>
-        private static bool IsIndicator17NumeratorCondition(CaseRow c)
+        private static bool IsIndicator13NumeratorCondition(CaseRow c)
         {
             return c.GetRadiotherapiesRows().Any(r => r.RadiotherapyType == PercutaneousRadiotherapy
                 && r.GetCTCAEGradesRows().Any(g => CTCAEGradeThreeOrHigher.Contains(g.CTCAEGrade)));
