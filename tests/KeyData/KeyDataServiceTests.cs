@@ -19,8 +19,7 @@ namespace OP.Tests.KeyData
     /// K3: high risk, definitive percutaneous radiotherapy 76 Gy in 2 Gy fractions with ADT, CTCAE
     /// grade 3, no board.
     /// K4: low risk, RPE 2019, pT2b pN0 R1, no lymphadenectomy, board PRE.
-    /// The RPE cases carry an empty treatment block: the categorisation sees a surgery only
-    /// through treatment rows.
+    /// The RPE cases carry an empty treatment block.
     /// </summary>
     [Collection("ApplicationData")]
     public class KeyDataServiceTests
