@@ -6,6 +6,7 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.Utils.Svg;
@@ -193,6 +194,21 @@ namespace DevExpress.XtraBars.Ribbon
             if (WindowState == FormWindowState.Maximized)
             {
                 Bounds = Screen.PrimaryScreen.WorkingArea;
+            }
+            // Mono sizes the MDI area's scroll bars while it takes in a child's late size report
+            // (the size the child's window was made at) and keeps them, scrolling nothing, once the
+            // child fills the area. So they are sized again after each size change of a child.
+            MdiClient client = Controls.OfType<MdiClient>().FirstOrDefault();
+            MethodInfo sizeScrollBars = typeof(MdiClient).GetMethod("SizeScrollBars", BindingFlags.Instance | BindingFlags.NonPublic);
+            if (client != null && sizeScrollBars != null)
+            {
+                client.ControlAdded += (s, args) => args.Control.SizeChanged += (sender, changed) =>
+                {
+                    if (IsHandleCreated)
+                    {
+                        BeginInvoke(new Action(() => sizeScrollBars.Invoke(client, null)));
+                    }
+                };
             }
         }
     }
@@ -428,6 +444,8 @@ namespace DevExpress.XtraBars.Ribbon
                 buttons.Controls.Add(button);
             }
             GroupBox box = new GroupBox { Text = group.Text, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink };
+            // The group is at least as wide as its caption.
+            box.MinimumSize = new Size(TextRenderer.MeasureText(group.Text ?? string.Empty, box.Font).Width + 16, 0);
             box.Controls.Add(buttons);
             return box;
         }

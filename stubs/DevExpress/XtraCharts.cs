@@ -3,6 +3,7 @@
 // only what the project's code uses, crosshair options are stored properties.
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Imaging;
@@ -100,8 +101,33 @@ namespace DevExpress.XtraCharts
         public DefaultBoolean CrosshairHighlightPoints { get; set; }
     }
 
-    public class SeriesCollection : List<Series>
+    /// <summary>The chart's series; adding or removing one redraws the chart.</summary>
+    public class SeriesCollection : Collection<Series>
     {
+        private readonly Control owner;
+
+        internal SeriesCollection(Control owner)
+        {
+            this.owner = owner;
+        }
+
+        protected override void InsertItem(int index, Series item)
+        {
+            base.InsertItem(index, item);
+            owner.Invalidate();
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            base.RemoveItem(index);
+            owner.Invalidate();
+        }
+
+        protected override void ClearItems()
+        {
+            base.ClearItems();
+            owner.Invalidate();
+        }
     }
 
     public class AxisRange
@@ -172,12 +198,13 @@ namespace DevExpress.XtraCharts
             DoubleBuffered = true;
             ResizeRedraw = true;
             BackColor = Color.White;
+            Series = new SeriesCollection(this);
         }
 
         public CrosshairOptions CrosshairOptions { get; } = new CrosshairOptions();
         public DefaultBoolean CrosshairEnabled { get; set; }
         public bool RuntimeHitTesting { get; set; }
-        public SeriesCollection Series { get; } = new SeriesCollection();
+        public SeriesCollection Series { get; }
         public ChartTitleCollection Titles { get; } = new ChartTitleCollection();
         public Legend Legend { get; } = new Legend();
 
@@ -225,7 +252,11 @@ namespace DevExpress.XtraCharts
             double yMax = diagram.AxisY.Range.Auto ? ys.DefaultIfEmpty(1).Max() : diagram.AxisY.Range.Max;
             yMax = Math.Max(yMax, yMin + 1);
             int labelHeight = diagram.AxisX.CustomLabels.Count == 0 ? font.Height + 4 : diagram.AxisX.CustomLabels.Max(l => (int)g.MeasureString(l.Name ?? "", font).Height) + 4;
-            Rectangle plot = Rectangle.FromLTRB(bounds.Left + 50, bounds.Top + 10, bounds.Right - 20, bounds.Bottom - labelHeight - 10);
+            // A custom label at the start of the axis ends at its tick, the one at the end stands
+            // centred on it; the plot leaves room for both.
+            int startLabel = diagram.AxisX.CustomLabels.Where(l => l.AxisValue != null && Convert.ToDouble(l.AxisValue) <= xMin).Select(l => (int)g.MeasureString(l.Name ?? "", font).Width + 8).DefaultIfEmpty(0).Max();
+            int endLabel = diagram.AxisX.CustomLabels.Where(l => l.AxisValue != null && Convert.ToDouble(l.AxisValue) >= xMax).Select(l => (int)g.MeasureString(l.Name ?? "", font).Width / 2 + 4).DefaultIfEmpty(0).Max();
+            Rectangle plot = Rectangle.FromLTRB(bounds.Left + Math.Max(50, startLabel), bounds.Top + 10, bounds.Right - Math.Max(20, endLabel), bounds.Bottom - labelHeight - 10);
             if (plot.Width < 10 || plot.Height < 10)
             {
                 return;
@@ -270,13 +301,18 @@ namespace DevExpress.XtraCharts
             foreach (Tuple<double, string> label in labels)
             {
                 SizeF size = g.MeasureString(label.Item2, font);
-                float left = toX(label.Item1) - size.Width / 2;
+                bool start = diagram.AxisX.CustomLabels.Count > 0 && label.Item1 <= xMin;
+                float left = start ? toX(label.Item1) - size.Width : toX(label.Item1) - size.Width / 2;
                 if (diagram.AxisX.Label.ResolveOverlappingOptions.AllowHide && left < lastRight)
                 {
                     continue;
                 }
                 g.DrawLine(Pens.Gray, toX(label.Item1), plot.Bottom, toX(label.Item1), plot.Bottom + 4);
-                g.DrawString(label.Item2, font, Brushes.Black, left, plot.Bottom + 5);
+                // The lines of a label stand centred under its tick; those of the start label one below the other from its left.
+                using (StringFormat format = new StringFormat { Alignment = start ? StringAlignment.Near : StringAlignment.Center })
+                {
+                    g.DrawString(label.Item2, font, Brushes.Black, new RectangleF(left, plot.Bottom + 5, size.Width + 1, size.Height + 1), format);
+                }
                 lastRight = left + size.Width + 4;
             }
         }

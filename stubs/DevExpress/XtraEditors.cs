@@ -56,7 +56,8 @@ namespace DevExpress.XtraEditors
             {
                 location = value;
                 owner.ImageAlign = value == ImageLocation.MiddleRight ? ContentAlignment.MiddleRight : value == ImageLocation.TopRight ? ContentAlignment.TopRight : ContentAlignment.MiddleCenter;
-                owner.TextImageRelation = value == ImageLocation.MiddleRight ? TextImageRelation.TextBeforeImage : owner.TextImageRelation;
+                // MiddleCenter puts the image in the middle of the button, under the text.
+                owner.TextImageRelation = value == ImageLocation.MiddleRight ? TextImageRelation.TextBeforeImage : value == ImageLocation.MiddleCenter ? TextImageRelation.Overlay : owner.TextImageRelation;
             }
         }
     }

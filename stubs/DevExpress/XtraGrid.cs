@@ -49,6 +49,8 @@ namespace DevExpress.XtraGrid
         private BaseView mainView;
         private bool syncPending;
         private int bandDepth;
+        private bool wrapHeaders;
+        private SizeF scale = new SizeF(1, 1);
 
         internal readonly DataGridView Grid = new DataGridView();
         internal IList DisplayList;
@@ -72,6 +74,7 @@ namespace DevExpress.XtraGrid
             Grid.CellFormatting += OnCellFormatting;
             Grid.CellPainting += OnCellPainting;
             Grid.Paint += OnGridPaint;
+            Grid.ColumnWidthChanged += (s, e) => UpdateHeaderHeight();
         }
 
         public event EventHandler DataSourceChanged;
@@ -131,6 +134,19 @@ namespace DevExpress.XtraGrid
             SyncColumns();
         }
 
+        /// <summary>The form's automatic scaling scales the column widths as it scales the controls.</summary>
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            base.ScaleControl(factor, specified);
+            scale = new SizeF(scale.Width * factor.Width, scale.Height * factor.Height);
+            SyncColumns();
+        }
+
+        private int Scaled(int width)
+        {
+            return (int)Math.Round(width * scale.Width);
+        }
+
         private MouseEventArgs ToGrid(MouseEventArgs e)
         {
             return new MouseEventArgs(e.Button, e.Clicks, e.X + Grid.Left, e.Y + Grid.Top, e.Delta);
@@ -166,8 +182,8 @@ namespace DevExpress.XtraGrid
                 dgvColumn.DataPropertyName = column.FieldName ?? "";
                 dgvColumn.HeaderText = string.IsNullOrEmpty(column.Caption) ? column.FieldName : column.Caption;
                 dgvColumn.Tag = column;
-                dgvColumn.MinimumWidth = Math.Max(2, column.MinWidth);
-                dgvColumn.Width = Math.Max(dgvColumn.MinimumWidth, column.Width > 0 ? column.Width : 75);
+                dgvColumn.MinimumWidth = Math.Max(2, Scaled(column.MinWidth));
+                dgvColumn.Width = Math.Max(dgvColumn.MinimumWidth, Scaled(column.Width > 0 ? column.Width : 75));
                 dgvColumn.FillWeight = dgvColumn.Width;
                 dgvColumn.SortMode = DataGridViewColumnSortMode.NotSortable;
                 if (column.MinWidth > 0 && column.MinWidth == column.MaxWidth)
@@ -191,7 +207,6 @@ namespace DevExpress.XtraGrid
                 DataGridViewContentAlignment? headerAlignment = Align(column.AppearanceHeader) ?? Align(gridView?.Appearance.HeaderPanel);
                 if (bandDepth > 0)
                 {
-                    dgvColumn.HeaderCell.Style.Padding = new System.Windows.Forms.Padding(0, bandDepth * BandHeight, 0, 0);
                     dgvColumn.HeaderCell.Style.Alignment = DataGridViewContentAlignment.BottomCenter;
                 }
                 else if (headerAlignment.HasValue)
@@ -200,21 +215,33 @@ namespace DevExpress.XtraGrid
                 }
                 Grid.Columns.Add(dgvColumn);
             }
-            Grid.ColumnHeadersDefaultCellStyle.WrapMode = options != null && options.ColumnHeaderAutoHeight == DefaultBoolean.True || bandDepth > 0 ? DataGridViewTriState.True : DataGridViewTriState.False;
-            if (bandDepth > 0)
-            {
-                Grid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
-                Grid.ColumnHeadersHeight = (bandDepth + 1) * BandHeight + 6;
-            }
-            else
-            {
-                Grid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            }
+            wrapHeaders = options != null && options.ColumnHeaderAutoHeight == DefaultBoolean.True || bandDepth > 0;
+            Grid.ColumnHeadersDefaultCellStyle.WrapMode = wrapHeaders ? DataGridViewTriState.True : DataGridViewTriState.False;
+            Grid.ColumnHeadersHeightSizeMode = wrapHeaders ? DataGridViewColumnHeadersHeightSizeMode.DisableResizing : DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             if (gridView != null)
             {
                 ApplyViewOptions(gridView);
             }
             findBox.Visible = view.OptionsFind.AlwaysVisible;
+            UpdateHeaderHeight();
+        }
+
+        /// <summary>Wrapped headers: the band rows, then room for the longest caption wrapped in its column's width.</summary>
+        private void UpdateHeaderHeight()
+        {
+            if (!wrapHeaders)
+            {
+                return;
+            }
+            Font font = Grid.ColumnHeadersDefaultCellStyle.Font ?? Grid.Font;
+            int text = Grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible)
+                .Select(c => TextRenderer.MeasureText(c.HeaderText ?? "", font, new Size(Math.Max(1, c.Width - 6), int.MaxValue), TextFormatFlags.WordBreak).Height)
+                .DefaultIfEmpty(0).Max();
+            int height = bandDepth * BandHeight + Math.Max(BandHeight, text + 8);
+            if (Grid.ColumnHeadersHeight != height)
+            {
+                Grid.ColumnHeadersHeight = height;
+            }
         }
 
         private void ApplyViewOptions(GridView view)
@@ -332,6 +359,17 @@ namespace DevExpress.XtraGrid
                 ColumnHeaderCustomDrawEventArgs header = new ColumnHeaderCustomDrawEventArgs(e, column, appearance);
                 view.OnCustomDrawColumnHeader(header);
                 e.Handled = header.Handled;
+                if (!e.Handled && wrapHeaders)
+                {
+                    // The caption wrapped in the room below the bands.
+                    e.PaintBackground(e.CellBounds, false);
+                    Rectangle text = Rectangle.FromLTRB(e.CellBounds.Left + 3, e.CellBounds.Top + bandDepth * BandHeight, e.CellBounds.Right - 3, e.CellBounds.Bottom - 2);
+                    DataGridViewContentAlignment alignment = e.CellStyle.Alignment;
+                    TextFormatFlags flags = TextFormatFlags.WordBreak | TextFormatFlags.VerticalCenter
+                        | (alignment.ToString().EndsWith("Center") ? TextFormatFlags.HorizontalCenter : alignment.ToString().EndsWith("Right") ? TextFormatFlags.Right : TextFormatFlags.Left);
+                    TextRenderer.DrawText(e.Graphics, Grid.Columns[e.ColumnIndex].HeaderText ?? "", e.CellStyle.Font ?? Grid.Font, text, e.CellStyle.ForeColor.IsEmpty ? SystemColors.ControlText : e.CellStyle.ForeColor, flags);
+                    e.Handled = true;
+                }
                 return;
             }
             RowCellCustomDrawEventArgs args = new RowCellCustomDrawEventArgs(e, column, appearance, e.FormattedValue as string ?? "");

@@ -1,6 +1,14 @@
 using System;
+using System.Drawing;
+using System.IO;
 using System.Linq;
+using System.Text;
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using OfficeOpenXml;
+using OfficeOpenXml.Drawing;
+using OP.Tests.Exports;
 using OP.UI.Forms.SecondForm.MDIForms.GeneralOverview;
 using OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.BasicData;
 using OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.Patient;
@@ -22,6 +30,35 @@ namespace OP.Tests.UI
     [Collection("ApplicationData")]
     public class ExistingScreensTests
     {
+        /// <summary>
+        /// Fits the screen into the room the main window, maximized at 1600x1000, leaves below its
+        /// ribbon and tabs (1588x779), as the tabbed MDI manager does.
+        /// </summary>
+        private static Form ShowFitted(Form screen)
+        {
+            Form main = ScreenTestData.ShowAsMdiChild(screen);
+            main.ClientSize = new Size(1588, 779);
+            screen.Dock = DockStyle.Fill;
+            Application.DoEvents();
+            return main;
+        }
+
+        /// <summary>
+        /// Presses a button of the screen once it is seen: inside the visible part of every
+        /// container it lies in, up to the main window.
+        /// </summary>
+        private static void Press(Form screen, string buttonName)
+        {
+            Control button = screen.Controls.Find(buttonName, true).Single();
+            Rectangle bounds = button.RectangleToScreen(button.ClientRectangle);
+            for (Control parent = button.Parent; parent != null; parent = parent.Parent)
+            {
+                Assert.True(parent.RectangleToScreen(parent.ClientRectangle).Contains(bounds), buttonName + " lies outside the visible part of " + parent.Name);
+            }
+            Assert.True(button.Visible && button.Enabled, buttonName);
+            ((SimpleButton)button).PerformClick();
+        }
+
         [Fact]
         public void GeneralOverviewCountsTheCaseThatIsNoCentreCaseInTheIndicatorYear()
         {
@@ -83,9 +120,24 @@ namespace OP.Tests.UI
         public void KaplanMeierComparesThePrimaryCasesOfBothFilters()
         {
             ScreenTestData.LoadAndCompute("centre_2025.xml", 2025);
-            string[] row = ScreenTestData.ShowAsMdiChildAndReadRow(new KaplanMeierForm(), "Text", "Primärfälle");
+            KaplanMeierForm form = new KaplanMeierForm();
+            using (ShowFitted(form))
+            {
+                Assert.Equal(new[] { "1", "100.00%", "4", "100.00%" }, ScreenTestData.ReadRow(form, "Text", "Primärfälle").Skip(1));
 
-            Assert.Equal(new[] { "1", "100.00%", "4", "100.00%" }, row.Skip(1));
+                // Filter I takes the low-risk case C002 too; Apply and Export lie under the two filter groups.
+                ((CheckEdit)form.Controls.Find("checkEditLowRisk_filter1", true).Single()).Checked = true;
+                Press(form, "simpleButtonApplyFilter");
+                Assert.Equal(new[] { "2", "100.00%", "4", "100.00%" }, ScreenTestData.ReadRow(form, "Text", "Primärfälle").Skip(1));
+
+                string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xlsx");
+                ExcelExportsTests.ThroughSaveDialog(file, "kaplan-meier", () => Press(form, "simpleButton_exportKMDFSEstimator"));
+                using (ExcelPackage km = new ExcelPackage(new FileInfo(file)))
+                {
+                    Assert.IsType<ExcelPicture>(km.Workbook.Worksheets["Kaplan Meier DFS"].Drawings["DFS"]);
+                    Assert.Equal(new object[] { "2", "4" }, new[] { "D28", "H28" }.Select(a => km.Workbook.Worksheets["Kaplan Meier DFS"].Cells[a].Value));
+                }
+            }
         }
 
         [Fact]
@@ -102,11 +154,32 @@ namespace OP.Tests.UI
         {
             // Data/pco_keydata.xml: P1 answered before the RPE of K1 (2020-04-01) and about a year after it.
             ScreenTestData.LoadAndCompute("keydata.xml", 2020, "pco_keydata.xml");
-            string[] row = ScreenTestData.ShowAsMdiChildAndReadRow(new PatientMonitor1YearForm(), "PatientID", "P1");
+            PatientMonitor1YearForm form = new PatientMonitor1YearForm();
+            using (ShowFitted(form))
+            {
+                string[] row = ScreenTestData.ReadRow(form, "PatientID", "P1");
+                Assert.Equal("UserOne", row[2]);
+                Assert.Contains(new DateTime(2020, 4, 1).ToShortDateString(), row);
+                Assert.Contains(new DateTime(2021, 3, 25).ToShortDateString(), row);
 
-            Assert.Equal("UserOne", row[2]);
-            Assert.Contains(new DateTime(2020, 4, 1).ToShortDateString(), row);
-            Assert.Contains(new DateTime(2021, 3, 25).ToShortDateString(), row);
+                // All rows as a workbook: the grid's column headers in their order, then the rows.
+                string workbook = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xlsx");
+                ExcelExportsTests.ThroughSaveDialog(workbook, "PatientMonitor1Year_AllData", () => Press(form, "simpleButton_ExportAllAsXLS"));
+                GridView view = (GridView)((DevExpress.XtraGrid.GridControl)form.Controls.Find("gridControl_PatientMonitor1Year", true).Single()).MainView;
+                using (ExcelPackage package = new ExcelPackage(new FileInfo(workbook)))
+                {
+                    ExcelWorksheet sheet = package.Workbook.Worksheets[1];
+                    Assert.Equal(view.VisibleColumns.Select(c => c.Caption), Enumerable.Range(1, view.VisibleColumns.Count).Select(c => sheet.Cells[1, c].Text));
+                    int patientColumn = view.VisibleColumns.FindIndex(c => c.FieldName == "PatientID") + 1;
+                    int caseRow = Enumerable.Range(2, view.RowCount).Single(r => sheet.Cells[r, patientColumn].Text == "P1");
+                    Assert.Equal("UserOne", sheet.Cells[caseRow, 3].Text);
+                }
+
+                // The focused case as PDF.
+                string pdf = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pdf");
+                ExcelExportsTests.ThroughSaveDialog(pdf, "PatientMonitor1Year", () => Press(form, "simpleButton_ExportSingleAsPDF"));
+                Assert.Contains("(UserOne)", Encoding.GetEncoding(1252).GetString(File.ReadAllBytes(pdf)));
+            }
         }
     }
 }

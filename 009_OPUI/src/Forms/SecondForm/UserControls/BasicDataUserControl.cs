@@ -58,7 +58,7 @@ namespace OP.UI.Forms.SecondForm.UserControls
             string formName = _basicDataType == BasicDataType.BasicDataKB
                 ? Constants.FormNames.BasicDataKBForm.ToDescription()
                 : Constants.FormNames.BasicDataCaseForm.ToDescription();
-            _filterUserControl = new FilterCommonXtraUserControl(formName) { Dock = DockStyle.Left, Width = 300 };
+            _filterUserControl = new FilterCommonXtraUserControl(formName) { Dock = DockStyle.Left };
 
             gridControlBasicData.Dock = DockStyle.Fill;
             gridControlBasicData.MainView = gridViewBasicData;
