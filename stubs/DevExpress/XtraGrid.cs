@@ -50,6 +50,7 @@ namespace DevExpress.XtraGrid
         private bool syncPending;
         private int bandDepth;
         private bool wrapHeaders;
+        private bool fitPending;
         private SizeF scale = new SizeF(1, 1);
 
         internal readonly DataGridView Grid = new DataGridView();
@@ -74,7 +75,8 @@ namespace DevExpress.XtraGrid
             Grid.CellFormatting += OnCellFormatting;
             Grid.CellPainting += OnCellPainting;
             Grid.Paint += OnGridPaint;
-            Grid.ColumnWidthChanged += (s, e) => UpdateHeaderHeight();
+            Grid.ColumnWidthChanged += (s, e) => { UpdateHeaderHeight(); RequestFitRowHeights(); };
+            Grid.DataBindingComplete += (s, e) => RequestFitRowHeights();
         }
 
         public event EventHandler DataSourceChanged;
@@ -244,11 +246,44 @@ namespace DevExpress.XtraGrid
             }
         }
 
+        /// <summary>
+        /// Rows as high as their wrapped cells' texts (RowAutoHeight, memo columns): Mono's DataGridView
+        /// does not grow a row for wrapped text itself.
+        /// </summary>
+        private void RequestFitRowHeights()
+        {
+            // Once after a burst of width changes (a filling grid changes every column's width).
+            if (!fitPending && IsHandleCreated)
+            {
+                fitPending = true;
+                BeginInvoke(new Action(FitRowHeights));
+            }
+        }
+
+        private void FitRowHeights()
+        {
+            fitPending = false;
+            List<DataGridViewColumn> wrapped = Grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible && c.DefaultCellStyle.WrapMode == DataGridViewTriState.True).ToList();
+            if (wrapped.Count == 0)
+            {
+                return;
+            }
+            Font font = Grid.DefaultCellStyle.Font ?? Grid.Font;
+            foreach (DataGridViewRow row in Grid.Rows)
+            {
+                int height = wrapped.Select(c => TextRenderer.MeasureText(row.Cells[c.Index].FormattedValue as string ?? "", font, new Size(Math.Max(1, c.Width - 6), int.MaxValue), TextFormatFlags.WordBreak).Height + 8)
+                    .Concat(new[] { Grid.RowTemplate.Height }).Max();
+                if (row.Height != height)
+                {
+                    row.Height = height;
+                }
+            }
+        }
+
         private void ApplyViewOptions(GridView view)
         {
             GridOptions options = view.OptionsView;
             Grid.AutoSizeColumnsMode = options.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
-            Grid.AutoSizeRowsMode = options.RowAutoHeight ? DataGridViewAutoSizeRowsMode.AllCells : DataGridViewAutoSizeRowsMode.None;
             if (view.RowHeight > 0)
             {
                 Grid.RowTemplate.Height = view.RowHeight;

@@ -17,6 +17,7 @@ using OP.UI.Forms.SecondForm.MainForm.MDIForms.DKG.KaplanMeier;
 using OP.UI.Forms.SecondForm.MainForm.MDIForms.DKG.QualityOfResults;
 using OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.OptionalIndicators;
 using OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.ProKontinenz;
+using OP.CustomResources.ResourceFiles.KeyData;
 using Xunit;
 
 namespace OP.Tests.UI
@@ -144,9 +145,14 @@ namespace OP.Tests.UI
         public void PatientRecordListsTheSecondCaseOfPatientP005()
         {
             ScreenTestData.LoadAndCompute("centre_2025.xml", 2025);
-            string[] row = ScreenTestData.ShowAsMdiChildAndReadRow(new PatientForm(), "CaseID", "C006");
-
-            Assert.Equal(new[] { "P005", "C006" }, row);
+            PatientForm screen = new PatientForm();
+            using (ScreenTestData.ShowAsMdiChild(screen))
+            {
+                Assert.Equal(new[] { "P005", "C006" }, ScreenTestData.ReadRow(screen, "CaseID", "C006"));
+                // The key figures of the first case, C001: a primary case without a pretherapeutic board
+                // is in the denominator of 2a only.
+                Assert.Equal(new[] { ResourceKeyData.KN_2a, ResourceKeyData.KennzahlDef_2a, "", "X" }, ScreenTestData.ReadRow(screen, "Nr", ResourceKeyData.KN_2a).Take(4));
+            }
         }
 
         [Fact]

@@ -983,7 +983,7 @@ namespace OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.Patient
             this.gridColumnNenner_atIndicators.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gridColumnNenner_atIndicators.AppearanceHeader.Options.UseTextOptions = true;
             this.gridColumnNenner_atIndicators.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.gridColumnNenner_atIndicators.FieldName = "#Nenner";
+            this.gridColumnNenner_atIndicators.FieldName = "Nenner";
             this.gridColumnNenner_atIndicators.MinWidth = 70;
             this.gridColumnNenner_atIndicators.Name = "gridColumnNenner_atIndicators";
             this.gridColumnNenner_atIndicators.Visible = true;
