@@ -44,6 +44,8 @@ namespace OP.Tests.BusinessLayer
             DSPatients.CaseRow c2 = Load();
             DSPatients.SurveysRow post = c2.PatientRow.GetCyclesRows().Single().GetSurveysRows().Single(s => s.SurveyID == 2);
             new DataManager().AddSectionScoresRow(post, "P1", 70, 2, 1, "1", 62.5m, true);
+            // Beside its two comorbidities, "0" (none) is not counted.
+            new DataManager().GetDSPatients().Comorbidities.AddComorbiditiesRow(c2, "0");
 
             PatientMonitor1YearService service = new PatientMonitor1YearService();
             service.ComputeAllPatientMonitor1Year();

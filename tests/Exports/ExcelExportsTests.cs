@@ -175,7 +175,7 @@ namespace OP.Tests.Exports
             using (ExcelPackage zip = Export(f => new ExcelService().ExportZipCodes(f)))
             {
                 ExcelWorksheet sheet = zip.Workbook.Worksheets["ZipCodes"];
-                Assert.Equal(new object[] { "12345", "12345", "12345", null }, Enumerable.Range(2, 4).Select(r => sheet.Cells[r, 1].Value));
+                Assert.Equal(new object[] { "12345", "12345", "12345", "12345", null }, Enumerable.Range(2, 5).Select(r => sheet.Cells[r, 1].Value));
             }
         }
 

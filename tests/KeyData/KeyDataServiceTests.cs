@@ -19,6 +19,7 @@ namespace OP.Tests.KeyData
     /// K3: high risk, definitive percutaneous radiotherapy 76 Gy in 2 Gy fractions with ADT, CTCAE
     /// grade 3, no board.
     /// K4: low risk, RPE 2019, pT2b pN0 R1, no lymphadenectomy, board PRE.
+    /// K5: relapse of K4's patient in 2020, salvage radiotherapy, psycho-oncological care.
     /// The RPE cases carry an empty treatment block.
     /// </summary>
     [Collection("ApplicationData")]
@@ -66,8 +67,10 @@ namespace OP.Tests.KeyData
             // Each figure below counts a case that only its meaning counts.
             // 1b3 high risk: K3 had no brachytherapy.
             Assert.Equal(new[] { "K3" }, Ids(dto.Indicator1b3Numerator));
-            // 6 psycho-oncological care: K1 is not under active surveillance.
-            Assert.Equal(new[] { "K1" }, Ids(dto.Indicator6Numerator));
+            // 6 psycho-oncological care: K1 is not under active surveillance; K4's patient counts
+            // with the relapse of 2020, not with the case of 2019.
+            Assert.Equal(new[] { "K1", "K2", "K3", "K5" }, Ids(dto.Indicator6Denominator).OrderBy(id => id));
+            Assert.Equal(new[] { "K1", "K5" }, Ids(dto.Indicator6Numerator).OrderBy(id => id));
             // 13 complications after radiotherapy: K3 had no RPE.
             Assert.Equal(new[] { "K3" }, Ids(dto.Indicator13Numerator));
             // 17 complications after RPE: K2 had no radiotherapy.

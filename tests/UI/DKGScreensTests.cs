@@ -10,11 +10,13 @@ using DevExpress.XtraGrid.Views.Grid;
 using OP.BusinessLayer.ConstantsBL;
 using OP.BusinessLayer.Model.PatientNames;
 using OP.BusinessLayer.Service.ICIQIIEFBeforeIndicatorYear;
+using OP.BusinessLayer.Service.PCOIndicators;
 using OP.CustomResources.ResourceFiles.ICIQ;
 using OP.CustomResources.ResourceFiles.KeyData;
 using OP.CustomResources.ResourceFiles.PCOIndicators;
 using OP.Data;
 using OP.DataAccesLayer.ApplicationData;
+using OP.DataAccesLayer.DTO;
 using OP.UI.Forms.SecondForm.MainForm.MDIForms.DKG.ICIQ2012;
 using OP.UI.Forms.SecondForm.MainForm.MDIForms.DKG.ICIQ2015;
 using OP.UI.Forms.SecondForm.MainForm.MDIForms.DKG.KeyData;
@@ -63,7 +65,7 @@ namespace OP.Tests.UI
 
         /// <summary>
         /// Double-clicks a cell and returns the title and the case IDs of the patient list that
-        /// opens (closed again at once), or null when none opens.
+        /// opens (closed again at once with Escape), or null when none opens or Escape leaves it open.
         /// </summary>
         private static Tuple<string, string[]> DoubleClickForPatientList(GridControl grid, int row, string fieldName)
         {
@@ -81,8 +83,13 @@ namespace OP.Tests.UI
                     {
                         timer.Stop();
                         IEnumerable<PatientIDCaseIDModel> list = (IEnumerable<PatientIDCaseIDModel>)Descendants(flyout).OfType<GridControl>().First().DataSource;
-                        shown = Tuple.Create(flyout.Text, list.Select(m => m.CaseID).ToArray());
-                        flyout.Close();
+                        // The user closes the list with Escape (no title bar without a window manager).
+                        flyout.FormClosing += (a, b) => shown = Tuple.Create(flyout.Text, list.Select(m => m.CaseID).ToArray());
+                        typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(flyout, new object[] { new KeyEventArgs(Keys.Escape) });
+                        if (shown == null)
+                        {
+                            flyout.Dispose();
+                        }
                     }
                 };
                 timer.Start();
@@ -144,6 +151,12 @@ namespace OP.Tests.UI
             // Nr, definition, target, limits, numerator, denominator: the three cases of 2020,
             // none with a pretherapeutic questionnaire.
             Assert.Equal(new[] { ResourcePCOIndicators.KN_1, ResourcePCOIndicators.KennzahlDef_1, ResourcePCOIndicators.Sollvorgabe_1, ResourcePCOIndicators.Plausibilitatsgrenzen_1, "0", "3" }, row.Take(6));
+
+            // At its target (3 of 6 = 50 %, target at least 50 %) the figure is rated acceptable.
+            PCOIndicatorsDTO dto = new DataManager().GetPCOIndicatorsStandardDTO();
+            dto.Indicator1Numerator = Enumerable.Repeat<DSPatients.CaseRow>(null, 3).ToList();
+            dto.Indicator1Denominator = Enumerable.Repeat<DSPatients.CaseRow>(null, 6).ToList();
+            Assert.Equal(ResourceKeyData.Datenqualitat_allRight, new PCOIndicatorsService().GetUpperGridDataSource()[0].Datenqualitaet);
         }
 
         [Fact]

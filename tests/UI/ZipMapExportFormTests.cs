@@ -17,8 +17,8 @@ namespace OP.Tests.UI
             using (ZipMapExportForm form = new ZipMapExportForm())
             {
                 form.Show();
-                // K1-K3 were introduced in 2020, K4 in 2019; every patient has a postal code.
-                Assert.Equal(ResourceMain.zipMap_Info + ": 3", ((LabelControl)form.Controls.Find("labelControl_ZipCodes", true).Single()).Text);
+                // K1-K3 and K5 were introduced in 2020, K4 in 2019; every patient has a postal code.
+                Assert.Equal(ResourceMain.zipMap_Info + ": 4", ((LabelControl)form.Controls.Find("labelControl_ZipCodes", true).Single()).Text);
             }
         }
     }

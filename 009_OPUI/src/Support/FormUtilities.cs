@@ -115,6 +115,9 @@ namespace OP.UI.Support
                 dialog.StartPosition = FormStartPosition.CenterParent;
                 dialog.ShowInTaskbar = false;
                 dialog.ClientSize = content.Size;
+                // Escape closes the list, also where no window manager gives the dialog a title bar.
+                dialog.KeyPreview = true;
+                dialog.KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) dialog.Close(); };
                 content.Dock = DockStyle.Fill;
                 dialog.Controls.Add(content);
                 dialog.ShowDialog(owner ?? Form.ActiveForm);

@@ -338,7 +338,7 @@ namespace OP.BusinessLayer.Service.KeyData
         /// <summary>
         /// Percentages outside the plausible range are incorrect. Values from the limit up to below
         /// the requirement are questionable, values below the limit do not meet the requirement,
-        /// and values above the requirement are acceptable.
+        /// and values from the requirement up are acceptable.
         /// </summary>
         public static String ComputeCatA_PCO(Decimal prozentVal, Decimal plausiValSmaller, Decimal plausiValGreater,
             Decimal plausiLimit, Decimal requirement)
@@ -352,7 +352,7 @@ namespace OP.BusinessLayer.Service.KeyData
                 datenqualitat = ResourceKeyData.Datenqualitat_allRightImplausible;
             else if (OperatorDelegate.compareValues(prozentVal, Op.LessThan, plausiLimit))
                 datenqualitat = ResourceKeyData.Datenqualitat_requirementNotSatisfied;
-            else if (OperatorDelegate.compareValues(prozentVal, Op.GreaterThan, requirement))
+            else if (OperatorDelegate.compareValues(prozentVal, Op.GreaterThanOrEqual, requirement))
                 datenqualitat = ResourceKeyData.Datenqualitat_allRight;
 
             return datenqualitat;

@@ -267,11 +267,16 @@ namespace OP.BusinessLayer.Service.KeyData
         /// <summary>
         /// 6 psycho-oncological care and 7 social service counselling: denominator = all centre
         /// patients (primary cases and patients with relapse or metastases); numerator = those
-        /// with PsychooncologicalCounseling (6) or SocialserviceCounseling (7) Y.
+        /// with PsychooncologicalCounseling (6) or SocialserviceCounseling (7) Y. The centre-patient
+        /// list holds each patient's first case, so each patient is taken with the case that basic
+        /// data counts: the primary case of the indicator year, else the relapse or metastasis case.
         /// </summary>
         private static List<CaseRow> GetIndicator6And7Denominator(BasicDataDTO basicDataDTO)
         {
-            return Cases(basicDataDTO.centerPatientTotal_total);
+            List<CaseRow> countedCases = Cases(basicDataDTO.primaryCasePatientsTotal_total, basicDataDTO.patientNewlyDiagnosedRelapsRecurence_total, basicDataDTO.patientNewlyDiagnosedDistantMetastasis_total);
+            return Cases(basicDataDTO.centerPatientTotal_total)
+                .Select(p => countedCases.FirstOrDefault(c => c.PatientRow.PatientID == p.PatientRow.PatientID) ?? p)
+                .ToList();
         }
 
         /// <summary>

@@ -119,7 +119,7 @@ namespace OP.BusinessLayer.Service.PatientMonitor1Year
             model.AgeAtPreQuestionnaire = GetAge(model.DateOfBirth, model.DatePreQuestionnaire);
             model.ResidualstatusLokal = new List<string> { "RX", "R0", "R1", "R2" }.Contains(c.MarginStatus) ? c.MarginStatus : string.Empty;
             model.RiskClassification = _patientInfoService.GetRiskClassification(c);
-            model.Comorbidities = c.GetComorbiditiesRows().Count(r => !Utils.isValueEmpty(r.Comorbidity)).ToString();
+            model.Comorbidities = c.GetComorbiditiesRows().Count(r => !Utils.isValueEmpty(r.Comorbidity) && r.Comorbidity != "0").ToString();
 
             DiffPrePostModel incontinence = this.GetDiff_Post_Prae_Incontinence(c);
             model.Diff_Post_Prae_Incontinence = incontinence.DiffAsString;
