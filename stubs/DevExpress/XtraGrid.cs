@@ -53,7 +53,7 @@ namespace DevExpress.XtraGrid
         private bool fitPending;
         private SizeF scale = new SizeF(1, 1);
 
-        internal readonly DataGridView Grid = new DataGridView();
+        internal readonly DataGridView Grid = new ViewGrid();
         internal IList DisplayList;
 
         public GridControl()
@@ -185,7 +185,7 @@ namespace DevExpress.XtraGrid
                 dgvColumn.HeaderText = string.IsNullOrEmpty(column.Caption) ? column.FieldName : column.Caption;
                 dgvColumn.Tag = column;
                 dgvColumn.MinimumWidth = Math.Max(2, Scaled(column.MinWidth));
-                dgvColumn.Width = Math.Max(dgvColumn.MinimumWidth, Scaled(column.Width > 0 ? column.Width : 75));
+                dgvColumn.Width = Math.Max(dgvColumn.MinimumWidth, column.DraggedWidth > 0 ? column.DraggedWidth : Scaled(column.Width > 0 ? column.Width : 75));
                 dgvColumn.FillWeight = dgvColumn.Width;
                 dgvColumn.SortMode = DataGridViewColumnSortMode.NotSortable;
                 if (column.MinWidth > 0 && column.MinWidth == column.MaxWidth)
@@ -456,6 +456,105 @@ namespace DevExpress.XtraGrid
             Font font = band.AppearanceHeader.HasFont ? band.AppearanceHeader.Font : Grid.ColumnHeadersDefaultCellStyle.Font ?? Grid.Font;
             TextRenderer.DrawText(g, band.Caption ?? "", font, rect, SystemColors.ControlText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
         }
+
+        /// <summary>The DataGridView under the view, with the mouse handling of the suite where Mono's differs.</summary>
+        private class ViewGrid : DataGridView
+        {
+            private readonly ToolTip hint = new ToolTip();
+
+            protected override void Dispose(bool disposing)
+            {
+                if (disposing)
+                {
+                    hint.Dispose();
+                }
+                base.Dispose(disposing);
+            }
+
+            /// <summary>A cell whose text is cut shows the whole text as a hint (Mono's grid shows only error texts).</summary>
+            protected override void OnCellMouseEnter(DataGridViewCellEventArgs e)
+            {
+                base.OnCellMouseEnter(e);
+                if (e.RowIndex < 0 || e.ColumnIndex < 0)
+                {
+                    return;
+                }
+                DataGridViewCell cell = Rows[e.RowIndex].Cells[e.ColumnIndex];
+                string text = cell.FormattedValue as string ?? "";
+                Rectangle bounds = GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
+                bool wrap = cell.InheritedStyle.WrapMode == DataGridViewTriState.True;
+                Size size = TextRenderer.MeasureText(text, cell.InheritedStyle.Font ?? Font, new Size(wrap ? Math.Max(1, bounds.Width - 6) : int.MaxValue, int.MaxValue), wrap ? TextFormatFlags.WordBreak : TextFormatFlags.SingleLine);
+                if (size.Width > bounds.Width - 6 || size.Height + 8 > bounds.Height && wrap)
+                {
+                    // Below the cell, inside the screen (Mono's hint is one line and not moved into it).
+                    int right = PointToClient(new Point(Screen.FromControl(this).Bounds.Right, 0)).X;
+                    hint.Show(text, this, Math.Max(0, Math.Min(bounds.Left, right - TextRenderer.MeasureText(text, Font).Width - 16)), bounds.Bottom);
+                }
+            }
+
+            protected override void OnCellMouseLeave(DataGridViewCellEventArgs e)
+            {
+                base.OnCellMouseLeave(e);
+                hint.Hide(this);
+            }
+
+            /// <summary>
+            /// Ctrl+click adds the row to the selection or takes it out: Mono's bound grid moves the current row
+            /// first, which leaves that row alone selected, and then toggles it off.
+            /// </summary>
+            protected override void OnMouseDown(MouseEventArgs e)
+            {
+                int row = HitTest(e.X, e.Y).RowIndex;
+                bool toggle = row >= 0 && MultiSelect && SelectionMode == DataGridViewSelectionMode.FullRowSelect && (ModifierKeys & Keys.Control) == Keys.Control;
+                List<DataGridViewRow> selected = SelectedRows.Cast<DataGridViewRow>().ToList();
+                base.OnMouseDown(e);
+                if (toggle)
+                {
+                    selected.ForEach(r => r.Selected = true);
+                    Rows[row].Selected = !selected.Contains(Rows[row]);
+                }
+            }
+
+            /// <summary>
+            /// A header border dragged: in a filling view the next column (the last one's left neighbour) takes the
+            /// difference, and the fill keeps the widths (Mono's fill went back to the old ones); the columns keep
+            /// them when they are built anew.
+            /// </summary>
+            protected override void OnMouseUp(MouseEventArgs e)
+            {
+                int[] widths = Columns.Cast<DataGridViewColumn>().Select(c => c.Width).ToArray();
+                base.OnMouseUp(e);
+                DataGridViewColumn resized = Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Width != widths[c.Index]);
+                if (resized == null)
+                {
+                    return;
+                }
+                List<DataGridViewColumn> visible = Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
+                int index = visible.IndexOf(resized);
+                DataGridViewColumn neighbour = index + 1 < visible.Count ? visible[index + 1] : index > 0 ? visible[index - 1] : null;
+                if (neighbour != null && AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.Fill)
+                {
+                    int before = neighbour.Width;
+                    neighbour.Width = Math.Max(neighbour.MinimumWidth, before - (resized.Width - widths[resized.Index]));
+                    resized.Width = widths[resized.Index] + before - neighbour.Width;
+                }
+                visible.ForEach(c => { c.FillWeight = c.Width; ((GridColumn)c.Tag).DraggedWidth = c.Width; });
+            }
+
+            /// <summary>
+            /// The wheel stops at the last page: Mono's wheel moved the scroll bar on past it, where the rows no
+            /// longer follow, so turning it back seemed dead.
+            /// </summary>
+            protected override void OnMouseWheel(MouseEventArgs e)
+            {
+                base.OnMouseWheel(e);
+                int last = Math.Max(VerticalScrollBar.Minimum, VerticalScrollBar.Maximum - VerticalScrollBar.LargeChange + 1);
+                if (VerticalScrollBar.Value > last)
+                {
+                    VerticalScrollBar.Value = last;
+                }
+            }
+        }
     }
 
     public class GridSplitContainer : Panel, ISupportInitialize
@@ -484,6 +583,9 @@ namespace DevExpress.XtraGrid.Columns
         private int width;
 
         internal ColumnView View;
+
+        /// <summary>The width the user dragged the column to; it outlasts the rebuilds of the grid's columns.</summary>
+        internal int DraggedWidth;
 
         public string Name { get; set; }
         public string FieldName { get; set; }

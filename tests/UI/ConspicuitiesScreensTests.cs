@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -60,6 +61,21 @@ namespace OP.Tests.UI
                 form.Show();
                 Assert.Equal("DocumentationDeficienciesForm", form.Name);
                 Assert.Equal(new[] { "K1", "K4" }, CaseIDs(form));
+
+                // The border between the XML values and the message dragged 80 pixels to the left widens the
+                // message, the grid still filling its width, also after the filter is applied again.
+                DataGridView dgv = Find<GridControl>(form, "gridControl_Conspicuities").Controls.OfType<DataGridView>().Single();
+                Func<DataGridViewColumn> message = () => dgv.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == "ErrorMessage");
+                int width = message().Width;
+                int total = dgv.Columns.Cast<DataGridViewColumn>().Sum(c => c.Width);
+                int border = dgv.GetColumnDisplayRectangle(message().Index - 1, false).Right - 2;
+                ScreenTestData.Mouse(dgv, "OnMouseDown", border, 5);
+                ScreenTestData.Mouse(dgv, "OnMouseMove", border - 80, 5);
+                ScreenTestData.Mouse(dgv, "OnMouseUp", border - 80, 5);
+                Find<SimpleButton>(form, "simpleButton_ApplyFilter").PerformClick();
+                dgv.PerformLayout();
+                Assert.InRange(message().Width, width + 78, width + 82);
+                Assert.InRange(dgv.Columns.Cast<DataGridViewColumn>().Sum(c => c.Width), total - 2, total + 2);
             }
         }
     }

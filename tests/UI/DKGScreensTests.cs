@@ -122,6 +122,22 @@ namespace OP.Tests.UI
                 Assert.Equal(new[] { "K1", "K2" }, numerator.Item2);
                 Assert.Null(DoubleClickForPatientList(grid, view.LocateByValue("Nr", ResourceKeyData.KN_2a), "Kennzahldefinition"));
 
+                // A click, the wheel down to the end and one step up: the view moves up, and 2a keeps the
+                // height of its wrapped definition.
+                DataGridView dgv = grid.Controls.OfType<DataGridView>().Single();
+                Application.DoEvents();
+                int height = dgv.Rows[view.LocateByValue("Nr", ResourceKeyData.KN_2a)].Height;
+                Assert.True(height > dgv.RowTemplate.Height);
+                ScreenTestData.Mouse(dgv, "OnMouseDown", 50, dgv.ColumnHeadersHeight + 5);
+                for (int i = 0; i < 20; i++)
+                {
+                    ScreenTestData.Mouse(dgv, "OnMouseWheel", 50, 50, -120);
+                }
+                int bottom = dgv.HitTest(50, dgv.ColumnHeadersHeight + 2).RowIndex;
+                ScreenTestData.Mouse(dgv, "OnMouseWheel", 50, 50, 120);
+                Assert.True(dgv.HitTest(50, dgv.ColumnHeadersHeight + 2).RowIndex < bottom);
+                Assert.Equal(height, dgv.Rows[view.LocateByValue("Nr", ResourceKeyData.KN_2a)].Height);
+
                 // Low risk only leaves K1 (2019's K4 is outside the indicator year); reset brings all back.
                 Find<CheckEdit>(form, "checkEditLowRisk_filter").Checked = true;
                 Find<SimpleButton>(form, "simpleButtonApplyFilter").PerformClick();

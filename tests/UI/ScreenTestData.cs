@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
@@ -95,6 +96,15 @@ namespace OP.Tests.UI
                 Assert.Same(main, screen.MdiParent);
                 return ReadRow(screen, fieldName, rowText);
             }
+        }
+
+        /// <summary>
+        /// Hands a mouse event (OnMouseDown, OnMouseUp, OnMouseWheel, ...) to the control's own handling, as
+        /// the window system does.
+        /// </summary>
+        public static void Mouse(Control control, string handler, int x, int y, int delta = 0)
+        {
+            typeof(Control).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, y, delta) });
         }
 
         private static IEnumerable<Control> Descendants(Control parent)

@@ -1,11 +1,14 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using OP.BusinessLayer.ConstantsBL;
 using OP.CustomResources.ResourceFiles.Main;
+using OP.Tests.Exports;
 using OP.UI.Forms.SecondForm.MainForm.MDIForms.Analysis_Export;
 using OP.UI.Forms.SecondForm.MainForm.MDIForms.Info;
 using OP.UI.Forms.SecondForm.ModalForms;
@@ -89,17 +92,34 @@ namespace OP.Tests.UI
         }
 
         [Fact]
-        public void ProPExportFormListsThePrimaryCasesWithRPE()
+        public void ProPExportFormListsThePrimaryCasesWithRPEAndExportsTheCtrlClickedOnes()
         {
             ScreenTestData.LoadAndCompute();
             using (ProPExportForm form = new ProPExportForm())
             {
                 form.Show();
-                GridView view = (GridView)Find<GridControl>(form, "gridControl_Cases").MainView;
+                GridControl grid = Find<GridControl>(form, "gridControl_Cases");
+                GridView view = (GridView)grid.MainView;
                 // K3 was treated by radiotherapy.
                 Assert.Equal(new[] { "K1", "K2", "K4" }, Enumerable.Range(0, view.RowCount).Select(r => view.GetRowCellDisplayText(r, "CaseID")));
                 Assert.Equal("P4", view.GetRowCellDisplayText(2, "PatientID"));
                 Assert.True(Find<SimpleButton>(form, "simpleButton_Export").Enabled);
+
+                // A click on K1, a Ctrl+click on K4 (Mono's keyboard state holds Ctrl meanwhile): the file holds both.
+                DataGridView dgv = grid.Controls.OfType<DataGridView>().Single();
+                Application.DoEvents();
+                ScreenTestData.Mouse(dgv, "OnMouseDown", 5, dgv.GetRowDisplayRectangle(0, false).Y + 5);
+                object keyboard = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUIX11").GetField("Keyboard", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+                byte[] keys = (byte[])keyboard.GetType().GetField("key_state_table", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(keyboard);
+                keys[(int)Keys.ControlKey] = 0x80;
+                ScreenTestData.Mouse(dgv, "OnMouseDown", 5, dgv.GetRowDisplayRectangle(2, false).Y + 5);
+                keys[(int)Keys.ControlKey] = 0;
+                string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
+                ExcelExportsTests.ThroughSaveDialog(file, "pro-p", () => Find<SimpleButton>(form, "simpleButton_Export").PerformClick());
+                string xml = File.ReadAllText(file);
+                Assert.Contains("<Fallnummer>K1</Fallnummer>", xml);
+                Assert.Contains("<Fallnummer>K4</Fallnummer>", xml);
+                Assert.DoesNotContain("<Fallnummer>K2</Fallnummer>", xml);
             }
         }
     }
