@@ -995,11 +995,11 @@ namespace DevExpress.XtraGrid.Views.Base
             return GridControl.InvalidRowHandle;
         }
 
-        /// <summary>Rows of the selected cells in ascending order; the focused row when nothing is selected.</summary>
+        /// <summary>Rows of the selected cells in ascending order; without multi-selection, the focused row when nothing is selected.</summary>
         public int[] GetSelectedRows()
         {
             int[] rows = Grid == null ? new int[0] : Grid.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex).Distinct().OrderBy(r => r).ToArray();
-            if (rows.Length == 0 && IsValidRowHandle(FocusedRowHandle) && Grid != null && Grid.CurrentCell != null)
+            if (rows.Length == 0 && (this as GridView)?.OptionsSelection.MultiSelect != true && IsValidRowHandle(FocusedRowHandle) && Grid != null && Grid.CurrentCell != null)
             {
                 rows = new[] { FocusedRowHandle };
             }

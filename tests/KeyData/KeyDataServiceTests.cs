@@ -20,6 +20,7 @@ namespace OP.Tests.KeyData
     /// grade 3, no board.
     /// K4: low risk, RPE 2019, pT2b pN0 R1, no lymphadenectomy, board PRE.
     /// K5: relapse of K4's patient in 2020, salvage radiotherapy, psycho-oncological care.
+    /// K6: distant metastasis of K4's patient in 2020, ADT, social service counselling.
     /// The RPE cases carry an empty treatment block.
     /// </summary>
     [Collection("ApplicationData")]
@@ -68,9 +69,12 @@ namespace OP.Tests.KeyData
             // 1b3 high risk: K3 had no brachytherapy.
             Assert.Equal(new[] { "K3" }, Ids(dto.Indicator1b3Numerator));
             // 6 psycho-oncological care: K1 is not under active surveillance; K4's patient counts
-            // with the relapse of 2020, not with the case of 2019.
+            // once, with the relapse of 2020, not with the case of 2019.
             Assert.Equal(new[] { "K1", "K2", "K3", "K5" }, Ids(dto.Indicator6Denominator).OrderBy(id => id));
             Assert.Equal(new[] { "K1", "K5" }, Ids(dto.Indicator6Numerator).OrderBy(id => id));
+            // 7 social service counselling: K4's patient counts with the metastasis of 2020, which had it.
+            Assert.Equal(new[] { "K1", "K2", "K3", "K6" }, Ids(dto.Indicator7Denominator).OrderBy(id => id));
+            Assert.Equal(new[] { "K6" }, Ids(dto.Indicator7Numerator));
             // 13 complications after radiotherapy: K3 had no RPE.
             Assert.Equal(new[] { "K3" }, Ids(dto.Indicator13Numerator));
             // 17 complications after RPE: K2 had no radiotherapy.

@@ -65,7 +65,7 @@ namespace OP.Tests.UI
 
         /// <summary>
         /// Double-clicks a cell and returns the title and the case IDs of the patient list that
-        /// opens (closed again at once with Escape), or null when none opens or Escape leaves it open.
+        /// opens (closed again at once with Escape, the grid keeping the focus), or null when none opens or Escape leaves it open.
         /// </summary>
         private static Tuple<string, string[]> DoubleClickForPatientList(GridControl grid, int row, string fieldName)
         {
@@ -93,8 +93,11 @@ namespace OP.Tests.UI
                     }
                 };
                 timer.Start();
+                dgv.Focus();
                 typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dgv, new object[] { new MouseEventArgs(MouseButtons.Left, 2, bounds.X + 2, bounds.Y + 2, 0) });
             }
+            // The grid has the focus back, so the wheel and the arrow keys work in it.
+            Assert.True(dgv.Focused);
             return shown;
         }
 

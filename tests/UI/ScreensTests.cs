@@ -92,7 +92,7 @@ namespace OP.Tests.UI
         }
 
         [Fact]
-        public void ProPExportFormListsThePrimaryCasesWithRPEAndExportsTheCtrlClickedOnes()
+        public void ProPExportFormListsThePrimaryCasesWithRPEAndExportsTheCtrlClickedOnesOrNone()
         {
             ScreenTestData.LoadAndCompute();
             using (ProPExportForm form = new ProPExportForm())
@@ -105,16 +105,23 @@ namespace OP.Tests.UI
                 Assert.Equal("P4", view.GetRowCellDisplayText(2, "PatientID"));
                 Assert.True(Find<SimpleButton>(form, "simpleButton_Export").Enabled);
 
-                // A click on K1, a Ctrl+click on K4 (Mono's keyboard state holds Ctrl meanwhile): the file holds both.
+                // A click on K1, a Ctrl+click on K1 (Mono's keyboard state holds Ctrl meanwhile): nothing is selected and nothing written.
                 DataGridView dgv = grid.Controls.OfType<DataGridView>().Single();
                 Application.DoEvents();
                 ScreenTestData.Mouse(dgv, "OnMouseDown", 5, dgv.GetRowDisplayRectangle(0, false).Y + 5);
                 object keyboard = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUIX11").GetField("Keyboard", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
                 byte[] keys = (byte[])keyboard.GetType().GetField("key_state_table", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(keyboard);
                 keys[(int)Keys.ControlKey] = 0x80;
+                ScreenTestData.Mouse(dgv, "OnMouseDown", 5, dgv.GetRowDisplayRectangle(0, false).Y + 5);
+                string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
+                ExcelExportsTests.ThroughSaveDialog(file, "pro-p", () => Find<SimpleButton>(form, "simpleButton_Export").PerformClick());
+                Assert.False(File.Exists(file));
+                Assert.True(form.Visible);
+
+                // Ctrl+clicks on K1 and K4: the file holds both.
+                ScreenTestData.Mouse(dgv, "OnMouseDown", 5, dgv.GetRowDisplayRectangle(0, false).Y + 5);
                 ScreenTestData.Mouse(dgv, "OnMouseDown", 5, dgv.GetRowDisplayRectangle(2, false).Y + 5);
                 keys[(int)Keys.ControlKey] = 0;
-                string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
                 ExcelExportsTests.ThroughSaveDialog(file, "pro-p", () => Find<SimpleButton>(form, "simpleButton_Export").PerformClick());
                 string xml = File.ReadAllText(file);
                 Assert.Contains("<Fallnummer>K1</Fallnummer>", xml);

@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -120,7 +121,11 @@ namespace OP.UI.Support
                 dialog.KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) dialog.Close(); };
                 content.Dock = DockStyle.Fill;
                 dialog.Controls.Add(content);
+                // Mono gives the focus to no control when the list closes: it goes back to the one that had it.
+                Control focused = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.ContainsFocus);
+                while (focused is ContainerControl container && container.ActiveControl != null) focused = container.ActiveControl;
                 dialog.ShowDialog(owner ?? Form.ActiveForm);
+                focused?.Focus();
             }
         }
 

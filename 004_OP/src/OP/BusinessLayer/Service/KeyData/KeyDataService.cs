@@ -4,6 +4,7 @@ using OP.BusinessLayer.Service.ICIQIIEFIndicatorYear;
 using OP.DataAccesLayer.ApplicationData;
 using OP.DataAccesLayer.DTO;
 using OP.Util;
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -90,9 +91,9 @@ namespace OP.BusinessLayer.Service.KeyData
             dto.Indicator4Numerator = GetIndicator4Numerator(basicDataDTO);
             dto.Indicator5Denominator = GetIndicator5Denominator(basicDataDTO);
             dto.Indicator5Numerator = dto.Indicator5Denominator.FindAll(c => IsIndicator5NumeratorCondition(c));
-            dto.Indicator6Denominator = GetIndicator6And7Denominator(basicDataDTO);
+            dto.Indicator6Denominator = GetIndicator6And7Denominator(basicDataDTO, c => c.PsychooncologicalCounseling == Yes);
             dto.Indicator6Numerator = dto.Indicator6Denominator.FindAll(c => c.PsychooncologicalCounseling == Yes);
-            dto.Indicator7Denominator = GetIndicator6And7Denominator(basicDataDTO);
+            dto.Indicator7Denominator = GetIndicator6And7Denominator(basicDataDTO, c => c.SocialserviceCounseling == Yes);
             dto.Indicator7Numerator = dto.Indicator7Denominator.FindAll(c => c.SocialserviceCounseling == Yes);
             dto.Indicator8Denominator = GetIndicator8Denominator(basicDataDTO);
             dto.Indicator8Numerator = dto.Indicator8Denominator.FindAll(c => IsIndicator8NumeratorCondition(c));
@@ -268,14 +269,15 @@ namespace OP.BusinessLayer.Service.KeyData
         /// 6 psycho-oncological care and 7 social service counselling: denominator = all centre
         /// patients (primary cases and patients with relapse or metastases); numerator = those
         /// with PsychooncologicalCounseling (6) or SocialserviceCounseling (7) Y. The centre-patient
-        /// list holds each patient's first case, so each patient is taken with the case that basic
-        /// data counts: the primary case of the indicator year, else the relapse or metastasis case.
+        /// list holds each patient's first case, so each patient is taken with a case that basic
+        /// data counts for the indicator year: the first one with the care, else the primary case,
+        /// else the relapse or metastasis case.
         /// </summary>
-        private static List<CaseRow> GetIndicator6And7Denominator(BasicDataDTO basicDataDTO)
+        private static List<CaseRow> GetIndicator6And7Denominator(BasicDataDTO basicDataDTO, Func<CaseRow, bool> cared)
         {
             List<CaseRow> countedCases = Cases(basicDataDTO.primaryCasePatientsTotal_total, basicDataDTO.patientNewlyDiagnosedRelapsRecurence_total, basicDataDTO.patientNewlyDiagnosedDistantMetastasis_total);
             return Cases(basicDataDTO.centerPatientTotal_total)
-                .Select(p => countedCases.FirstOrDefault(c => c.PatientRow.PatientID == p.PatientRow.PatientID) ?? p)
+                .Select(p => countedCases.Where(c => c.PatientRow.PatientID == p.PatientRow.PatientID).OrderByDescending(cared).FirstOrDefault() ?? p)
                 .ToList();
         }
 
