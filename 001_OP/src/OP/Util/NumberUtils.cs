@@ -182,7 +182,7 @@ namespace OP.Util
             }
             else
             {
-                return Math.Round(d);
+                return Math.Round(d, MidpointRounding.AwayFromZero);
             }
         }
 
@@ -243,7 +243,9 @@ namespace OP.Util
         {
             // The result is always a boxed double, produced by roundNumber, whatever the operand
             // types.
-            object result = Divide(firstNumber, secondNumber);
+            object result = (IsInteger(firstNumber) && IsInteger(secondNumber))
+                ? Divide(Convert.ToDecimal(firstNumber), secondNumber)
+                : Divide(firstNumber, secondNumber);
             result = Multiply(result, 100);
             result = roundNumber(result, 2);
             return result;
