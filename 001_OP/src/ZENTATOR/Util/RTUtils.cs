@@ -370,26 +370,26 @@ namespace OP.Util
 		public static string FormatDateTimeForRowFilter(DateTime data)
 		{
 			string tmIu;
-			tmIu = "#" + data.ToString("MM/dd/yyyy") + "#";
+			tmIu = "#" + data.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "#";
 			return tmIu;
 		}
         public static string FormatDateForRowFilter(DateTime data)
         {
             string tmIu;            
-            tmIu = "#" + data.ToString("MM/dd/yyyy") + "#";
+            tmIu = "#" + data.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "#";
             return tmIu;
         }
         public static string FormatTimeForRowFilter(DateTime data)
         {
             string tmIu;
-            tmIu = "#" + data.ToString("hh:mm:ss tt") + "#";
+            tmIu = "#" + data.ToString("hh:mm:ss tt", CultureInfo.InvariantCulture) + "#";
             return tmIu;
         }
 
         public static string FormatDateAndTimeForRowFilter(DateTime data)
         {
             string tmIu;           
-            tmIu = "#" + data.ToString("MM/dd/yyyy HH:mm:ss tt", new CultureInfo("en-US").DateTimeFormat) + "#";
+            tmIu = "#" + data.ToString("MM/dd/yyyy HH:mm:ss", new CultureInfo("en-US").DateTimeFormat) + "#";
 
             return tmIu;
         }
