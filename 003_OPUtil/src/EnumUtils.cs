@@ -9,7 +9,10 @@ namespace OP.Util
     {
         public static string descriptionValueOf(Enum value)
         {
-            DescriptionAttribute[] da = (DescriptionAttribute[])(value.GetType().GetField(value.ToString())).GetCustomAttributes(typeof(DescriptionAttribute), false);
+            var field = value.GetType().GetField(value.ToString());
+            if (field == null)
+                return value.ToString();
+            DescriptionAttribute[] da = (DescriptionAttribute[])field.GetCustomAttributes(typeof(DescriptionAttribute), false);
             if (da.Length == 0)                            
                 return value.ToString();
             

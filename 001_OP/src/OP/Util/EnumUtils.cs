@@ -10,9 +10,9 @@ namespace OP.Util
         public static string descriptionValueOf(this Enum value)
         {
             // A value that is not a single named member, such as an undefined number or a flags
-            // combination, finds no field and throws NullReferenceException.
-            DescriptionAttribute[] attributes = (DescriptionAttribute[])value.GetType().GetField(value.ToString()).GetCustomAttributes(typeof(DescriptionAttribute), false);
-            return attributes.Length > 0 ? attributes[0].Description : value.ToString();
+            // combination, finds no field and gives its plain text.
+            DescriptionAttribute[] attributes = (DescriptionAttribute[])value.GetType().GetField(value.ToString())?.GetCustomAttributes(typeof(DescriptionAttribute), false);
+            return attributes?.Length > 0 ? attributes[0].Description : value.ToString();
         }
 
         public static string ToDescription(this Enum value)
