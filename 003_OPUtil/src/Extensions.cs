@@ -93,7 +93,9 @@ namespace OP.Util
         public static IEnumerable<TSource> DistinctBy<TSource, TKey>(this IEnumerable<TSource> source, Func<TSource, TKey> keySelector)
         {
             var knownKeys = new HashSet<TKey>();
-            return source.Where(element => knownKeys.Add(keySelector(element)));
+            foreach (var element in source)
+                if (knownKeys.Add(keySelector(element)))
+                    yield return element;
         }
 
         /// <summary>

@@ -72,9 +72,10 @@ namespace OP.Util
         {
             HashSet<TKey> knownKeys = new HashSet<TKey>();
 
-            // The set is captured by the query, so enumerate the result only once: a second pass
-            // sees every key as known and yields nothing. The first element per key is kept.
-            return source.Where(element => knownKeys.Add(keySelector(element)));
+            // Each pass over the result starts with its own set. The first element per key is kept.
+            foreach (var element in source)
+                if (knownKeys.Add(keySelector(element)))
+                    yield return element;
         }
 
         public static IEnumerable<TA> ExceptCustom<TA, TB, TK>(
