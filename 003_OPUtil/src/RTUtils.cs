@@ -259,23 +259,23 @@ namespace OP.Util
         [Obsolete("Folositi RTutils.FormatValForRowFilter")]
         public static string FormatDateTimeForRowFilter(DateTime data)
         {
-            return "#" + data.ToString("MM/dd/yyyy") + "#";
+            return "#" + data.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "#";
         }
 
         public static string FormatDateForRowFilter(DateTime data)
         {
-            return "#" + data.ToString("MM/dd/yyyy") + "#";
+            return "#" + data.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "#";
 
         }
 
         public static string FormatTimeForRowFilter(DateTime data)
         {
-            return "#" + data.ToString("hh:mm:ss tt") + "#";
+            return "#" + data.ToString("hh:mm:ss tt", new CultureInfo("en-US").DateTimeFormat) + "#";
         }
 
         public static string FormatDateAndTimeForRowFilter(DateTime data)
         {
-            return "#" + data.ToString("MM/dd/yyyy HH:mm:ss tt", new CultureInfo("en-US").DateTimeFormat) + "#";
+            return "#" + data.ToString("MM/dd/yyyy hh:mm:ss tt", new CultureInfo("en-US").DateTimeFormat) + "#";
         }
 
         public static string FormatDateCurrentThreadCulture(DateTime data)
