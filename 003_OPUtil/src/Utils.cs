@@ -626,8 +626,7 @@ namespace OP.Util
             // LastIndexOf gives -1, so a three-character value such as "123" also takes this path.
             if (((value.LastIndexOf(doubleSeparator) + 4) == value.Count()))
             {
-                // If TryParse fails, defaultValue is returned. This is the only path of this
-                // method on which the default protects against bad input.
+                // If TryParse fails, defaultValue is returned.
                 result = double.TryParse(value, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.CurrentCulture, out result) ? result : defaultValue;
             }
             else
@@ -643,9 +642,8 @@ namespace OP.Util
                     tempString = String.Join(string.Empty, values.Take(values.Count() - 1).ToArray());
                     tempString = String.Format("{0}.{1}", tempString, values.Last());
                 }
-                // Parse throws on text that is not a number, so on this path defaultValue is never
-                // returned and callers must handle the exception.
-                result = double.Parse(tempString, System.Globalization.CultureInfo.InvariantCulture);
+                // Text that is not a number gives defaultValue on this path as well.
+                result = double.TryParse(tempString, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out result) ? result : defaultValue;
             }
             return result;
         }

@@ -597,10 +597,9 @@ namespace OP.Util
                     formattedValue = string.Join(string.Empty, splittedValue.Take(splittedValue.Count() - 1).ToArray());
                     formattedValue = $"{formattedValue}.{splittedValue.Last()}";
                 }
-                // A string that is still not a number after normalising makes double.Parse throw
-                // here, and this overload does not catch it; the default value applies only to
-                // empty input and to the culture-aware branch.
-                result = double.Parse(formattedValue, CultureInfo.InvariantCulture);
+                // A string that is still not a number after normalising gives the default value
+                // here as well.
+                result = double.TryParse(formattedValue, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out result) ? result : defaultValue;
             }
 
             return result;
