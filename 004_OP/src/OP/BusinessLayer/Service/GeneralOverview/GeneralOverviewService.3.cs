@@ -291,7 +291,7 @@ namespace OP.BusinessLayer.Service.GeneralOverview
         generalOverviewDTO.PosttherapeuticQuestionnaireAfter2Years_Total = CommonService.GetSumOfCases(generalOverviewDTO.PosttherapeuticQuestionnaireAfter2Years_CurrentYear, generalOverviewDTO.PosttherapeuticQuestionnaireAfter2Years_IndicatorYear, generalOverviewDTO.PosttherapeuticQuestionnaireAfter2Years_PreIndicatorYear, generalOverviewDTO.PosttherapeuticQuestionnaireAfter2Years_OtherYears, generalOverviewDTO.PosttherapeuticQuestionnaireAfter2Years_NonDeterminable);
 
         //During analysis period.
-        generalOverviewDTO.PosttherapeuticQuestionnaireAfter2Years_AnalysisPeriod_PCO = this.GetPosttherapeuticQuestionnaireCasesAfter2Years(generalOverviewDTO.PosttherapeuticQuestionnaireAfter1Year_Total);
+        generalOverviewDTO.PosttherapeuticQuestionnaireAfter2Years_AnalysisPeriod_PCO = this.GetPosttherapeuticQuestionnaireCasesAfter2Years(generalOverviewDTO.PosttherapeuticQuestionnaireAfter1Year_AnalysisPeriod_PCO);
 
         //Post therapeutic participation rate.
         generalOverviewDTO.PosttherapeuticParticipationRateAfter2Years_CurrentYear = Utils.ComputeProzentWithProzentZeichen(generalOverviewDTO.PosttherapeuticQuestionnaireAfter1Year_CurrentYear.Count, generalOverviewDTO.PosttherapeuticQuestionnaireAfter2Years_CurrentYear.Count, "-");
