@@ -687,10 +687,10 @@ namespace OP.BusinessLayer.Service.KaplanMeier
                 //All existing Follow-Ups to a case
                 var allFollowUpRows = c.GetFollowUpRowsWhichAreNotEmpty().ToList();
 
-                // A case with no non-empty follow-ups is added once as not categorized, with time
-                // 0. The block below is skipped because its Count > 0 guard fails, so no second
-                // row is added.
-                if (allFollowUpRows.Count() == 0)
+                // A case lacking a diagnosis date or non-empty follow-ups is added once as not
+                // categorized, with time 0. The block below is skipped because its guard fails, so
+                // no second row is added.
+                if (startDate.IsDateMinValue() || allFollowUpRows.Count() == 0)
                 {
                     KMTimeAndStatusList.Add(
                                               new KaplanMeierTimeAndStatusModel(
@@ -711,7 +711,7 @@ namespace OP.BusinessLayer.Service.KaplanMeier
                     int dateUntilCensorOrEvent = -1;
                 int censorOrEvent = -1;
                 bool wasCaseCategorized = false;
-                if (allFollowUpRows.Count() > 0)
+                if (!startDate.IsDateMinValue() && allFollowUpRows.Count() > 0)
                 {
 
                     //Event/Censor-Type is recurrence 
