@@ -148,9 +148,9 @@ namespace OP.CustomResources.ResourceFiles.PatientInfo {
         /// <summary>
         ///   Looks up a localized string similar to Lokal begrenzt, hohes Risiko.
         /// </summary>
-        public static string risk_locallyAdvanced_highRisk {
+        public static string risk_locallyConfined_highRisk {
             get {
-                return ResourceManager.GetString("risk_locallyAdvanced_highRisk", resourceCulture);
+                return ResourceManager.GetString("risk_locallyConfined_highRisk", resourceCulture);
             }
         }
         

@@ -491,7 +491,7 @@ namespace OP.BusinessLayer.Service.PatientInfo
                 if (CommonService.IsAdvancedM1Risk(c)) risk_classification = ResourcePatientInfo.risk_advancedM1;
                 else if (CommonService.IsAdvancedN1Risk(c)) risk_classification = ResourcePatientInfo.risk_advancedN1;
                 else if (CommonService.IsLocallyAdvancedRisk(c)) risk_classification = ResourcePatientInfo.risk_locallyAdvanced;
-                else if (CommonService.IsLocallyLimitedHighRisk(c)) risk_classification = ResourcePatientInfo.risk_locallyAdvanced_highRisk;
+                else if (CommonService.IsLocallyLimitedHighRisk(c)) risk_classification = ResourcePatientInfo.risk_locallyConfined_highRisk;
                 else if (CommonService.IsLocallyLimitedMediumRisk(c)) risk_classification = ResourcePatientInfo.risk_locallyConfined_mediumRisk;
                 else if (CommonService.IsLocallyLimitedLowRisk(c)) risk_classification = ResourcePatientInfo.risk_locallyConfined_lowRisk;
             }
