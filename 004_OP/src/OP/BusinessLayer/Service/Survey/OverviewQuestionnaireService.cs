@@ -1761,8 +1761,8 @@ namespace OP.BusinessLayer.Service.Survey
 		/// <summary>
 		/// Answer rate for one list. Answers are read from the last PreQuestionnaire row of each
 		/// case's patient. The accumulated number is handed to
-		/// Utils.ComputeProzentWithProzentZeichen with 33 as its first argument and "-" as its
-		/// third.
+		/// Utils.ComputeProzentWithProzentZeichen with 33 per case as its first argument and "-"
+		/// as its third.
 		/// </summary>
 		private string GetRateOfAnsweredQuestions(List<Data.DSPatients.CaseRow> caseList)
 		{
@@ -1779,46 +1779,47 @@ namespace OP.BusinessLayer.Service.Survey
 				// returns last.
 				PreQuestionnaireRow preQuestionnaireRow = caseRow.PatientRow.GetPreQuestionnaireRows().LastOrDefault();
 
+				answeredQuestions = 0;
 				if (!Utils.isValueEmpty(preQuestionnaireRow.Question1)) answeredQuestions++;
-				else if (!Utils.isValueEmpty(preQuestionnaireRow.Question2)) answeredQuestions++;
-				else if (!Utils.isValueEmpty(preQuestionnaireRow.Question3)) answeredQuestions++;
-				else if (!Utils.isValueEmpty(preQuestionnaireRow.Question4a)) answeredQuestions++;
-				else if (!Utils.isValueEmpty(preQuestionnaireRow.Question4b)) answeredQuestions++;
-				else if (!Utils.isValueEmpty(preQuestionnaireRow.Question4c)) answeredQuestions++;
-				else if (!Utils.isValueEmpty(preQuestionnaireRow.Question4d)) answeredQuestions++;
-				else if (!Utils.isValueEmpty(preQuestionnaireRow.Question4e)) answeredQuestions++;
-				else if (!Utils.isValueEmpty(preQuestionnaireRow.Question5)) answeredQuestions++;
-				else if (!Utils.isValueEmpty(preQuestionnaireRow.Question6a)) answeredQuestions++;
-				else if (!Utils.isValueEmpty(preQuestionnaireRow.Question6b)) answeredQuestions++;
-				else if (!Utils.isValueEmpty(preQuestionnaireRow.Question6c)) answeredQuestions++;
-				else if (!Utils.isValueEmpty(preQuestionnaireRow.Question6d)) answeredQuestions++;
-				else if (!Utils.isValueEmpty(preQuestionnaireRow.Question6e)) answeredQuestions++;
-				else if (!Utils.isValueEmpty(preQuestionnaireRow.Question7)) answeredQuestions++;
-				else if (!Utils.isValueEmpty(preQuestionnaireRow.Question8a)) answeredQuestions++;
-				else if (!Utils.isValueEmpty(preQuestionnaireRow.Question8b)) answeredQuestions++;
-				else if (!Utils.isValueEmpty(preQuestionnaireRow.Question9)) answeredQuestions++;
-				else if (!Utils.isValueEmpty(preQuestionnaireRow.Question10)) answeredQuestions++;
-				else if (!Utils.isValueEmpty(preQuestionnaireRow.Question11)) answeredQuestions++;
-				else if (!Utils.isValueEmpty(preQuestionnaireRow.Question12)) answeredQuestions++;
-				else if (!Utils.isValueEmpty(preQuestionnaireRow.Question13a)) answeredQuestions++;
-				else if (!Utils.isValueEmpty(preQuestionnaireRow.Question13b)) answeredQuestions++;
-				else if (!Utils.isValueEmpty(preQuestionnaireRow.Question13c)) answeredQuestions++;
-				else if (!Utils.isValueEmpty(preQuestionnaireRow.Question13d)) answeredQuestions++;
-				else if (!Utils.isValueEmpty(preQuestionnaireRow.Question13e)) answeredQuestions++;
-				else if (!Utils.isValueEmpty(preQuestionnaireRow.Question14)) answeredQuestions++;
-				else if (!Utils.isValueEmpty(preQuestionnaireRow.Question15)) answeredQuestions++;
+				if (!Utils.isValueEmpty(preQuestionnaireRow.Question2)) answeredQuestions++;
+				if (!Utils.isValueEmpty(preQuestionnaireRow.Question3)) answeredQuestions++;
+				if (!Utils.isValueEmpty(preQuestionnaireRow.Question4a)) answeredQuestions++;
+				if (!Utils.isValueEmpty(preQuestionnaireRow.Question4b)) answeredQuestions++;
+				if (!Utils.isValueEmpty(preQuestionnaireRow.Question4c)) answeredQuestions++;
+				if (!Utils.isValueEmpty(preQuestionnaireRow.Question4d)) answeredQuestions++;
+				if (!Utils.isValueEmpty(preQuestionnaireRow.Question4e)) answeredQuestions++;
+				if (!Utils.isValueEmpty(preQuestionnaireRow.Question5)) answeredQuestions++;
+				if (!Utils.isValueEmpty(preQuestionnaireRow.Question6a)) answeredQuestions++;
+				if (!Utils.isValueEmpty(preQuestionnaireRow.Question6b)) answeredQuestions++;
+				if (!Utils.isValueEmpty(preQuestionnaireRow.Question6c)) answeredQuestions++;
+				if (!Utils.isValueEmpty(preQuestionnaireRow.Question6d)) answeredQuestions++;
+				if (!Utils.isValueEmpty(preQuestionnaireRow.Question6e)) answeredQuestions++;
+				if (!Utils.isValueEmpty(preQuestionnaireRow.Question7)) answeredQuestions++;
+				if (!Utils.isValueEmpty(preQuestionnaireRow.Question8a)) answeredQuestions++;
+				if (!Utils.isValueEmpty(preQuestionnaireRow.Question8b)) answeredQuestions++;
+				if (!Utils.isValueEmpty(preQuestionnaireRow.Question9)) answeredQuestions++;
+				if (!Utils.isValueEmpty(preQuestionnaireRow.Question10)) answeredQuestions++;
+				if (!Utils.isValueEmpty(preQuestionnaireRow.Question11)) answeredQuestions++;
+				if (!Utils.isValueEmpty(preQuestionnaireRow.Question12)) answeredQuestions++;
+				if (!Utils.isValueEmpty(preQuestionnaireRow.Question13a)) answeredQuestions++;
+				if (!Utils.isValueEmpty(preQuestionnaireRow.Question13b)) answeredQuestions++;
+				if (!Utils.isValueEmpty(preQuestionnaireRow.Question13c)) answeredQuestions++;
+				if (!Utils.isValueEmpty(preQuestionnaireRow.Question13d)) answeredQuestions++;
+				if (!Utils.isValueEmpty(preQuestionnaireRow.Question13e)) answeredQuestions++;
+				if (!Utils.isValueEmpty(preQuestionnaireRow.Question14)) answeredQuestions++;
+				if (!Utils.isValueEmpty(preQuestionnaireRow.Question15)) answeredQuestions++;
+				if (!Utils.isValueEmpty(preQuestionnaireRow.Question16a)) answeredQuestions++;
 				else if (!Utils.isValueEmpty(preQuestionnaireRow.Question16a)) answeredQuestions++;
-				else if (!Utils.isValueEmpty(preQuestionnaireRow.Question16a)) answeredQuestions++;
-				else if (!Utils.isValueEmpty(preQuestionnaireRow.Question16b)) answeredQuestions++;
-				else if (!Utils.isValueEmpty(preQuestionnaireRow.Question16c)) answeredQuestions++;
-				else if (!Utils.isValueEmpty(preQuestionnaireRow.Question16d)) answeredQuestions++;
-				else if (!Utils.isValueEmpty(preQuestionnaireRow.Question16e)) answeredQuestions++;
-				else if (!Utils.isValueEmpty(preQuestionnaireRow.Question16eAdditional)) answeredQuestions++;
+				if (!Utils.isValueEmpty(preQuestionnaireRow.Question16b)) answeredQuestions++;
+				if (!Utils.isValueEmpty(preQuestionnaireRow.Question16c)) answeredQuestions++;
+				if (!Utils.isValueEmpty(preQuestionnaireRow.Question16d)) answeredQuestions++;
+				if (!Utils.isValueEmpty(preQuestionnaireRow.Question16e)) answeredQuestions++;
+				if (!Utils.isValueEmpty(preQuestionnaireRow.Question16eAdditional)) answeredQuestions++;
 
 				answeredSum = answeredSum + answeredQuestions;
 			}
 
-			return Utils.ComputeProzentWithProzentZeichen(33, answeredSum, "-");
+			return Utils.ComputeProzentWithProzentZeichen(33 * caseList.Count, answeredSum, "-");
 		}
 
 		/// <summary>
@@ -1882,6 +1883,9 @@ namespace OP.BusinessLayer.Service.Survey
 					{row_after2Years, () => PatientNamesService.AddPatientIDAndCaseIDBindingList(patientIdCaseIDList
 							,
 							dto.nrQuestionnairesAnswered_number_after2Years_IndicatorYearOne)},
+					{row_after3Years, () => PatientNamesService.AddPatientIDAndCaseIDBindingList(patientIdCaseIDList
+							,
+							dto.nrQuestionnairesAnswered_number_after3Years_IndicatorYearOne)},
 					{row_after4Years, () => PatientNamesService.AddPatientIDAndCaseIDBindingList(patientIdCaseIDList
 							,
 							dto.nrQuestionnairesAnswered_number_after4Years_IndicatorYearOne)},
@@ -1911,6 +1915,9 @@ namespace OP.BusinessLayer.Service.Survey
 					{row_after2Years, () => PatientNamesService.AddPatientIDAndCaseIDBindingList(patientIdCaseIDList
 							,
 							dto.nrQuestionnairesAnswered_number_after2Years_IndicatorYearTwo)},
+					{row_after3Years, () => PatientNamesService.AddPatientIDAndCaseIDBindingList(patientIdCaseIDList
+							,
+							dto.nrQuestionnairesAnswered_number_after3Years_IndicatorYearTwo)},
 					{row_after4Years, () => PatientNamesService.AddPatientIDAndCaseIDBindingList(patientIdCaseIDList
 							,
 							dto.nrQuestionnairesAnswered_number_after4Years_IndicatorYearTwo)}
@@ -1937,6 +1944,9 @@ namespace OP.BusinessLayer.Service.Survey
 					{row_after2Years, () => PatientNamesService.AddPatientIDAndCaseIDBindingList(patientIdCaseIDList
 							,
 							dto.nrQuestionnairesAnswered_number_after2Years_IndicatorYearThree)},
+					{row_after3Years, () => PatientNamesService.AddPatientIDAndCaseIDBindingList(patientIdCaseIDList
+							,
+							dto.nrQuestionnairesAnswered_number_after3Years_IndicatorYearThree)},
 					{row_after4Years, () => PatientNamesService.AddPatientIDAndCaseIDBindingList(patientIdCaseIDList
 							,
 							dto.nrQuestionnairesAnswered_number_after4Years_IndicatorYearThree)}
@@ -1964,6 +1974,9 @@ namespace OP.BusinessLayer.Service.Survey
 					{row_after2Years, () => PatientNamesService.AddPatientIDAndCaseIDBindingList(patientIdCaseIDList
 							,
 							dto.nrQuestionnairesAnswered_number_after2Years_Total)},
+					{row_after3Years, () => PatientNamesService.AddPatientIDAndCaseIDBindingList(patientIdCaseIDList
+							,
+							dto.nrQuestionnairesAnswered_number_after3Years_Total)},
 					{row_after4Years, () => PatientNamesService.AddPatientIDAndCaseIDBindingList(patientIdCaseIDList
 							,
 							dto.nrQuestionnairesAnswered_number_after4Years_Total)}
