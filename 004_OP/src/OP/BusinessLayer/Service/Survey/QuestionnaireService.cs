@@ -301,12 +301,11 @@ namespace OP.BusinessLayer.Service.Survey
             if (IsDaysConditionSatisfied(days180))
             {
                 dto.totalCases_number_6Months = dto.interviewCollective_number_pretherapeutic; 
-                // Recurrence is filtered from the interval total. Metastasis is filtered from the
-                // recurrence list, and deceased from the metastasis list. Reordering these three
-                // lines changes which list each filter sees.
+                // Recurrence, metastasis and deceased are each filtered from the interval total.
+                // Reordering these three lines does not change which list each filter sees.
                 dto.casesWithRecurrence_number_6Months = GetCasesWithRecurrence(dto.totalCases_number_6Months);
-                dto.casesWithMetastatis_number_6Months = GetCasesWithMetastasis(dto.casesWithRecurrence_number_6Months);
-                dto.deceasedCases_number_6Months = GetDeceasedCases(dto.casesWithMetastatis_number_6Months);
+                dto.casesWithMetastatis_number_6Months = GetCasesWithMetastasis(dto.totalCases_number_6Months);
+                dto.deceasedCases_number_6Months = GetDeceasedCases(dto.totalCases_number_6Months);
                 // The remaining survey collective is the interval total minus the recurrence,
                 // metastasis and deceased lists. It becomes the next interval's total.
                 dto.interviewCollective_number_6Months = CommonService.GetSubstractionOfCases(dto.totalCases_number_6Months, dto.casesWithRecurrence_number_6Months,dto.casesWithMetastatis_number_6Months,dto.deceasedCases_number_6Months);
@@ -317,24 +316,24 @@ namespace OP.BusinessLayer.Service.Survey
                 // collective. A case removed at 6 months never reappears in later intervals.
                 dto.totalCases_number_1Year = dto.interviewCollective_number_6Months;
                 dto.casesWithRecurrence_number_1Year = GetCasesWithRecurrence(dto.totalCases_number_1Year);
-                dto.casesWithMetastatis_number_1Year = GetCasesWithMetastasis(dto.casesWithRecurrence_number_1Year);
-                dto.deceasedCases_number_1Year = GetDeceasedCases(dto.casesWithMetastatis_number_1Year);
+                dto.casesWithMetastatis_number_1Year = GetCasesWithMetastasis(dto.totalCases_number_1Year);
+                dto.deceasedCases_number_1Year = GetDeceasedCases(dto.totalCases_number_1Year);
                 dto.interviewCollective_number_1Year = CommonService.GetSubstractionOfCases(dto.totalCases_number_1Year,dto.casesWithRecurrence_number_1Year, dto.casesWithMetastatis_number_1Year, dto.deceasedCases_number_1Year);
             }
             if (IsDaysConditionSatisfied(days730))
             {
                 dto.totalCases_number_2Years =dto.interviewCollective_number_1Year;
                 dto.casesWithRecurrence_number_2Years = GetCasesWithRecurrence(dto.totalCases_number_2Years);
-                dto.casesWithMetastatis_number_2Years = GetCasesWithMetastasis(dto.casesWithRecurrence_number_2Years);
-                dto.deceasedCases_number_2Years = GetDeceasedCases(dto.casesWithMetastatis_number_2Years);
+                dto.casesWithMetastatis_number_2Years = GetCasesWithMetastasis(dto.totalCases_number_2Years);
+                dto.deceasedCases_number_2Years = GetDeceasedCases(dto.totalCases_number_2Years);
                 dto.interviewCollective_number_2Years = CommonService.GetSubstractionOfCases(dto.totalCases_number_2Years,dto.casesWithRecurrence_number_2Years,dto.casesWithMetastatis_number_2Years,dto.deceasedCases_number_2Years);
             }
             if (IsDaysConditionSatisfied(days1095))
             {
                 dto.totalCases_number_3Years = dto.interviewCollective_number_2Years;
                 dto.casesWithRecurrence_number_3Years = GetCasesWithRecurrence(dto.totalCases_number_3Years);
-                dto.casesWithMetastatis_number_3Years = GetCasesWithMetastasis(dto.casesWithRecurrence_number_3Years);
-                dto.deceasedCases_number_3Years = GetDeceasedCases(dto.casesWithMetastatis_number_3Years);
+                dto.casesWithMetastatis_number_3Years = GetCasesWithMetastasis(dto.totalCases_number_3Years);
+                dto.deceasedCases_number_3Years = GetDeceasedCases(dto.totalCases_number_3Years);
                 dto.interviewCollective_number_3Years = CommonService.GetSubstractionOfCases(dto.totalCases_number_3Years, dto.casesWithRecurrence_number_3Years,dto.casesWithMetastatis_number_3Years, dto.deceasedCases_number_3Years);
             }
 
@@ -343,9 +342,9 @@ namespace OP.BusinessLayer.Service.Survey
             // totals.
             dto.totalCases_number_total = CommonService.GetSumOfCases(dto.totalCases_number_pretherapeutic, dto.totalCases_number_6Months, dto.totalCases_number_1Year, dto.totalCases_number_2Years, dto.totalCases_number_3Years);
             dto.casesWithRecurrence_number_total =CommonService.GetSumOfCases( dto.casesWithRecurrence_number_6Months, dto.casesWithRecurrence_number_1Year, dto.casesWithRecurrence_number_2Years, dto.casesWithRecurrence_number_3Years );
-            // The total metastasis list is derived from the total recurrence list, the same way as
-            // the per-interval values, not summed from the interval lists.
-            dto.casesWithMetastatis_number_total = GetCasesWithMetastasis(dto.casesWithRecurrence_number_total);
+            // The total metastasis list is summed from the interval lists, the same way as the
+            // deceased total.
+            dto.casesWithMetastatis_number_total = CommonService.GetSumOfCases(dto.casesWithMetastatis_number_6Months, dto.casesWithMetastatis_number_1Year, dto.casesWithMetastatis_number_2Years, dto.casesWithMetastatis_number_3Years);
             dto.deceasedCases_number_total = CommonService.GetSumOfCases(dto.deceasedCases_number_6Months, dto.deceasedCases_number_1Year, dto.deceasedCases_number_2Years, dto.deceasedCases_number_3Years);
             // The total collective is recomputed by subtraction from the totals, not summed from
             // the per-interval collectives.
@@ -430,38 +429,38 @@ namespace OP.BusinessLayer.Service.Survey
             {
                 dto.totalCases_number_6Months = dto.interviewCollective_number_pretherapeutic;
                 dto.casesWithRecurrence_number_6Months = GetCasesWithRecurrence(dto.totalCases_number_6Months);
-                dto.casesWithMetastatis_number_6Months = GetCasesWithMetastasis(dto.casesWithRecurrence_number_6Months);
-                dto.deceasedCases_number_6Months = GetDeceasedCases(dto.casesWithMetastatis_number_6Months);
+                dto.casesWithMetastatis_number_6Months = GetCasesWithMetastasis(dto.totalCases_number_6Months);
+                dto.deceasedCases_number_6Months = GetDeceasedCases(dto.totalCases_number_6Months);
                 dto.interviewCollective_number_6Months = CommonService.GetSubstractionOfCases(dto.totalCases_number_6Months, dto.casesWithRecurrence_number_6Months,dto.casesWithMetastatis_number_6Months,dto.deceasedCases_number_6Months);
             }
             if (IsDaysConditionSatisfied(days365))
             {
                 dto.totalCases_number_1Year = dto.interviewCollective_number_6Months;
                 dto.casesWithRecurrence_number_1Year = GetCasesWithRecurrence(dto.totalCases_number_1Year);
-                dto.casesWithMetastatis_number_1Year = GetCasesWithMetastasis(dto.casesWithRecurrence_number_1Year);
-                dto.deceasedCases_number_1Year = GetDeceasedCases(dto.casesWithMetastatis_number_1Year);
+                dto.casesWithMetastatis_number_1Year = GetCasesWithMetastasis(dto.totalCases_number_1Year);
+                dto.deceasedCases_number_1Year = GetDeceasedCases(dto.totalCases_number_1Year);
                 dto.interviewCollective_number_1Year = CommonService.GetSubstractionOfCases(dto.totalCases_number_1Year,dto.casesWithRecurrence_number_1Year, dto.casesWithMetastatis_number_1Year, dto.deceasedCases_number_1Year);
             }
             if (IsDaysConditionSatisfied(days730))
             {
                 dto.totalCases_number_2Years =dto.interviewCollective_number_1Year;
                 dto.casesWithRecurrence_number_2Years = GetCasesWithRecurrence(dto.totalCases_number_2Years);
-                dto.casesWithMetastatis_number_2Years = GetCasesWithMetastasis(dto.casesWithRecurrence_number_2Years);
-                dto.deceasedCases_number_2Years = GetDeceasedCases(dto.casesWithMetastatis_number_2Years);
+                dto.casesWithMetastatis_number_2Years = GetCasesWithMetastasis(dto.totalCases_number_2Years);
+                dto.deceasedCases_number_2Years = GetDeceasedCases(dto.totalCases_number_2Years);
                 dto.interviewCollective_number_2Years = CommonService.GetSubstractionOfCases(dto.totalCases_number_2Years,dto.casesWithRecurrence_number_2Years,dto.casesWithMetastatis_number_2Years,dto.deceasedCases_number_2Years);
             }
             if (IsDaysConditionSatisfied(days1095))
             {
                 dto.totalCases_number_3Years = dto.interviewCollective_number_2Years;
                 dto.casesWithRecurrence_number_3Years = GetCasesWithRecurrence(dto.totalCases_number_3Years);
-                dto.casesWithMetastatis_number_3Years = GetCasesWithMetastasis(dto.casesWithRecurrence_number_3Years);
-                dto.deceasedCases_number_3Years = GetDeceasedCases(dto.casesWithMetastatis_number_3Years);
+                dto.casesWithMetastatis_number_3Years = GetCasesWithMetastasis(dto.totalCases_number_3Years);
+                dto.deceasedCases_number_3Years = GetDeceasedCases(dto.totalCases_number_3Years);
                 dto.interviewCollective_number_3Years = CommonService.GetSubstractionOfCases(dto.totalCases_number_3Years, dto.casesWithRecurrence_number_3Years,dto.casesWithMetastatis_number_3Years, dto.deceasedCases_number_3Years);
             }
 
             dto.totalCases_number_total = CommonService.GetSumOfCases(dto.totalCases_number_pretherapeutic, dto.totalCases_number_6Months, dto.totalCases_number_1Year, dto.totalCases_number_2Years, dto.totalCases_number_3Years);
             dto.casesWithRecurrence_number_total =CommonService.GetSumOfCases( dto.casesWithRecurrence_number_6Months, dto.casesWithRecurrence_number_1Year, dto.casesWithRecurrence_number_2Years, dto.casesWithRecurrence_number_3Years );
-            dto.casesWithMetastatis_number_total = GetCasesWithMetastasis(dto.casesWithRecurrence_number_total);
+            dto.casesWithMetastatis_number_total = CommonService.GetSumOfCases(dto.casesWithMetastatis_number_6Months, dto.casesWithMetastatis_number_1Year, dto.casesWithMetastatis_number_2Years, dto.casesWithMetastatis_number_3Years);
             dto.deceasedCases_number_total = CommonService.GetSumOfCases(dto.deceasedCases_number_6Months, dto.deceasedCases_number_1Year, dto.deceasedCases_number_2Years, dto.deceasedCases_number_3Years);
             dto.interviewCollective_number_total = CommonService.GetSubstractionOfCases(dto.totalCases_number_total, dto.casesWithRecurrence_number_total, dto.casesWithMetastatis_number_total, dto.deceasedCases_number_total);
 
@@ -686,7 +685,7 @@ namespace OP.BusinessLayer.Service.Survey
                 // single row that fails it excludes the whole case.
                 ret = pqList.All(
                     pq =>
-                        pq.DateQuestionnaire < compareDate.AddMonths(minMonths) &&
+                        pq.DateQuestionnaire < compareDate.AddMonths(minMonths) ||
                         pq.DateQuestionnaire > compareDate.AddMonths(maxMonths));
             }
             return ret;
