@@ -43,7 +43,7 @@ namespace OP.BusinessLayer.Service.SurveyScores
                         Age = GetAge(srv),
                         SurveyType = srv.SurveyID,
                         ass.SectionId,
-                        Score = ((ass.QuestionAnswerList.Where(q => !q.AnswerValue.isValueEmpty()).Average(x => GetStandardizedAnswerValue(sectionScoreDtoList, x.QuestionId, x.AnswerValue)))).CDecErr(),
+                        Score = ((ass.QuestionAnswerList.Where(q => !q.AnswerValue.isValueEmpty()).Select(x => GetStandardizedAnswerValue(sectionScoreDtoList, x.QuestionId, x.AnswerValue)).DefaultIfEmpty(0).Average())).CDecErr(),
                         IsScoreValid = ass.QuestionAnswerList.Where(q => !q.AnswerValue.isValueEmpty()).Count() >= GetSectionThreshold(sectionScoreDtoList, ass.SectionId)
 
                     }).ToList();
