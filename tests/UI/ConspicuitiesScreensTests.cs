@@ -60,8 +60,8 @@ namespace OP.Tests.UI
             {
                 form.Show();
                 Assert.Equal("DocumentationDeficienciesForm", form.Name);
-                // K5: a consented relapse beside another case that is not a primary case (K6).
-                Assert.Equal(new[] { "K1", "K4", "K5" }, CaseIDs(form));
+                // Not K5: a consented relapse whose patient has a primary case (K4) beside a metastasis (K6).
+                Assert.Equal(new[] { "K1", "K4" }, CaseIDs(form));
 
                 // The border between the XML values and the message dragged 80 pixels to the left widens the
                 // message, the grid still filling its width, also after the filter is applied again.

@@ -161,10 +161,10 @@ namespace OP.BusinessLayer.Service.Validation
                 if (theCase.PrimaryTumour == "R" && theCase.Consent == "Y")
                 {
                     // The lambda parameter c is another case of the same patient, and theCase is
-                    // the one being checked. Any other case whose PrimaryTumour is not "P" is
-                    // enough to raise the finding. Example: cases R/Y and R/N give true, while
+                    // the one being checked. The finding is raised only when no other case has
+                    // PrimaryTumour "P". Example: cases R/Y and R/N give true, while
                     // cases R/Y and P/N give false.
-                    if (cases.Any(c => c.PrimaryTumour != "P" && (c != theCase)))
+                    if (!cases.Any(c => c.PrimaryTumour == "P" && (c != theCase)))
                         conditionTrue = true;
                 }
             return conditionTrue;
