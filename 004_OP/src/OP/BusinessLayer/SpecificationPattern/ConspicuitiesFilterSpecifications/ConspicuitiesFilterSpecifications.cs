@@ -27,7 +27,7 @@ namespace OP.BusinessLayer.SpecificationPattern.ConspicuitiesFilterSpecification
                 {
                     res = true;
                 }
-                else if ((Service.Common.CommonService.IsR(row) && Service.Common.CommonService.IsD(row))
+                else if ((Service.Common.CommonService.IsR(row) || Service.Common.CommonService.IsD(row))
                     && Utils.isValueEmpty(row.SurgeryType)
                     && row.GetRadiotherapiesRows().All(c => Utils.isValueEmpty(c.RadiotherapyType))
                     && row.GetTreatmentRows().Any(t => possibleValues.Contains(t.TreatmentType)))
