@@ -256,7 +256,7 @@ namespace OP.BusinessLayer.SpecificationPattern.KaplanMeierFilterSpecifications
                 if (row != null
                     && Service.Common.CommonService.IsIV(row)
                     && row.SurgeryType == "RPE"
-                    && !row.GetTreatmentRows().All(t => treatmentTypes.Contains(t.TreatmentType)))
+                    && !row.GetTreatmentRows().Any(t => treatmentTypes.Contains(t.TreatmentType)))
                 {
                     res = true;
                 }
@@ -266,7 +266,7 @@ namespace OP.BusinessLayer.SpecificationPattern.KaplanMeierFilterSpecifications
                 if (row != null
                     && Service.Common.CommonService.IsIV(row)
                     && row.SurgeryType == "RPE"
-                    && row.GetTreatmentRows().All(t => treatmentTypes.Contains(t.TreatmentType)))
+                    && row.GetTreatmentRows().Any(t => treatmentTypes.Contains(t.TreatmentType)))
                 {
                     res = true;
                 }

@@ -32,24 +32,22 @@ namespace OP.BusinessLayer.SpecificationPattern.KaplanMeierFilterSpecifications
 
             CaseRow patient = candidate as CaseRow;
 
-            // Systemic treatment codes; only a case whose treatment rows are all within this set
-            // counts as "with systematic treatment".
+            // Systemic treatment codes; a case with any treatment row within this set counts as
+            // "with systematic treatment".
             List<string> treatmentTypes = new List<string>() { "ADT", "CH", "IM" };
 
-            // Every radiotherapy row must be percutaneous and definitive, and the treatment rows
-            // must not all be systemic. An empty treatment list counts as all systemic, so it
-            // fails here.
+            // Every radiotherapy row must be percutaneous and definitive, and no treatment row may
+            // be systemic.
             if (_definitivePercutaneousRadiotherapy)
             {
-                if (patient != null && CommonService.IsIV(patient) && Utils.isValueEmpty(patient.SurgeryType) && patient.GetRadiotherapiesRows().All(c => c.RadiotherapyType == "P") && patient.GetRadiotherapiesRows().All(c => c.RadiotherapyTime == "D") && !patient.GetTreatmentRows().All(t => treatmentTypes.Contains(t.TreatmentType))) flag = true;
+                if (patient != null && CommonService.IsIV(patient) && Utils.isValueEmpty(patient.SurgeryType) && patient.GetRadiotherapiesRows().All(c => c.RadiotherapyType == "P") && patient.GetRadiotherapiesRows().All(c => c.RadiotherapyTime == "D") && !patient.GetTreatmentRows().Any(t => treatmentTypes.Contains(t.TreatmentType))) flag = true;
             }
 
-            // This is the counterpart of the option above: percutaneous radiotherapy with all
-            // treatment rows systemic, including none. The timing of the radiotherapy is not
-            // checked.
+            // This is the counterpart of the option above: percutaneous radiotherapy with a
+            // systemic treatment row. The timing of the radiotherapy is not checked.
             if (_DefinitivePercutaneousWithSystematicTreatment)
             {
-                if (patient != null && CommonService.IsIV(patient) && Utils.isValueEmpty(patient.SurgeryType) && patient.GetRadiotherapiesRows().All(c => c.RadiotherapyType == "P") && patient.GetTreatmentRows().All(t => treatmentTypes.Contains(t.TreatmentType))) flag = true;
+                if (patient != null && CommonService.IsIV(patient) && Utils.isValueEmpty(patient.SurgeryType) && patient.GetRadiotherapiesRows().All(c => c.RadiotherapyType == "P") && patient.GetTreatmentRows().Any(t => treatmentTypes.Contains(t.TreatmentType))) flag = true;
             }
 
             if (_LDRBrachythrapy)

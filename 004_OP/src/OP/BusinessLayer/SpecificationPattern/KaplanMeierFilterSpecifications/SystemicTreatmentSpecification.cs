@@ -28,8 +28,8 @@ namespace OP.BusinessLayer.SpecificationPattern.KaplanMeierFilterSpecifications
 
                 List<string> treatmentTypes = new List<string>() { "ADT", "CH", "IM" };
 
-                // With no treatment rows at all, All() returns true, so such a case also matches.
-                if (patient != null && CommonService.IsIV(patient) && Utils.isValueEmpty(patient.SurgeryType) && patient.GetRadiotherapiesRows().All(c => Utils.isValueEmpty(c.RadiotherapyType)) && patient.GetTreatmentRows().All(c => treatmentTypes.Contains(c.TreatmentType))) flag = true;
+                // A case with any systemic treatment row matches; one with no treatment rows does not.
+                if (patient != null && CommonService.IsIV(patient) && Utils.isValueEmpty(patient.SurgeryType) && patient.GetRadiotherapiesRows().All(c => Utils.isValueEmpty(c.RadiotherapyType)) && patient.GetTreatmentRows().Any(c => treatmentTypes.Contains(c.TreatmentType))) flag = true;
             }
 
             return flag;
