@@ -3,6 +3,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -138,6 +139,19 @@ namespace OP.Tests.UI
                     Assert.IsType<ExcelPicture>(km.Workbook.Worksheets["Kaplan Meier DFS"].Drawings["DFS"]);
                     Assert.Equal(new object[] { "2", "4" }, new[] { "D28", "H28" }.Select(a => km.Workbook.Worksheets["Kaplan Meier DFS"].Cells[a].Value));
                 }
+            }
+
+            // LDR brachytherapy takes no case without a radiotherapy row, such as C003 with its ADT only.
+            string noRadiotherapy = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
+            File.WriteAllText(noRadiotherapy, Regex.Replace(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "centre_2025.xml")),
+                @"(<CaseID>C003</CaseID>[\s\S]*?)<Radiotherapy>[\s\S]*?</Radiotherapy>", "$1"));
+            ScreenTestData.LoadAndCompute(noRadiotherapy, 2025);
+            form = new KaplanMeierForm();
+            using (ShowFitted(form))
+            {
+                ((CheckEdit)form.Controls.Find("checkEditLDRBrachytherapy_filter2", true).Single()).Checked = true;
+                Press(form, "simpleButtonApplyFilter");
+                Assert.Equal("0", ScreenTestData.ReadRow(form, "Text", "Primärfälle")[3]);
             }
         }
 

@@ -25,7 +25,7 @@ namespace OP.BusinessLayer.SpecificationPattern.KaplanMeierFilterSpecifications
             {
                 CaseRow patient = candidate as CaseRow;
 
-                if (patient != null && CommonService.IsIV(patient) && Utils.isValueEmpty(patient.SurgeryType) && patient.GetRadiotherapiesRows().All(c => c.RadiotherapyType == "HDR") && patient.GetRadiotherapiesRows().All(c => c.RadiotherapyTime == "D")) flag = true;
+                if (patient != null && CommonService.IsIV(patient) && Utils.isValueEmpty(patient.SurgeryType) && patient.GetRadiotherapiesRows().Any() && patient.GetRadiotherapiesRows().All(c => c.RadiotherapyType == "HDR") && patient.GetRadiotherapiesRows().All(c => c.RadiotherapyTime == "D")) flag = true;
             }
             return flag;
         }

@@ -36,36 +36,36 @@ namespace OP.BusinessLayer.SpecificationPattern.KaplanMeierFilterSpecifications
             // "with systematic treatment".
             List<string> treatmentTypes = new List<string>() { "ADT", "CH", "IM" };
 
-            // Every radiotherapy row must be percutaneous and definitive, and no treatment row may
-            // be systemic.
+            // There must be radiotherapy rows, every one percutaneous and definitive, and no
+            // systemic treatment row.
             if (_definitivePercutaneousRadiotherapy)
             {
-                if (patient != null && CommonService.IsIV(patient) && Utils.isValueEmpty(patient.SurgeryType) && patient.GetRadiotherapiesRows().All(c => c.RadiotherapyType == "P") && patient.GetRadiotherapiesRows().All(c => c.RadiotherapyTime == "D") && !patient.GetTreatmentRows().Any(t => treatmentTypes.Contains(t.TreatmentType))) flag = true;
+                if (patient != null && CommonService.IsIV(patient) && Utils.isValueEmpty(patient.SurgeryType) && patient.GetRadiotherapiesRows().Any() && patient.GetRadiotherapiesRows().All(c => c.RadiotherapyType == "P") && patient.GetRadiotherapiesRows().All(c => c.RadiotherapyTime == "D") && !patient.GetTreatmentRows().Any(t => treatmentTypes.Contains(t.TreatmentType))) flag = true;
             }
 
             // This is the counterpart of the option above: percutaneous radiotherapy with a
             // systemic treatment row. The timing of the radiotherapy is not checked.
             if (_DefinitivePercutaneousWithSystematicTreatment)
             {
-                if (patient != null && CommonService.IsIV(patient) && Utils.isValueEmpty(patient.SurgeryType) && patient.GetRadiotherapiesRows().All(c => c.RadiotherapyType == "P") && patient.GetTreatmentRows().Any(t => treatmentTypes.Contains(t.TreatmentType))) flag = true;
+                if (patient != null && CommonService.IsIV(patient) && Utils.isValueEmpty(patient.SurgeryType) && patient.GetRadiotherapiesRows().Any() && patient.GetRadiotherapiesRows().All(c => c.RadiotherapyType == "P") && patient.GetTreatmentRows().Any(t => treatmentTypes.Contains(t.TreatmentType))) flag = true;
             }
 
             if (_LDRBrachythrapy)
             {
-                // All() is also true when there are no radiotherapy rows, so a case with none
-                // passes the type and timing checks.
-                if (patient != null && CommonService.IsIV(patient) && Utils.isValueEmpty(patient.SurgeryType) && patient.GetRadiotherapiesRows().All(c => c.RadiotherapyType == "LDR") && patient.GetRadiotherapiesRows().All(c => c.RadiotherapyTime == "D")) flag = true;
+                // All() is also true when there are no radiotherapy rows, so at least one is
+                // required before the type and timing checks.
+                if (patient != null && CommonService.IsIV(patient) && Utils.isValueEmpty(patient.SurgeryType) && patient.GetRadiotherapiesRows().Any() && patient.GetRadiotherapiesRows().All(c => c.RadiotherapyType == "LDR") && patient.GetRadiotherapiesRows().All(c => c.RadiotherapyTime == "D")) flag = true;
             }
 
             if (_HDRBrachythrapy)
             {
-                if (patient != null && CommonService.IsIV(patient) && Utils.isValueEmpty(patient.SurgeryType) && patient.GetRadiotherapiesRows().All(c => c.RadiotherapyType == "HDR") && patient.GetRadiotherapiesRows().All(c => c.RadiotherapyTime == "D")) flag = true;
+                if (patient != null && CommonService.IsIV(patient) && Utils.isValueEmpty(patient.SurgeryType) && patient.GetRadiotherapiesRows().Any() && patient.GetRadiotherapiesRows().All(c => c.RadiotherapyType == "HDR") && patient.GetRadiotherapiesRows().All(c => c.RadiotherapyTime == "D")) flag = true;
             }
             if (_otherLocalTherapy)
             {
-                // Every radiotherapy type must be empty and every treatment must be OLT; empty
-                // lists pass.
-                if (patient != null && CommonService.IsIV(patient) && Utils.isValueEmpty(patient.SurgeryType) && patient.GetRadiotherapiesRows().All(c => Utils.isValueEmpty(c.RadiotherapyType)) && patient.GetTreatmentRows().All(c => c.TreatmentType == "OLT")) flag = true;
+                // Every radiotherapy type must be empty and there must be treatments, every one
+                // OLT.
+                if (patient != null && CommonService.IsIV(patient) && Utils.isValueEmpty(patient.SurgeryType) && patient.GetRadiotherapiesRows().All(c => Utils.isValueEmpty(c.RadiotherapyType)) && patient.GetTreatmentRows().Any() && patient.GetTreatmentRows().All(c => c.TreatmentType == "OLT")) flag = true;
             }
             return flag;
         }

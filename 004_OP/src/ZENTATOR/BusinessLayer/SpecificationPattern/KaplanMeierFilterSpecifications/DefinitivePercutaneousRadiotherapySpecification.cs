@@ -31,9 +31,9 @@ namespace OP.BusinessLayer.SpecificationPattern.KaplanMeierFilterSpecifications
                 // An empty SurgeryType is what keeps operated cases out of this filter.
                 if (aCase != null && CommonService.IsIV(aCase) && Utils.isValueEmpty(aCase.SurgeryType))
                 {
-                    // All() is true on an empty sequence, so a case with no radiotherapy rows
-                    // passes both checks.
-                    if (aCase.GetRadiotherapiesRows().All(ss => ss.RadiotherapyType == "P"))
+                    // All() is true on an empty sequence, so at least one radiotherapy row
+                    // is required before both checks.
+                    if (aCase.GetRadiotherapiesRows().Any() && aCase.GetRadiotherapiesRows().All(ss => ss.RadiotherapyType == "P"))
                     {
                         if (aCase.GetRadiotherapiesRows().All(ss => ss.RadiotherapyTime == "D"))
                         {
