@@ -255,8 +255,7 @@ namespace OP.DataAccesLayer.ApplicationData
         /// </summary>
         public void ResetApplicationData()
         {
-            // PCOIndicatorsStandardDTO and PatientMonitor1YearFilterDTO are not among the values
-            // cleared below.
+            // PatientMonitor1YearFilterDTO is not among the values cleared below.
             ApplicationDataSingleton.Instance.DSPatients = null;
 
             ApplicationDataSingleton.Instance.GeneralInformationDTO = null;
@@ -277,6 +276,8 @@ namespace OP.DataAccesLayer.ApplicationData
             ApplicationDataSingleton.Instance.KeyDataAllYearsDTO = null;
             ApplicationDataSingleton.Instance.KeyDataFilteredDTO = null;
             ApplicationDataSingleton.Instance.KeyDataFilterSelectionDTO = null;
+
+            ApplicationDataSingleton.Instance.PCOIndicatorsStandardDTO = null;
 
             ApplicationDataSingleton.Instance.MatrixStandardDTO = null;
             ApplicationDataSingleton.Instance.MatrixFilteredDTO = null;
@@ -553,8 +554,7 @@ namespace OP.DataAccesLayer.ApplicationData
 
 
         /// <summary>
-        /// PCOIndicatorsStandardDTO is stored here, but ResetApplicationData does not clear it, so
-        /// it can outlive a reload.
+        /// PCOIndicatorsStandardDTO is stored here, and ResetApplicationData clears it.
         /// </summary>
         public void SavePCOIndicatorsStandardDTO(PCOIndicatorsDTO standardDTO)
         {
