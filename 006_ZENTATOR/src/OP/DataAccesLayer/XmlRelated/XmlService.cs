@@ -854,15 +854,14 @@ namespace OP.DataAccesLayer.XmlRelated
                 AddToComorbiditiesTable(dsPat, caseAndOtherTablesConnectionsList, caseElements);
 
                 // Cycles are read after all patients exist, matching PCO_Info/Info/OncoboxID
-                // against PatientID. If nothing matches, pat is null and the cycle rows get no
-                // patient.
+                // against the OncoboxID stored on the patient row when it was added.
                 patElements.ForEach(p =>
                 {
                     if (ExistsPCOInfoTagForPatient(p))
                     {
                         string patIdFromSurveysXml = RTUtils.CStrErr(p.Element("PCO_Info").Element("Info").Element("OncoboxID").Value.RemoveWhitespace());
 
-                        DSPatients.PatientRow pat = dsPat.Patient.FirstOrDefault(x => x.PatientID.RemoveWhitespace().ToUpper().Equals(patIdFromSurveysXml.RemoveWhitespace().ToUpper()));
+                        DSPatients.PatientRow pat = dsPat.Patient.FirstOrDefault(x => x.OncoBoxPatIDFromPCO.RemoveWhitespace().ToUpper().Equals(patIdFromSurveysXml.RemoveWhitespace().ToUpper()));
                         IEnumerable<XElement> cycleElements = p.Elements("PCO_Info").Elements("Cycle");
 
                         FillPCOCyclesSurveysQuestionsAnswersTables(cycleElements, pat, dsPat);
@@ -931,10 +930,9 @@ namespace OP.DataAccesLayer.XmlRelated
 
                     if (IsPatientInPCODataset(oncoboxIdFromProKontinenzXml, dsPat))
                     {
-                        // The match is checked against OncoBoxPatIDFromPCO but the row is looked
-                        // up by PatientID. pat is null if those two values differ for the matched
-                        // patient.
-                        DSPatients.PatientRow pat = dsPat.Patient.FirstOrDefault(x => x.PatientID.RemoveWhitespace().ToUpper().Equals(oncoboxIdFromProKontinenzXml.RemoveWhitespace().ToUpper()));
+                        // The match is checked against OncoBoxPatIDFromPCO and the row is looked
+                        // up by the same value, so pat is not null here.
+                        DSPatients.PatientRow pat = dsPat.Patient.FirstOrDefault(x => x.OncoBoxPatIDFromPCO.RemoveWhitespace().ToUpper().Equals(oncoboxIdFromProKontinenzXml.RemoveWhitespace().ToUpper()));
                    
                         pat.OncoBoxIDProKontinenz      = oncoboxIdFromProKontinenzXml;
                         pat.UsernameProKontinenz       = nameFromProKontinenzXml;
