@@ -207,7 +207,7 @@ namespace OP.Exports
 
                                     // The PDF is rendered into memory because it goes into the
                                     // archive rather than onto disk.
-                                    using (MemoryStream pdfStream = new MemoryStream())
+                                    MemoryStream pdfStream = new MemoryStream();
                                     {
                                         string sheetNameToExport = patientMonitor1YearModel.SheetNameToExport;
 
@@ -220,12 +220,12 @@ namespace OP.Exports
 
                                         //fileName has to be unique in the zipped file
                                         archive.AddStream(patientMonitor1YearModel.Username + ".pdf", pdfStream);
-
-                                        archive.Save(myZippedStream);
                                     }
                                 }
                             }
                         });
+
+                        archive.Save(myZippedStream);
                     }
                 }
 
