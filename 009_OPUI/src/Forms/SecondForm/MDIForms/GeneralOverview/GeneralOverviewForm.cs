@@ -691,7 +691,7 @@ namespace OP.UI.Forms.SecondForm.MDIForms.GeneralOverview
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.dateEditIndicatorYearStart.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.dateEditIndicatorYearStart.Properties.MaxValue = new System.DateTime(2016, 4, 4, 13, 49, 16, 0);
+            this.dateEditIndicatorYearStart.Properties.MaxValue = System.DateTime.MaxValue;
             this.dateEditIndicatorYearStart.Size = new System.Drawing.Size(100, 20);
             this.dateEditIndicatorYearStart.StyleController = this.layoutControl4;
             this.dateEditIndicatorYearStart.TabIndex = 9;
