@@ -443,11 +443,12 @@ namespace OP.UI.Forms.SecondForm.MainForm.MDIForms.DKG.KaplanMeier
 
         private void DisableLayoutElements()
         {
-            // Only the DFS export button is disabled under the EN-GB culture. The OAS button,
-            // which runs the same export, stays enabled.
+            // Both export buttons are disabled under the EN-GB culture, since they run the same
+            // export.
             if (Utils.GetCurrentCulture() == ConstantsApplication.EN_GB_Culture)
             {
                 simpleButton_exportKMDFSEstimator.Enabled = false;
+                simpleButton_exportKMOASEstimator.Enabled = false;
             }
         }
 
