@@ -368,7 +368,7 @@ public class LayoutUtilities
             {
                 var cellValue = view.GetRowCellValue(anRowHandle,
                     PropertyUtils.GetPropertyName<BusinessLayer.Model.GeneralOverview.GeneralOverviewModel>(p =>
-                        p.AnalysisPeriod_PCO)).ToString();
+                        p.AnalysisPeriod_PCO))?.ToString() ?? string.Empty;
                 // An empty value or "-" means there is no figure. The text is parsed in German
                 // number format: "7,5" gives 7.5 and turns green, and "12,0" turns red. Exactly 10
                 // still counts as green.
