@@ -7,8 +7,8 @@ namespace OP.UI.Properties
         #region Pictures
 
         /// <summary>
-        /// The vector picture of the ProKontinenz ribbon button; blank, as the picture file of the
-        /// first commit is not in the repository.
+        /// The vector picture of the ProKontinenz ribbon button; blank, as the picture file is not
+        /// in the repository.
         /// </summary>
         internal static SvgImage prokontinenz_icon
         {

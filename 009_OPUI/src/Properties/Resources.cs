@@ -3,8 +3,8 @@ using System.Drawing;
 namespace OP.UI.Properties
 {
     /// <summary>
-    /// The pictures the form designers name. The picture files of the first commit are not in the
-    /// repository, so each property gives a blank bitmap of the size its name states.
+    /// The pictures the form designers name. The picture files are not in the repository, so each
+    /// property gives a blank bitmap of the size its name states.
     /// </summary>
     internal partial class Resources
     {
