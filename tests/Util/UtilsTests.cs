@@ -7,7 +7,7 @@ using Xunit;
 namespace OP.Tests.Util
 {
     /// <summary>
-    /// The rules of 001_OP's utilities that loading and computing rest on.
+    /// The rules of the utilities (Util/) that loading and computing rest on.
     /// </summary>
     public class UtilsTests
     {
