@@ -369,29 +369,20 @@ namespace OP.Util
         [Obsolete("Folositi RTutils.FormatValForRowFilter")]
 		public static string FormatDateTimeForRowFilter(DateTime data)
 		{
-			string tmIu;
-			tmIu = "#" + data.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "#";
-			return tmIu;
+			return "#" + data.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "#";
 		}
         public static string FormatDateForRowFilter(DateTime data)
         {
-            string tmIu;            
-            tmIu = "#" + data.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "#";
-            return tmIu;
+            return "#" + data.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "#";
         }
         public static string FormatTimeForRowFilter(DateTime data)
         {
-            string tmIu;
-            tmIu = "#" + data.ToString("hh:mm:ss tt", CultureInfo.InvariantCulture) + "#";
-            return tmIu;
+            return "#" + data.ToString("hh:mm:ss tt", CultureInfo.InvariantCulture) + "#";
         }
 
         public static string FormatDateAndTimeForRowFilter(DateTime data)
         {
-            string tmIu;           
-            tmIu = "#" + data.ToString("MM/dd/yyyy HH:mm:ss", new CultureInfo("en-US").DateTimeFormat) + "#";
-
-            return tmIu;
+            return "#" + data.ToString("MM/dd/yyyy HH:mm:ss", new CultureInfo("en-US").DateTimeFormat) + "#";
         }
         public static string FormatDateCurrentThreadCulture(DateTime data)
 		{

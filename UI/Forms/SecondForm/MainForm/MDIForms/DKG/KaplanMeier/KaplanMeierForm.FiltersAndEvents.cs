@@ -404,9 +404,9 @@ namespace OP.UI.Forms.SecondForm.MainForm.MDIForms.DKG.KaplanMeier
         //Exports
         private void hyperlinkLabelControlExportKMValues_Click(object sender, EventArgs e)
         {
-            ExportLayoutService sevice = new ExportLayoutService();
+            ExportLayoutService service = new ExportLayoutService();
 
-            sevice.ExportKMValuesForTesting(_kmValueListDFSFilter1,
+            service.ExportKMValuesForTesting(_kmValueListDFSFilter1,
                                             _kmValueListDFSFilter2,
                                             _kmValueListOASFilter1,
                                             _kmValueListOASFilter2);
@@ -434,9 +434,9 @@ namespace OP.UI.Forms.SecondForm.MainForm.MDIForms.DKG.KaplanMeier
             MemoryStream imgStreamOAS = new MemoryStream();
             chartControlOAS.ExportToImage(imgStreamOAS, ImageFormat.Png);
 
-            ExportLayoutService sevice = new ExportLayoutService();
+            ExportLayoutService service = new ExportLayoutService();
             // The streams stay open until the export service returns, and are closed after it.
-            sevice.ExportKaplanMeier(imgStreamDFS, imgStreamOAS);
+            service.ExportKaplanMeier(imgStreamDFS, imgStreamOAS);
             imgStreamDFS.Close();
             imgStreamOAS.Close();
         }
