@@ -5,6 +5,7 @@ using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using OfficeOpenXml;
@@ -152,6 +153,18 @@ namespace OP.Tests.UI
                 ((CheckEdit)form.Controls.Find("checkEditLDRBrachytherapy_filter2", true).Single()).Checked = true;
                 Press(form, "simpleButtonApplyFilter");
                 Assert.Equal("0", ScreenTestData.ReadRow(form, "Text", "Primärfälle")[3]);
+            }
+
+            // A case without a diagnosis date gets no follow-up time: C003 is no longer at risk after twelve years.
+            string noDiagnosisDate = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
+            File.WriteAllText(noDiagnosisDate, Regex.Replace(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "centre_2025.xml")),
+                @"(<CaseID>C003</CaseID>[\s\S]*?<DateDiagnosis>)[^<]*", "$1"));
+            ScreenTestData.LoadAndCompute(noDiagnosisDate, 2025);
+            form = new KaplanMeierForm();
+            using (ShowFitted(form))
+            {
+                XYDiagram dfs = (XYDiagram)((ChartControl)form.Controls.Find("chartControlDFS", true).Single()).Diagram;
+                Assert.EndsWith(Environment.NewLine + "0", dfs.AxisX.CustomLabels.Last().Name);
             }
         }
 
