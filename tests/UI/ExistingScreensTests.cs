@@ -179,6 +179,24 @@ namespace OP.Tests.UI
                 // The key figures of the first case, C001: a primary case without a pretherapeutic board
                 // is in the denominator of 2a only.
                 Assert.Equal(new[] { ResourceKeyData.KN_2a, ResourceKeyData.KennzahlDef_2a, "", "X" }, ScreenTestData.ReadRow(screen, "Nr", ResourceKeyData.KN_2a).Take(4));
+
+                // Another patient row: the profile of the first case goes, disposed.
+                Control profileTab = screen.Controls.Find("tabPagePatientenprofil", true).Single();
+                Control firstProfile = profileTab.Controls[0];
+                DataGridView patients = screen.Controls.Find("gridControlPatient", true).Single().Controls.OfType<DataGridView>().Single();
+                ScreenTestData.Mouse(patients, "OnMouseDown", 5, patients.GetRowDisplayRectangle(1, false).Y + 5);
+                Assert.True(firstProfile.IsDisposed);
+                Assert.Single(profileTab.Controls);
+            }
+
+            // A file without patients: the record opens on an empty list.
+            string noPatients = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
+            File.WriteAllText(noPatients, Regex.Replace(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "centre_2025.xml")), @"<Patient>[\s\S]*</Patient>", ""));
+            ScreenTestData.LoadAndCompute(noPatients, 2025);
+            screen = new PatientForm();
+            using (ScreenTestData.ShowAsMdiChild(screen))
+            {
+                Assert.Null(ScreenTestData.ReadRow(screen, "CaseID", "C001"));
             }
         }
 

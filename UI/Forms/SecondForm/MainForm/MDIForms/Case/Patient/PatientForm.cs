@@ -70,9 +70,8 @@ namespace OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.Patient
 
 
 
-            // The list is fetched again further down to pick the first case; this method expects
-            // both calls to return at least one patient, since FirstOrDefault on an empty list
-            // yields null and reading CaseID from it throws.
+            // The list is fetched again further down to pick the first case; with no patients
+            // there is no first case and the tabs are filled for none.
             this.gridControlPatient.DataSource = PatientService.GetAllPatientsBindingList();
 
             // Aufrufen von Methode zum Formatieren der Grids.
@@ -88,7 +87,7 @@ namespace OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.Patient
             this.tabControlPatient.SelectedIndex = PatientenInfo.SelectedTabPageIndexAtPatient;
 
             // Zu Beginn immer den 1. Fall selektieren.
-            _SelectedCaseId = PatientService.GetAllPatientsBindingList().FirstOrDefault().CaseID;
+            _SelectedCaseId = PatientService.GetAllPatientsBindingList().FirstOrDefault()?.CaseID;
 
             // Publishes the start-up case to PatientenInfo; the row-change path below updates only
             // _SelectedCaseId.
@@ -101,7 +100,8 @@ namespace OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.Patient
             // different order, which is harmless because each writes its own tab's controls (both
             // the deficit and conspicuity methods set the same gridViewPatient option to the same
             // value).
-            this.FillPatientenprofil(_SelectedCaseId);
+            if (_SelectedCaseId != null)
+                this.FillPatientenprofil(_SelectedCaseId);
             this.FillKennzahlen(_SelectedCaseId);
             this.FillDefizite(_SelectedCaseId);
             this.FillAuffaeligkeiten(_SelectedCaseId);
@@ -130,8 +130,10 @@ namespace OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.Patient
         #region
         private void FillPatientenprofil(string selectedCaseID)
         {
-            // Drops the LayoutControl added by the previous call, so repeated reloads show one
-            // profile rather than stacking them.
+            // Disposes and drops the LayoutControl added by the previous call, with the profile
+            // inside it, so repeated reloads show one profile and keep no old ones alive.
+            foreach (Control previousControl in this.tabPagePatientenprofil.Controls.Cast<Control>().ToList())
+                previousControl.Dispose();
             this.tabPagePatientenprofil.Controls.Clear();
 
             // DevExpress-LayoutControl erstellen.
