@@ -204,13 +204,17 @@ namespace OP.Tests.Exports
         [Fact]
         public void TrueNTHWorkbookTakesTheScoreDifferencesOfAPatientWithPreAndPostScores()
         {
-            // Data/pco_keydata.xml: P1 (RPE of K1) scored incontinence 87.5 before and 62.5 after.
+            // Data/pco_keydata.xml: P1 (RPE of K1) scored incontinence 87.5 before and 62.5 after and
+            // answered question 12 with 1 before and 3 after; P2 (RPE of K2) has a sexuality score in a
+            // cycle that is not active.
             ScreenTestData.LoadAndCompute("keydata.xml", 2020, "pco_keydata.xml");
             using (ExcelPackage trueNTH = Export(f => new ExcelService().ExportTrueNTH(f, true)))
             {
                 // One patient in the RP sheet; active surveillance has none.
                 Assert.Equal(1d, Convert.ToDouble(Cell(trueNTH, "Scores post-pre RP", "I4")));
                 Assert.Equal("-", Cell(trueNTH, "Scores post-pre AS", "I4"));
+                // 4.1.3, a change at question 12 after RPE: K1 of the RPE cases.
+                Assert.Equal(1d, Convert.ToDouble(Cell(trueNTH, "Kennzahlenbogen_(KB)", "Q171")));
             }
         }
 

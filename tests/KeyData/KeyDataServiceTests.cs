@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using OP.BusinessLayer.Service;
 using OP.BusinessLayer.Service.KeyData;
 using OP.Data;
@@ -30,11 +31,11 @@ namespace OP.Tests.KeyData
         /// Loads the input and runs the computations as the program does after loading; the key
         /// data of the indicator year is one of them.
         /// </summary>
-        private static DataManager LoadAndRunMainService()
+        private static DataManager LoadAndRunMainService(string tudok = "keydata.xml")
         {
             DataManager dm = new DataManager();
             dm.ResetApplicationData();
-            Assert.True(dm.SaveDataFromTudokuXmlIntoDataset(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "keydata.xml")));
+            Assert.True(dm.SaveDataFromTudokuXmlIntoDataset(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", tudok)));
             dm.SaveGeneralInformation(new GeneralInformationDTO { IndicatorYear = 2020 });
 
             new MainService().DoAllComputationsForMainApplicationPart();
@@ -98,6 +99,18 @@ namespace OP.Tests.KeyData
             // TrueNTH 23: low-risk cases of all years, none under active surveillance.
             Assert.Equal(new[] { "K1", "K4" }, Ids(dto.KeyDataIndicatorsTrueNTH.Indicator23Denominator).OrderBy(id => id));
             Assert.Empty(dto.KeyDataIndicatorsTrueNTH.Indicator23Numerator);
+
+            // TrueNTH 27: two high-risk cases treated 15 months or more after their diagnosis, K3
+            // (diagnosed 2019-03-01, radiotherapy 2020-07-01) and K4 (PSA 25, diagnosed 2017-12-01, RPE
+            // 2019-04-01), both count.
+            string lateTreatments = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
+            string xml = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "keydata.xml"));
+            xml = Regex.Replace(xml, @"(<CaseID>K3</CaseID>[\s\S]*?<DateDiagnosis>)[^<]*", "${1}2019-03-01");
+            xml = Regex.Replace(xml, @"(<CaseID>K4</CaseID>[\s\S]*?<DateDiagnosis>)[^<]*([\s\S]*?<PSALevel>)[^<]*", "${1}2017-12-01${2}25");
+            File.WriteAllText(lateTreatments, xml);
+            dm = LoadAndRunMainService(lateTreatments);
+            new KeyDataService().ComputeKeyDataAllYears();
+            Assert.Equal(new[] { "K3", "K4" }, Ids(dm.GetKeyDataAllYearsDTO().KeyDataIndicatorsTrueNTH.Indicator27Numerator).OrderBy(id => id));
         }
     }
 }

@@ -420,11 +420,8 @@ namespace OP.BusinessLayer.Service.KeyData
         {
             List<CaseRow> list = new List<CaseRow>();
 
-            // Keeps only the first matching case, so this numerator holds at most one row whatever
-            // the size of the denominator.
-            CaseRow caseRow = GetIndicator27Denominator(basicDataDTO).FirstOrDefault(c => IsIndicator27NumeratorCondition(c));
-            if (caseRow != null)
-                list.Add(caseRow);
+            // Keeps every matching case of the denominator.
+            list.AddRange(GetIndicator27Denominator(basicDataDTO).FindAll(c => IsIndicator27NumeratorCondition(c)));
 
             return list;
         }
@@ -1893,16 +1890,15 @@ namespace OP.BusinessLayer.Service.KeyData
         }
 
         /// <summary>
-        /// The result of the per-question comparison is stored but not returned. This method always
-        /// returns false, so every numerator that uses it (indicators 41.1 to 41.11) is always
-        /// empty.
+        /// Whether the answer to question 12 changed between the pre and the post survey; the
+        /// numerators of indicators 41.1 to 41.11 take the cases where it did.
         /// </summary>
         private bool IsChangeInSexualBotherQ12BetweenPreAndPost(CaseRow c)
         {
             SurveyScores.SurveyScoresService surveyScoresService = new SurveyScores.SurveyScoresService();
             bool result = surveyScoresService.IsChangeBetweenPreAndPostAtQuestionAnswer(c.PatientRow.PatientID, "12");
                             
-            return false;
+            return result;
         }
         
         /// <summary>
@@ -1945,13 +1941,12 @@ namespace OP.BusinessLayer.Service.KeyData
         {
             bool change = false;
             // Keeps only this patient's valid scores for one section, and only when the patient's
-            // active cycle has both a pre survey and a post survey. If the patient has no cycle
-            // with IsActive set, FirstOrDefault returns null and the chained GetSurveysRows call
-            // throws, so every patient reaching this method needs an active cycle.
+            // active cycle has both a pre survey and a post survey. A patient with no cycle with
+            // IsActive set keeps no scores.
             IEnumerable<SectionScoresRow> scores = _SectionScoreList.Where(ss => ss.PatientID == c.PatientRow.PatientID && ss.SectionID == sectionId
                                                && ss.IsScoreValid &&
-                                               c.PatientRow.GetCyclesRows().FirstOrDefault(cy => cy.IsActive).GetSurveysRows().Any(s => s.SurveyID == (int)SurveyType.PreTherapeutic) &&
-                                               c.PatientRow.GetCyclesRows().FirstOrDefault(cy => cy.IsActive).GetSurveysRows().Any(s => s.SurveyID == (int)SurveyType.PostTherapeutic));
+                                               c.PatientRow.GetCyclesRows().FirstOrDefault(cy => cy.IsActive)?.GetSurveysRows().Any(s => s.SurveyID == (int)SurveyType.PreTherapeutic) == true &&
+                                               c.PatientRow.GetCyclesRows().FirstOrDefault(cy => cy.IsActive)?.GetSurveysRows().Any(s => s.SurveyID == (int)SurveyType.PostTherapeutic) == true);
             // The Where above is deferred, so Count() runs the filter here and each FirstOrDefault
             // below runs it again.
             if (scores != null && scores.Count() > 0)

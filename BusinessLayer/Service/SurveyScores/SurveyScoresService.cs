@@ -75,7 +75,10 @@ namespace OP.BusinessLayer.Service.SurveyScores
             var hasPreSurveyQuestionAnswer = surveyList.Any(s => s.SurveyID == (int)SurveyType.PreTherapeutic && s.GetQuestionsRows().Any(q => q.QuestionID == questionId));
             var hasPostSurveyQuestionAnswer = surveyList.Any(s => s.SurveyID == (int)SurveyType.PostTherapeutic && s.GetQuestionsRows().Any(q => q.QuestionID == questionId));
 
-            return false;
+            // Both surveys hold the question, and its first answer differs between them.
+            return hasPreSurveyQuestionAnswer && hasPostSurveyQuestionAnswer &&
+                   surveyList.Where(s => s.SurveyID == (int)SurveyType.PreTherapeutic).SelectMany(s => s.GetQuestionsRows()).First(q => q.QuestionID == questionId).GetAnswersRows().FirstOrDefault()?.AnswerValue !=
+                   surveyList.Where(s => s.SurveyID == (int)SurveyType.PostTherapeutic).SelectMany(s => s.GetQuestionsRows()).First(q => q.QuestionID == questionId).GetAnswersRows().FirstOrDefault()?.AnswerValue;
         }
 
         /// <summary>
