@@ -151,6 +151,16 @@ namespace OP.BusinessLayer.Service.Filter
 
             if (formToFilter == FormNames.KeyDataForm.ToDescription())
                 myFilterSelectionDTO = myDataManager.GetKeyDataFilterSelectionDTO();
+            else if (formToFilter == FormNames.BasicDataCaseForm.ToDescription())
+                myFilterSelectionDTO = myDataManager.GetBasicDataCaseFilterSelectionDTO();
+            else if (formToFilter == FormNames.BasicDataKBForm.ToDescription())
+                myFilterSelectionDTO = myDataManager.GetBasicDataKBFilterSelectionDTO();
+            else if (formToFilter == FormNames.QualityOfResultsForm.ToDescription())
+                myFilterSelectionDTO = myDataManager.GetMatrixFilterSelectionDTO();
+            else if (formToFilter == FormNames.ICIQIIEFIndicatorYearForm.ToDescription())
+                myFilterSelectionDTO = myDataManager.GetICIQIIEFIndicatorYearFilterSelectionDTO();
+            else if (formToFilter == FormNames.ICIQIIEFBeforeIndicatorYearForm.ToDescription())
+                myFilterSelectionDTO = myDataManager.GetICIQIIEFBeforeIndicatorYearFilterSelectionDTO();
 
             // The field list must stay in step with the save method, or a value saved there will
             // not come back here.
