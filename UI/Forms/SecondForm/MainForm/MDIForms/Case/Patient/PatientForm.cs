@@ -71,7 +71,7 @@ namespace OP.UI.Forms.SecondForm.MainForm.MDIForms.Case.Patient
 
 
             // The list is fetched again further down to pick the first case; with no patients
-            // there is no first case and the tabs are filled for none.
+            // there is no first case, so no profile is built and the other tabs stay empty.
             this.gridControlPatient.DataSource = PatientService.GetAllPatientsBindingList();
 
             // Aufrufen von Methode zum Formatieren der Grids.
